@@ -1,0 +1,2 @@
+using System.Xml.Schema;
+using com.objsys.xbinder.runtime;

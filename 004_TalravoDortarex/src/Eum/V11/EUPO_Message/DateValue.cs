@@ -1,0 +1,21 @@
+using com.objsys.xbinder.runtime;
+namespace Talravo.Dortarex.Eum.V11.EUPO_Message
+{
+    /// <summary>
+    /// Date is passed through unchanged in both directions. No format check happens here.
+    /// </summary>
+    public class DateValue
+    {
+        private DateValue() { }
+
+        public static string encode(string value, XBContext xbContext)
+        {
+            return value;
+        }
+
+        public static string decode(string text, XBContext xbContext)
+        {
+            return text;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+namespace Talravo.Dortarex.Eum.V11.Payload {
+    using com.objsys.xbinder.runtime;
+    using com.objsys.xbinder.runtime.datetime;
+    using com.objsys.xbinder.runtime.types;
+
+    /// <summary>
+    /// Definition of NumberOfEntityValue simple type.
+    /// </summary>
+    public class NumberOfEntityValue {
+
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        private NumberOfEntityValue() {
+        }
+
+
+        /// <summary>
+        /// Encodes value to XML content.
+        /// </summary>
+        ///
+        /// <param name="value">
+        /// value to be encoded to XML repres
+        /// </param>
+        /// <param name="xbContext">
+        /// context object with reference to XBinder context information;
+        /// </param>
+        /// <returns>
+        /// encoded XML character content
+        /// </returns>
+        /// <exception cref="XBException">
+        /// if there is a problem in generated code.
+        /// </exception>
+        public static   string encode(int value, XBContext xbContext)  {
+            // The value is written with the current culture's ToString. There is no range check,
+            // so negative numbers are written as well.
+            return value.ToString();
+        }
+
+
+        /// <summary>
+        /// Decodes from XML content to value.
+        /// </summary>
+        ///
+        /// <param name="text">
+        /// XML character content to be decoded to internal representation
+        /// </param>
+        /// <param name="xbContext">
+        /// context object with reference to XBinder context information;
+        /// <returns>
+        /// decoded value
+        /// </returns>
+        /// <exception cref="XBException">
+        /// if there is a problem in generated code.
+        /// </exception>
+        public static   int decode(string text, XBContext xbContext)  {
+        int val = 0;
+        // Text that is not a valid 32-bit integer, or that falls outside the int range, is left
+        // for parseInt32 to reject. No further bounds are applied.
+        val = XBSimpleType.parseInt32(text);
+            return val;
+        }
+    }
+}

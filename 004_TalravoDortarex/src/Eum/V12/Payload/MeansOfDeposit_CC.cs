@@ -1,0 +1,93 @@
+namespace Talravo.Dortarex.Eum.V12.Payload {
+    using com.objsys.xbinder.runtime;
+    
+    /// <summary>
+    /// Document codec whose root is any element that _MeansOfDepositSG accepts, rather than one
+    /// fixed name.
+    /// </summary>
+    public class MeansOfDeposit_CC : XBDocumentCodec {
+        protected bool elementEmpty;
+        /// <summary>
+        /// The getter and property throw when unset; use isSet_MeansOfDepositSG to test first.
+        /// </summary>
+        protected _MeansOfDepositSG _MeansOfDepositSG;
+        public _MeansOfDepositSG get_MeansOfDepositSG() {
+            if (this._MeansOfDepositSG == null)
+                throw new XBException("field _MeansOfDepositSG not set");
+            return this._MeansOfDepositSG;
+        }
+        
+        public bool isSet_MeansOfDepositSG() {
+            return (this._MeansOfDepositSG != null);
+        }
+        
+        public void set_MeansOfDepositSG(_MeansOfDepositSG value) {
+            this._MeansOfDepositSG = value;
+        }
+        
+        public _MeansOfDepositSG _MeansOfDepositSGProperty {
+            set {
+                this._MeansOfDepositSG = value;
+            }
+            get {
+                if (this._MeansOfDepositSG == null)
+                    throw new XBException("field _MeansOfDepositSG not set");
+                return this._MeansOfDepositSG;
+            }
+        }
+
+        /// <summary>
+        /// Empty because the accepted root names are decided by _MeansOfDepositSG.acceptsElem, not
+        /// by a stored qualified name.
+        /// </summary>
+        protected static object[] particleInfo = {};
+        public XBContext      _xbContext = new XBContext();
+        
+        public void decodeDocument(System.Xml.XmlTextReader reader) {
+            XMLStreamHelper.beginDocumentDecode(reader);
+            this.decode(reader, this._xbContext);
+        }
+        
+        public void encodeDocument(XBXmlEncoder encoder) {
+            encoder.encodeStartDocument();
+            this.encode(encoder, this._xbContext);
+        }
+        
+        public virtual void decode(System.Xml.XmlTextReader reader, XBContext xbContext) {
+            // Clears schema location attributes left on a reused context by an earlier decode.
+            xbContext.clearSchemaLocationAttrs();
+            try  {
+                string name = null;
+                string namespaceURI = null;
+                bool more = true;
+                name = reader.LocalName;
+                namespaceURI = reader.NamespaceURI;
+                // more starts true, so a root that is not accepted always raises an unexpected
+                // element error, never the occurrences error.
+                if ( more )
+                    if ( Talravo.Dortarex.Eum.V12.Payload._MeansOfDepositSG.acceptsElem(namespaceURI, name) ) {
+                        this._MeansOfDepositSG = new _MeansOfDepositSG();
+                        this._MeansOfDepositSG.decode(reader, xbContext);
+                        // Any content left after the decoded element is rejected below, so the
+                        // document holds exactly one root.
+                        more =  !XMLStreamHelper.isEndContent(reader);
+                    } else {
+                        if ( more )
+                            throw new XBUnexpectedElementException(namespaceURI, name);
+                        else
+                            throw new XBOccurrencesException(0, "_MeansOfDepositSG");
+                    }
+                if ( more )
+                    throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
+            } catch (System.Xml.XmlException xbe) {
+                throw new XBException(xbe.ToString(), xbe);
+            }
+        }
+        
+        public virtual void encode(XBXmlEncoder encoder, XBContext xbContext) {
+            if (this._MeansOfDepositSG == null)
+                throw new XBException("field _MeansOfDepositSG not set");
+            this._MeansOfDepositSG.encode(encoder, xbContext, true);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using com.objsys.xbinder.runtime;
+
+namespace Talravo.Dortarex.Eum.V7.EUPO_Message
+{
+  /// <summary>
+  /// Holds strings of at most 256 characters; the limit is checked in both directions.
+  /// </summary>
+  public class String_256_Value
+  {
+    private String_256_Value() { }
+
+    public static string encode( string value,com.objsys.xbinder.runtime.XBContext xbContext )
+    {
+      if( value.Length > 256 )
+        throw new XBLengthVioException( value.Length );
+
+      string xb_text = value;
+      return xb_text;
+    }
+
+    public static string decode( string text,com.objsys.xbinder.runtime.XBContext xbContext )
+    {
+      if( text.Length > 256 )
+        throw new XBLengthVioException( text.Length );
+
+      string value = text;
+      return value;
+    }
+  }
+}

@@ -1,0 +1,28 @@
+namespace Talravo.Dortarex.Eum.V8.EUPO_Message {
+
+    /// <summary>
+    /// String of at most 150 UTF-16 chars, checked both ways.
+    /// </summary>
+    public class String_150_Value {
+	
+	    private String_150_Value() {
+	    }
+	
+        /// <summary>
+        /// A null value throws NullReferenceException here.
+        /// </summary>
+        public static string encode(string value, com.objsys.xbinder.runtime.XBContext xbContext) {
+	        if (value.Length > 150) {
+	            throw new com.objsys.xbinder.runtime.XBLengthVioException(value.Length);
+	        }
+	        return value;
+	    }
+	
+	    public static string decode(string text, com.objsys.xbinder.runtime.XBContext xbContext) {
+	        if (text.Length > 150) {
+		        throw new com.objsys.xbinder.runtime.XBLengthVioException(text.Length);
+	        }
+	        return text;
+	    }
+    }
+}

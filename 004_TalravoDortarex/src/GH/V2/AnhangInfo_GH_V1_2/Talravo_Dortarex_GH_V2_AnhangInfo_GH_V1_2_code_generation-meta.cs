@@ -1,0 +1,3 @@
+namespace Talravo.Dortarex.GH.V2.AnhangInfo_GH_V1_2 {
+    using com.objsys.xbinder.runtime;
+}

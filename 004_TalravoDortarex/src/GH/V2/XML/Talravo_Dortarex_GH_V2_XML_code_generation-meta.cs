@@ -1,0 +1,3 @@
+namespace Talravo.Dortarex.GH.V2.XML {
+    using com.objsys.xbinder.runtime;
+}

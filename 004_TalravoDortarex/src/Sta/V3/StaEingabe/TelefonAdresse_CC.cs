@@ -1,0 +1,151 @@
+using System.Xml;
+using com.objsys.xbinder.runtime;
+
+namespace Talravo.Dortarex.Sta.V3.StaEingabe 
+{
+    /// <summary>
+    /// Codec for a document whose root element is TelefonAdresse in the StaEingabe namespace; it
+    /// holds exactly one TelefonAdresseTyp.
+    /// </summary>
+    public class TelefonAdresse_CC : XBDocumentCodec
+    {
+        protected TelefonAdresseTyp telefonAdresse;
+        protected bool elementEmpty;
+        
+        /// <summary>
+        /// Throws rather than returning null, so call isSetTelefonAdresse first when the value may
+        /// be absent.
+        /// </summary>
+        public TelefonAdresseTyp getTelefonAdresse()
+        {
+            if (null == telefonAdresse)
+            {
+                throw new XBException("field telefonAdresse not set");
+            }
+            return telefonAdresse;
+        }
+        
+        public bool isSetTelefonAdresse()
+        {
+            return null != telefonAdresse;
+        }
+        
+        /// <summary>
+        /// Accepts null, which makes encode throw until a value is set again.
+        /// </summary>
+        public void setTelefonAdresse(TelefonAdresseTyp value)
+        {
+            telefonAdresse = value;
+        }
+        
+        public TelefonAdresseTyp TelefonAdresse {
+            get {
+                if (null == telefonAdresse)
+                {
+                    throw new XBException("field telefonAdresse not set");
+                }
+                return telefonAdresse;
+            }
+            set {
+                telefonAdresse = value;
+            }
+        }
+        
+        /// <summary>
+        /// Prepares the reader for a document decode, then decodes with this codec's own context.
+        /// </summary>
+        public void decodeDocument(XmlTextReader reader)
+        {
+            XMLStreamHelper.beginDocumentDecode(reader);
+            decode(reader, _xbContext);
+        }
+        
+        /// <summary>
+        /// Writes the document start first, so the output is a complete document.
+        /// </summary>
+        public void encodeDocument(XBXmlEncoder encoder)
+        {
+            encoder.encodeStartDocument();
+            encode(encoder, _xbContext);
+        }
+        
+        /// <summary>
+        /// Expects the reader on the root element; a different name raises
+        /// XBUnexpectedElementException.
+        /// </summary>
+        public virtual void decode(XmlTextReader reader, XBContext xbContext)
+        {
+            // Removes schemaLocation attributes from an earlier decode with this context.
+            xbContext.clearSchemaLocationAttrs();
+            try
+            {
+                string localName = null;
+                string uri = null;
+                
+                localName = reader.LocalName;
+                uri = reader.NamespaceURI;
+                bool more = true;
+                if (more && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], uri, localName)) {
+                    // A fresh object replaces any earlier value, even when the decode fails
+                    // partway.
+                    telefonAdresse = new TelefonAdresseTyp();
+                    
+                    xbContext.decodeSchemaLocationAttrs(reader);
+                    telefonAdresse.decode(reader, xbContext, false, false);
+                    
+                    
+                    // Any element after the root is rejected below as unexpected.
+                    more = XMLStreamHelper.moveToContentElement(reader);
+                }
+                else {
+                    if (more)
+                    {
+                        throw new XBUnexpectedElementException(uri, localName);
+                    }
+                    else
+                    {
+                        throw new XBOccurrencesException(0, "telefonAdresse");
+                    }
+                }
+                
+                
+                if (more)
+                {
+                    throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
+                }
+            }
+            catch (XmlException thrown)
+            {
+                // Reader errors are wrapped so callers only catch XBException.
+                throw new XBException(thrown.ToString(), thrown);
+            }
+        }
+        
+        /// <summary>
+        /// Refuses to encode without the required phone address.
+        /// </summary>
+        public virtual void encode(XBXmlEncoder encoder, XBContext xbContext)
+        {
+            if (null == telefonAdresse){
+                throw new XBException("field telefonAdresse not set");
+            }
+            encoder.encodeStartElement("TelefonAdresse", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
+            xbContext.encodeSchemaLocationAttrs(encoder);
+            telefonAdresse.encode(encoder, xbContext, null, false);
+            
+            encoder.encodeEndElement();
+        }
+        
+        public XBContext _xbContext = new XBContext();
+        
+        /// <summary>
+        /// Qualified name the root must match: namespace NS_URI, local name TelefonAdresse.
+        /// </summary>
+        protected static System.Object[] particleInfo =  {
+                                                             new XBQualifiedName(Talravo.Dortarex.Sta.V3.StaEingabe._StaEingabe.NS_URI, "TelefonAdresse")};
+        
+        public TelefonAdresse_CC()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Xml.Linq;
+
+namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev3
+{
+    /// <summary>
+    /// This creator produces no document yet. CreateXml returns null, and callers must handle that.
+    /// </summary>
+    public class LORLABEXRev3HinAnh : DortarexXmlCreator
+    {
+        public override XDocument CreateXml()
+        {
+            return null;
+        }
+    }
+}

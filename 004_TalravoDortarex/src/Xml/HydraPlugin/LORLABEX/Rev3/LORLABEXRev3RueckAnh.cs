@@ -1,0 +1,35 @@
+using System;
+using Talravo.ObjectTransfer.Interface;
+using Talravo.ObjectTransfer.MeltaNia;
+using Talravo.Dortarex.Xml.LORLABEXXmlParsing;
+
+namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev3
+{
+    /// <summary>
+    /// Adds one attachment to a submission that is already in _obj, so it must run after the main
+    /// message creator.
+    /// </summary>
+    public class LORLABEXRev3RueckAnh : ObjectXmlCreator
+    {
+        public override BrimelorObject CreateBrimelorObject()
+        {
+            Talravo.Dortarex.Xml.LORLABEX.Rev3.AnhangInfo.AnhangInfo anhangInfo = Talravo.Dortarex.Xml.LORLABEX.Rev3.AnhangInfo.AnhangInfo.Parse(_dortarex_xml);
+            if (anhangInfo == null)
+                throw new CreationException(-10, "XML-Parsing gescheitert!");
+            BrimelorDZSchriftsatz schriftsatz = _obj as BrimelorDZSchriftsatz;
+            if (schriftsatz == null)
+                throw new CreationException(-11, "BrimelorObject hat den falschen Typ!");
+            BrimelorDZAnhang item = new BrimelorDZAnhang();
+            item.Bemerkung = anhangInfo.Bemerkung;
+            item.Datum = anhangInfo.Datum;
+            item.Typ = anhangInfo.Typ;
+            item.Zeichen = anhangInfo.Zeichen;
+            schriftsatz.Anhang.Add(item);
+            // Records a one-based position in the submission's attachment list; IndexOf finds the
+            // item just added.
+            _anh_idx = schriftsatz.Anhang.IndexOf(item) + 1;
+
+            return _obj;
+        }
+    }
+}
