@@ -6,6 +6,11 @@ set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 
+# Firebird 3 for the DocStore plug-in (007) and its tests: started when not running; the tests log
+# in as SYSDBA with the password the Debian package wrote
+if [ -x /usr/sbin/fbguard ] && ! pidof fbguard >/dev/null; then /etc/init.d/firebird3.0 start; fi
+if [ -r /etc/firebird/3.0/SYSDBA.password ]; then . /etc/firebird/3.0/SYSDBA.password; export ISC_USER ISC_PASSWORD; fi
+
 dotnet build EnterpriseApplications.sln -nologo -v q -clp:ErrorsOnly
 
 PKGS=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
@@ -16,7 +21,7 @@ set +e
 xvfb-run -a mono "$RUNNER" $TESTS -parallel none 2>&1 | tee "$LOG"
 RC=${PIPESTATUS[0]}
 set -e
-awk '/Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+/ {
+awk '/Total: +[0-9]+, Errors: +[0-9]+, Failed: +[0-9]+, Skipped: +[0-9]+/ {
        gsub(/,/, "");
        for (i = 1; i <= NF; i++) { if ($i == "Total:") t += $(i+1); if ($i == "Errors:") e += $(i+1);
                                    if ($i == "Failed:") f += $(i+1); if ($i == "Skipped:") s += $(i+1) } }

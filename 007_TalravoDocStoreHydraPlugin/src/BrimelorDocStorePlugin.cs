@@ -449,6 +449,8 @@ namespace Talravo.DocStore.HydraPlugin
                 td.Constr = this.constr;
                 td.Method = TransactionMethod.List;
                 td.Owner = new Guid(aOwnerGuid);
+                // The finished event names the owner.
+                td.Id = td.Owner;
                 td.CallbackId = aCallbackId;
                 td.CustomData = aCustomData;
 
@@ -477,11 +479,12 @@ namespace Talravo.DocStore.HydraPlugin
                 td.Constr = this.constr;
                 td.Method = TransactionMethod.Count;
                 td.Owner = new Guid(aOwnerGuid);
+                td.Id = td.Owner;
 
                 StartBackgroundWorker(td);
 
-                // The Count case writes its result into td.CustomData. When it runs inline, that
-                // has happened by the time this line runs.
+                // The Count case writes its result into td.CustomData. It always runs inline (see
+                // StartBackgroundWorker), so that has happened by the time this line runs.
                 res = td.CustomData;
             }
             catch (Exception ex)
@@ -574,13 +577,14 @@ namespace Talravo.DocStore.HydraPlugin
 
         /// <summary>
         /// In background mode the finished event comes from bw_RunWorkerCompleted. Inline, the work
-        /// and the event both run on the caller's thread before this returns.
+        /// and the event both run on the caller's thread before this returns. Count runs inline in
+        /// both modes, as its answer is the return value of CountFiles.
         /// </summary>
         private void StartBackgroundWorker(TransactionData td)
         {
                        
             // Do it in a seperate thread
-            if(!synchron)
+            if(!synchron && td.Method != TransactionMethod.Count)
             {
                 BackgroundWorker bw = new BackgroundWorker();
                 // Registered before RunWorkerAsync so the worker is counted from its start.
@@ -778,7 +782,7 @@ namespace Talravo.DocStore.HydraPlugin
                                 // The total is read before the IDs so each callback can carry it.
                                 // For 3 files the (position, total) pairs are (1,3), (2,3) and
                                 // (3,3).
-                                iii = (int)adapter.GetScalar(DocumentFields.Id, null, AggregateFunction.Count, filter.PredicateExpression);
+                                iii = Convert.ToInt32(adapter.GetScalar(DocumentFields.Id, null, AggregateFunction.Count, filter.PredicateExpression));
 
                                 // CloseConnection makes reader.Close() also close the adapter's
                                 // connection.
@@ -806,7 +810,7 @@ namespace Talravo.DocStore.HydraPlugin
 
                                 RelationPredicateBucket filter = new RelationPredicateBucket(DocumentFields.Owner == td.Owner);
                                 // The count travels back to CountFiles in CustomData.
-                                td.CustomData = (int)adapter.GetScalar(DocumentFields.Id, null, AggregateFunction.Count, filter.PredicateExpression);
+                                td.CustomData = Convert.ToInt32(adapter.GetScalar(DocumentFields.Id, null, AggregateFunction.Count, filter.PredicateExpression));
                                 break;
                             }
                     }
