@@ -8,7 +8,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Adds only the IFA field to its base request type.
   /// </summary>
   [ObjectType(11486)]
-  public class BrimelorBVwGAntrag : BrimelorGHAntrag
+  public class MdxBVwGAntrag : MdxGHAntrag
   {
 		#region IFA
 		

@@ -9,7 +9,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Repräsentiert eine Internet-Adresse.
   /// </summary>
   [SubObjectType(12410)]
-  public class BrimelorDORTAREXInternetAdresse : BrimelorSubObject
+  public class MdxDORTAREXInternetAdresse : MdxSubObject
   {
 		#region Uri
 		

@@ -10,8 +10,8 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// One log entry of electronic legal communication, serialized as a sub-object inside its
     /// owner.
     /// </summary>
-    [SubObjectType(Internal.ObjectTypes.BrimelorDORTAREXProtokolleintrag)]
-    public class BrimelorDORTAREXProtokolleintrag : BrimelorSubObject
+    [SubObjectType(Internal.ObjectTypes.MdxDORTAREXProtokolleintrag)]
+    public class MdxDORTAREXProtokolleintrag : MdxSubObject
     {
         #region Private Fields
 
@@ -27,7 +27,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         private string _Status;
 
 
-        private ObservableCollection<BrimelorDORTAREXFehler> _Fehler;
+        private ObservableCollection<MdxDORTAREXFehler> _Fehler;
 
 
         #endregion Private Fields
@@ -54,7 +54,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// Created empty on first read, so an entry with no errors still yields an empty list
         /// rather than null.
         /// </summary>
-        [Vector("Fehler")] public IList<BrimelorDORTAREXFehler> Fehler { get { if (_Fehler == null) { _Fehler = new ObservableCollection<BrimelorDORTAREXFehler>(); } return _Fehler; } }
+        [Vector("Fehler")] public IList<MdxDORTAREXFehler> Fehler { get { if (_Fehler == null) { _Fehler = new ObservableCollection<MdxDORTAREXFehler>(); } return _Fehler; } }
 
         #endregion Public Properties
     }

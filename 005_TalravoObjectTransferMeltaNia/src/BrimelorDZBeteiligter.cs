@@ -6,7 +6,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id for a participant entry.
   /// </summary>
   [SubObjectType(12429)]
-  public class BrimelorDZBeteiligter : BrimelorDORTAREXBeteiligter
+  public class MdxDZBeteiligter : MdxDORTAREXBeteiligter
   {
 		#region KeyRef
 		

@@ -6,7 +6,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id for a recipient entry.
   /// </summary>
   [SubObjectType(12431)]
-  public class BrimelorDZEmpfaenger : BrimelorSubObject
+  public class MdxDZEmpfaenger : MdxSubObject
   {
 		#region ADVMCode
 		
@@ -31,15 +31,15 @@ namespace Talravo.ObjectTransfer.MeltaNia
 		/// them in step.
 		/// </summary>
 		private int _PersonKey;
-        private BrimelorObject _Person;
+        private MdxObject _Person;
 
 		/// <summary>
 		/// Carries no Field attribute, so it is transferred only through PersonRef.
 		/// </summary>
-		public BrimelorObject Person
+		public MdxObject Person
 		{
-			get	{ return this.GetRefObj<BrimelorObject>(ref _Person, ref _PersonKey); }
-			set	{ this.SetRefObj<BrimelorObject>(value, ref _Person, ref _PersonKey, "Person"); }
+			get	{ return this.GetRefObj<MdxObject>(ref _Person, ref _PersonKey); }
+			set	{ this.SetRefObj<MdxObject>(value, ref _Person, ref _PersonKey, "Person"); }
 		}
 		
 		/// <summary>
@@ -49,7 +49,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         public string PersonRef
         {
             get { return GetRef(_Person, ref _PersonKey); }
-            set { this.SetRef<BrimelorObject>(value, ref _Person, ref _PersonKey); }
+            set { this.SetRef<MdxObject>(value, ref _Person, ref _PersonKey); }
         }
 		#endregion
 		#region Betreff
@@ -70,15 +70,15 @@ namespace Talravo.ObjectTransfer.MeltaNia
 		#endregion
 		#region DZDokument
 		/// <summary>
-		/// Same key plus cache pairing as Person, typed to BrimelorDZSchriftsatz.
+		/// Same key plus cache pairing as Person, typed to MdxDZSchriftsatz.
 		/// </summary>
 		private int _DZDokumentKey;
-        private BrimelorDZSchriftsatz _DZDokument;
+        private MdxDZSchriftsatz _DZDokument;
 
-		public BrimelorDZSchriftsatz DZDokument
+		public MdxDZSchriftsatz DZDokument
 		{
-			get	{ return this.GetRefObj<BrimelorDZSchriftsatz>(ref _DZDokument, ref _DZDokumentKey); }
-			set	{ this.SetRefObj<BrimelorDZSchriftsatz>(value, ref _DZDokument, ref _DZDokumentKey, "DZDokument"); }
+			get	{ return this.GetRefObj<MdxDZSchriftsatz>(ref _DZDokument, ref _DZDokumentKey); }
+			set	{ this.SetRefObj<MdxDZSchriftsatz>(value, ref _DZDokument, ref _DZDokumentKey, "DZDokument"); }
 		}
 		
 		/// <summary>
@@ -88,7 +88,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         public string DZDokumentRef
         {
             get { return GetRef(_DZDokument, ref _DZDokumentKey); }
-            set { this.SetRef<BrimelorDZSchriftsatz>(value, ref _DZDokument, ref _DZDokumentKey); }
+            set { this.SetRef<MdxDZSchriftsatz>(value, ref _DZDokument, ref _DZDokumentKey); }
         }
 		#endregion
   }

@@ -9,7 +9,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// transferred.
   /// </summary>
   [SubObjectType(12465)]
-  public class BrimelorEPOAddress : BrimelorEPOReferenceable
+  public class MdxEPOAddress : MdxEPOReferenceable
   {
 		#region AddressDetails
 		

@@ -10,8 +10,8 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// Order-for-payment application sent to the court system; every setter raises a change
     /// notification and each property is mapped by its Field or Vector tag name.
     /// </summary>
-    [ObjectType(Internal.ObjectTypes.BrimelorEPOAntrag)]
-    public class BrimelorEPOAntrag : BrimelorEPOHinverkehr
+    [ObjectType(Internal.ObjectTypes.MdxEPOAntrag)]
+    public class MdxEPOAntrag : MdxEPOHinverkehr
     {
         #region Private Fields
 
@@ -73,31 +73,31 @@ namespace Talravo.ObjectTransfer.MeltaNia
         private string _ApplicationLanguage;
 
 
-        private ObservableCollection<BrimelorEPOConfirmation> _ApplicationConfirmation;
+        private ObservableCollection<MdxEPOConfirmation> _ApplicationConfirmation;
 
 
-        private ObservableCollection<BrimelorEPOClaim> _Claim;
+        private ObservableCollection<MdxEPOClaim> _Claim;
 
 
-        private ObservableCollection<BrimelorEPOCost> _Cost;
+        private ObservableCollection<MdxEPOCost> _Cost;
 
 
-        private ObservableCollection<BrimelorEPOEvidence> _Evidence;
+        private ObservableCollection<MdxEPOEvidence> _Evidence;
 
 
-        private ObservableCollection<BrimelorEPOInterest> _Interest;
+        private ObservableCollection<MdxEPOInterest> _Interest;
 
 
-        private ObservableCollection<BrimelorEPOJurisdiction> _Jurisdiction;
+        private ObservableCollection<MdxEPOJurisdiction> _Jurisdiction;
 
 
-        private ObservableCollection<BrimelorEPOBankConnection> _MeansOfCollection;
+        private ObservableCollection<MdxEPOBankConnection> _MeansOfCollection;
 
 
-        private ObservableCollection<BrimelorEPOBankConnection> _MeansOfDeposit;
+        private ObservableCollection<MdxEPOBankConnection> _MeansOfDeposit;
 
 
-        private ObservableCollection<BrimelorEPOConfirmation> _RejectionOfTransfer;
+        private ObservableCollection<MdxEPOConfirmation> _RejectionOfTransfer;
 
 
         #endregion Private Fields
@@ -152,35 +152,35 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// List properties have no setter and are created lazily on first read, so callers never
         /// get null and must add to the returned list rather than replace it.
         /// </summary>
-        [Vector("ApplicationConfirmation")] public IList<BrimelorEPOConfirmation> ApplicationConfirmation { get { if (_ApplicationConfirmation == null) { _ApplicationConfirmation = new ObservableCollection<BrimelorEPOConfirmation>(); } return _ApplicationConfirmation; } }
+        [Vector("ApplicationConfirmation")] public IList<MdxEPOConfirmation> ApplicationConfirmation { get { if (_ApplicationConfirmation == null) { _ApplicationConfirmation = new ObservableCollection<MdxEPOConfirmation>(); } return _ApplicationConfirmation; } }
 
         /// <summary>
         /// Interest entries point into this list by number through their Claim field, so reordering
         /// or removing claims can leave those references pointing at the wrong entry.
         /// </summary>
-        [Vector("Claim")] public IList<BrimelorEPOClaim> Claim { get { if (_Claim == null) { _Claim = new ObservableCollection<BrimelorEPOClaim>(); } return _Claim; } }
+        [Vector("Claim")] public IList<MdxEPOClaim> Claim { get { if (_Claim == null) { _Claim = new ObservableCollection<MdxEPOClaim>(); } return _Claim; } }
 
-        [Vector("Cost")] public IList<BrimelorEPOCost> Cost { get { if (_Cost == null) { _Cost = new ObservableCollection<BrimelorEPOCost>(); } return _Cost; } }
+        [Vector("Cost")] public IList<MdxEPOCost> Cost { get { if (_Cost == null) { _Cost = new ObservableCollection<MdxEPOCost>(); } return _Cost; } }
 
-        [Vector("Evidence")] public IList<BrimelorEPOEvidence> Evidence { get { if (_Evidence == null) { _Evidence = new ObservableCollection<BrimelorEPOEvidence>(); } return _Evidence; } }
+        [Vector("Evidence")] public IList<MdxEPOEvidence> Evidence { get { if (_Evidence == null) { _Evidence = new ObservableCollection<MdxEPOEvidence>(); } return _Evidence; } }
 
-        [Vector("Interest")] public IList<BrimelorEPOInterest> Interest { get { if (_Interest == null) { _Interest = new ObservableCollection<BrimelorEPOInterest>(); } return _Interest; } }
+        [Vector("Interest")] public IList<MdxEPOInterest> Interest { get { if (_Interest == null) { _Interest = new ObservableCollection<MdxEPOInterest>(); } return _Interest; } }
 
-        [Vector("Jurisdiction")] public IList<BrimelorEPOJurisdiction> Jurisdiction { get { if (_Jurisdiction == null) { _Jurisdiction = new ObservableCollection<BrimelorEPOJurisdiction>(); } return _Jurisdiction; } }
+        [Vector("Jurisdiction")] public IList<MdxEPOJurisdiction> Jurisdiction { get { if (_Jurisdiction == null) { _Jurisdiction = new ObservableCollection<MdxEPOJurisdiction>(); } return _Jurisdiction; } }
 
         /// <summary>
         /// MeansOfCollection and MeansOfDeposit share one element type; only the tag name tells
         /// them apart when serialized.
         /// </summary>
-        [Vector("MeansOfCollection")] public IList<BrimelorEPOBankConnection> MeansOfCollection { get { if (_MeansOfCollection == null) { _MeansOfCollection = new ObservableCollection<BrimelorEPOBankConnection>(); } return _MeansOfCollection; } }
+        [Vector("MeansOfCollection")] public IList<MdxEPOBankConnection> MeansOfCollection { get { if (_MeansOfCollection == null) { _MeansOfCollection = new ObservableCollection<MdxEPOBankConnection>(); } return _MeansOfCollection; } }
 
-        [Vector("MeansOfDeposit")] public IList<BrimelorEPOBankConnection> MeansOfDeposit { get { if (_MeansOfDeposit == null) { _MeansOfDeposit = new ObservableCollection<BrimelorEPOBankConnection>(); } return _MeansOfDeposit; } }
+        [Vector("MeansOfDeposit")] public IList<MdxEPOBankConnection> MeansOfDeposit { get { if (_MeansOfDeposit == null) { _MeansOfDeposit = new ObservableCollection<MdxEPOBankConnection>(); } return _MeansOfDeposit; } }
 
         /// <summary>
         /// Shares the confirmation element type with ApplicationConfirmation and is kept apart only
         /// by its tag name.
         /// </summary>
-        [Vector("RejectionOfTransfer")] public IList<BrimelorEPOConfirmation> RejectionOfTransfer { get { if (_RejectionOfTransfer == null) { _RejectionOfTransfer = new ObservableCollection<BrimelorEPOConfirmation>(); } return _RejectionOfTransfer; } }
+        [Vector("RejectionOfTransfer")] public IList<MdxEPOConfirmation> RejectionOfTransfer { get { if (_RejectionOfTransfer == null) { _RejectionOfTransfer = new ObservableCollection<MdxEPOConfirmation>(); } return _RejectionOfTransfer; } }
 
         #endregion Public Properties
     }

@@ -8,8 +8,8 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// One interest line of the application, held in its Interest list and tied to a claim by
     /// number.
     /// </summary>
-    [SubObjectType(Internal.ObjectTypes.BrimelorEPOInterest)]
-    public class BrimelorEPOInterest : BrimelorEPOReferenceable
+    [SubObjectType(Internal.ObjectTypes.MdxEPOInterest)]
+    public class MdxEPOInterest : MdxEPOReferenceable
     {
         #region Private Fields
 

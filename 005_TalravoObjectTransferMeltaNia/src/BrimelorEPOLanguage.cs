@@ -8,7 +8,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id for this type; changing it breaks recognition of existing data.
   /// </summary>
   [SubObjectType(12478)]
-  public class BrimelorEPOLanguage : BrimelorEPOReferenceable
+  public class MdxEPOLanguage : MdxEPOReferenceable
   {
 		#region Code
 		

@@ -6,8 +6,8 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// Letter travelling back from the court, holding only a subject and free text on top of the
     /// base type.
     /// </summary>
-    [ObjectType(Internal.ObjectTypes.BrimelorEPOLetter)]
-    public class BrimelorEPOLetter : BrimelorEPORueckverkehr
+    [ObjectType(Internal.ObjectTypes.MdxEPOLetter)]
+    public class MdxEPOLetter : MdxEPORueckverkehr
     {
         #region Private Fields
 

@@ -11,7 +11,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Object type id for this payment order record.
   /// </summary>
   [ObjectType(11492)]
-  public class BrimelorEPOOpposition : BrimelorEPOHinverkehr
+  public class MdxEPOOpposition : MdxEPOHinverkehr
   {
 		#region IssueDateOfPaymentOrder
 		
@@ -38,17 +38,17 @@ namespace Talravo.ObjectTransfer.MeltaNia
 		/// <summary>
 		/// Created lazily and read-only, so the same instance is kept for the object's lifetime.
 		/// </summary>
-		private ObservableCollection<BrimelorEPOConfirmation> _Confirmation;	
+		private ObservableCollection<MdxEPOConfirmation> _Confirmation;	
 		
 		[Vector("Confirmation")]
-		public IList<BrimelorEPOConfirmation> Confirmation
+		public IList<MdxEPOConfirmation> Confirmation
 		{
 			get
 			{
 				// The first read creates an empty collection; it never returns null.
 				if (_Confirmation == null)
 				{
-					_Confirmation = new ObservableCollection<BrimelorEPOConfirmation>();
+					_Confirmation = new ObservableCollection<MdxEPOConfirmation>();
 				}
 				return _Confirmation;
 			}

@@ -8,7 +8,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id; it must stay unique among the serialized types.
   /// </summary>
   [SubObjectType(12479)]
-  public class BrimelorEPORejection : BrimelorEPOReferenceable
+  public class MdxEPORejection : MdxEPOReferenceable
   {
 		#region Reason
 		

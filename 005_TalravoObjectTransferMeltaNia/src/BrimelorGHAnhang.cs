@@ -8,7 +8,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id for a court attachment.
   /// </summary>
   [SubObjectType(12475)]
-  public class BrimelorGHAnhang : BrimelorDORTAREXAnhang
+  public class MdxGHAnhang : MdxDORTAREXAnhang
   {
 		#region Zeichen
 		

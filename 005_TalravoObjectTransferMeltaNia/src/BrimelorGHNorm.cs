@@ -6,7 +6,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id; the type holds only one string value.
   /// </summary>
   [SubObjectType(12476)]
-  public class BrimelorGHNorm : BrimelorSubObject
+  public class MdxGHNorm : MdxSubObject
   {
 		#region Wert
 		

@@ -10,7 +10,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id for a court party.
   /// </summary>
   [SubObjectType(12474)]
-  public class BrimelorGHPartei : BrimelorDORTAREXBeteiligter
+  public class MdxGHPartei : MdxDORTAREXBeteiligter
   {
 		#region GHArt
 		
@@ -85,21 +85,21 @@ namespace Talravo.ObjectTransfer.MeltaNia
 		/// <summary>
 		/// Created lazily, so the getter never returns null.
 		/// </summary>
-		private ObservableCollection<BrimelorDORTAREXInternetAdresse> _EmailAdresse;	
+		private ObservableCollection<MdxDORTAREXInternetAdresse> _EmailAdresse;	
 		
 		/// <summary>
 		/// A list is transferred through a Vector attribute rather than Field, and it has no
 		/// setter.
 		/// </summary>
 		[Vector("EmailAdresse")]
-		public IList<BrimelorDORTAREXInternetAdresse> EmailAdresse
+		public IList<MdxDORTAREXInternetAdresse> EmailAdresse
 		{
 			get
 			{
 				// On first access an empty collection is created and then kept.
 				if (_EmailAdresse == null)
 				{
-					_EmailAdresse = new ObservableCollection<BrimelorDORTAREXInternetAdresse>();
+					_EmailAdresse = new ObservableCollection<MdxDORTAREXInternetAdresse>();
 				}
 				return _EmailAdresse;
 			}
@@ -218,19 +218,19 @@ namespace Talravo.ObjectTransfer.MeltaNia
 		#region AliasName
 		
 		/// <summary>
-		/// The alias entries are BrimelorGHNorm subobjects, each holding a single value.
+		/// The alias entries are MdxGHNorm subobjects, each holding a single value.
 		/// </summary>
-		private ObservableCollection<BrimelorGHNorm> _AliasName;	
+		private ObservableCollection<MdxGHNorm> _AliasName;	
 		
 		[Vector("AliasName")]
-		public IList<BrimelorGHNorm> AliasName
+		public IList<MdxGHNorm> AliasName
 		{
 			get
 			{
 				// Lazy creation here too; callers add to the returned list.
 				if (_AliasName == null)
 				{
-					_AliasName = new ObservableCollection<BrimelorGHNorm>();
+					_AliasName = new ObservableCollection<MdxGHNorm>();
 				}
 				return _AliasName;
 			}

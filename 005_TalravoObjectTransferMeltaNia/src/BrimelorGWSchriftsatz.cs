@@ -10,23 +10,23 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Object type id for this filing type.
   /// </summary>
   [ObjectType(11467)]
-  public class BrimelorGWSchriftsatz : BrimelorSchriftsatz
+  public class MdxGWSchriftsatz : MdxSchriftsatz
   {
 		#region Anhang
 		
 		/// <summary>
 		/// Lazily created attachment list; only the getter exists, so entries are added to it.
 		/// </summary>
-		private ObservableCollection<BrimelorGWAnhang> _Anhang;	
+		private ObservableCollection<MdxGWAnhang> _Anhang;	
 		
 		[Vector("Anhang")]
-		public IList<BrimelorGWAnhang> Anhang
+		public IList<MdxGWAnhang> Anhang
 		{
 			get
 			{
 				if (_Anhang == null)
 				{
-					_Anhang = new ObservableCollection<BrimelorGWAnhang>();
+					_Anhang = new ObservableCollection<MdxGWAnhang>();
 				}
 				return _Anhang;
 			}

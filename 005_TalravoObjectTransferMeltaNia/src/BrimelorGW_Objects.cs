@@ -9,7 +9,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// Hinweis: Schriftsatz
     /// </summary>
     [ObjectType(11350)]
-    public class BrimelorGWHinverkehr : BrimelorGWSchriftsatz
+    public class MdxGWHinverkehr : MdxGWSchriftsatz
     {
         #region Member
         /// <summary>
@@ -137,7 +137,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// <summary>
         /// Beteiligte Partei
         /// </summary>
-        private ObservableCollection<BrimelorGWPartei> _Beteiligtepartei;
+        private ObservableCollection<MdxGWPartei> _Beteiligtepartei;
         #endregion
 
         #region Properties
@@ -145,7 +145,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// Beteiligte Partei
         /// </summary>
         [Vector("Beteiligtepartei")]
-        public IList<BrimelorGWPartei> Beteiligtepartei
+        public IList<MdxGWPartei> Beteiligtepartei
         {
             get
             {
@@ -154,7 +154,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
                     // Stays an ObservableCollection behind the IList type, so adding or removing
                     // parties raises collection-change events, while the property itself has no
                     // setter and raises no property-change notification.
-                    this._Beteiligtepartei = new ObservableCollection<BrimelorGWPartei>();
+                    this._Beteiligtepartei = new ObservableCollection<MdxGWPartei>();
                 }
                 // The list is created on first read and never replaced afterwards, so callers and
                 // change listeners can keep the reference. Reading the property on an empty object
@@ -169,7 +169,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// Hinweis: Strafvollzugs-Schriftsatz
     /// </summary>
     [ObjectType(12499)]
-    public class BrimelorGWStrafvollzug : BrimelorGWHinverkehr
+    public class MdxGWStrafvollzug : MdxGWHinverkehr
     {
     }
 
@@ -177,7 +177,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// Hinweis: Partei
     /// </summary>
     [SubObjectType(12495)]
-    public class BrimelorGWPartei : BrimelorDORTAREXBeteiligter
+    public class MdxGWPartei : MdxDORTAREXBeteiligter
     {
         #region Member
         /// <summary>
@@ -441,7 +441,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// <summary>
         /// Emailadresse zum Zustellungsvorgang
         /// </summary>
-        private ObservableCollection<BrimelorDORTAREXInternetAdresse> _Emailadresse;
+        private ObservableCollection<MdxDORTAREXInternetAdresse> _Emailadresse;
         #endregion
 
         #region Properties
@@ -449,7 +449,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// Emailadresse zum Zustellungsvorgang
         /// </summary>
         [Vector("Emailadresse")]
-        public IList<BrimelorDORTAREXInternetAdresse> Emailadresse
+        public IList<MdxDORTAREXInternetAdresse> Emailadresse
         {
             get
             {
@@ -458,7 +458,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
                     // Created lazily like the party list: it is never null on read and keeps the
                     // same instance, so e-mail addresses are added to this list rather than by
                     // assigning a new one.
-                    this._Emailadresse = new ObservableCollection<BrimelorDORTAREXInternetAdresse>();
+                    this._Emailadresse = new ObservableCollection<MdxDORTAREXInternetAdresse>();
                 }
                 return this._Emailadresse;
             }
@@ -470,7 +470,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// Hinweis: Anhang
     /// </summary>
     [SubObjectType(12496)]
-    public class BrimelorGWAnhang : BrimelorDORTAREXAnhang
+    public class MdxGWAnhang : MdxDORTAREXAnhang
     {
         #region Member
         /// <summary>
@@ -570,7 +570,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// <summary>
         /// Anhangsdatum-Referenzen
         /// </summary>
-        private ObservableCollection<BrimelorGWAnhangdatum> _Datumbez;
+        private ObservableCollection<MdxGWAnhangdatum> _Datumbez;
         #endregion
 
         #region Properties
@@ -578,7 +578,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// Anhangsdatum-Referenzen
         /// </summary>
         [Vector("Datumbez")]
-        public IList<BrimelorGWAnhangdatum> Datumbez
+        public IList<MdxGWAnhangdatum> Datumbez
         {
             get
             {
@@ -586,7 +586,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
                 {
                     // The date references are created lazily: an attachment without any returns an
                     // empty list, never null, and the same collection is returned on every read.
-                    this._Datumbez = new ObservableCollection<BrimelorGWAnhangdatum>();
+                    this._Datumbez = new ObservableCollection<MdxGWAnhangdatum>();
                 }
                 return this._Datumbez;
             }

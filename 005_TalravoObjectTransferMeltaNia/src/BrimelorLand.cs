@@ -6,19 +6,14 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Klasse für das Land des Talravo Pro Objekts.
   /// </summary>
   [ObjectType(11002)]
-  public class BrimelorLand : BrimelorObject
+  public class MdxLand : MdxObject
   {
     #region private fields    
-    /// <summary>
-    /// In this class the Field attributes sit on the private fields, not on the properties.
-    /// </summary>
-    [Field("Land")]
     private string _Land;
 
     /// <summary>
     /// Standardunterteilung
     /// </summary>
-    [Field("Vorwahl")]
     private string _Vorwahl;
 
     /// <summary>
@@ -26,39 +21,36 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// go through them.
     /// </summary>
     private int _NachfolgeKey;
-    private BrimelorLand _Nachfolge;
+    private MdxLand _Nachfolge;
 
     /// <summary>
     /// Codierung nach ISO 3166
     /// Alpha-2
     /// </summary>
-    [Field("ISO_2")]
     private string _Iso2;
 
     /// <summary>
     /// Codierung nach ISO 3166
     /// Alpha-3
     /// </summary>
-    [Field("ISO_3")]
     private string _Iso3;
 
     /// <summary>
     /// Codierung nach ISO 3166
     /// numerisch-codiert
     /// </summary>
-    [Field("ISO_NUM")]
     private string _IsoNum;
 
     /// <summary>
     /// Domain-Kennung
     /// </summary>
-    [Field("TLD")]
     private string _Tld;
     #endregion
 
     /// <summary>
     /// Das Domain-Land soll abgerufen/gesetzt werden
     /// </summary>
+    [Field("Land")]
     public string Land
     {
       get { return _Land; }
@@ -72,6 +64,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// <summary>
     /// Die Standardunterteilung des Domain-Landes soll abgerufen/gesetzt werden
     /// </summary>
+    [Field("Vorwahl")]
     public string Vorwahl
     {
       get { return _Vorwahl; }
@@ -85,11 +78,11 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// <summary>
     /// Die Nachfolge des Domain-Landes soll abgerufen/gesetzt werden
     /// </summary>
-    public BrimelorLand Nachfolge
+    public MdxLand Nachfolge
     {
       // The same country type, so a chain of successors can be formed.
-      get { return GetRefObj<BrimelorLand>(ref _Nachfolge, ref _NachfolgeKey); }
-      set { SetRefObj<BrimelorLand>(value, ref _Nachfolge, ref _NachfolgeKey, "Nachfolge"); }
+      get { return GetRefObj<MdxLand>(ref _Nachfolge, ref _NachfolgeKey); }
+      set { SetRefObj<MdxLand>(value, ref _Nachfolge, ref _NachfolgeKey, "Nachfolge"); }
     }
 
     /// <summary>
@@ -101,12 +94,13 @@ namespace Talravo.ObjectTransfer.MeltaNia
       // Field without a name, so the name passed to the attribute is null.
       get { return GetRef(_Nachfolge, ref _NachfolgeKey); }
       // Setting the reference string replaces the successor through SetRef.
-      set { SetRef<BrimelorLand>(value, ref _Nachfolge, ref _NachfolgeKey); }
+      set { SetRef<MdxLand>(value, ref _Nachfolge, ref _NachfolgeKey); }
     }
 
     /// <summary>
     /// Der Iso2-Code des Domain-Landes soll abgerufen/gesetzt werden
     /// </summary>
+    [Field("ISO_2")]
     public string Iso2
     {
       get { return _Iso2; }
@@ -121,6 +115,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// <summary>
     /// Der Iso3-Code des Domain-Landes soll abgerufen/gesetzt werden
     /// </summary>
+    [Field("ISO_3")]
     public string Iso3
     {
       get { return _Iso3; }
@@ -134,6 +129,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// <summary>
     /// Der IsoNum-Code des Domain-Landes soll abgerufen/gesetzt werden
     /// </summary>
+    [Field("ISO_NUM")]
     public string IsoNum
     {
       get { return _IsoNum; }
@@ -148,6 +144,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
     /// <summary>
     /// Die Domain-Kennung des Domain-Landes soll abgerufen/gesetzt werden
     /// </summary>
+    [Field("TLD")]
     public string Tld
     {
       get { return _Tld; }

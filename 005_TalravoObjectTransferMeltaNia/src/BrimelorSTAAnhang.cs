@@ -8,7 +8,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id for this attachment kind.
   /// </summary>
   [SubObjectType(12487)]
-  public class BrimelorSTAAnhang : BrimelorDORTAREXAnhang
+  public class MdxSTAAnhang : MdxDORTAREXAnhang
   {
 		#region BeschreibendeBezeichnung
 		

@@ -9,7 +9,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Object type id for this consultation record.
   /// </summary>
   [ObjectType(11448)]
-  public class BrimelorVUBeratung : BrimelorVUHinverkehr
+  public class MdxVUBeratung : MdxVUHinverkehr
   {
 		#region BeratungAm
 		

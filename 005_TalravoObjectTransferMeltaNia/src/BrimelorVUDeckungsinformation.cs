@@ -8,7 +8,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Its own object type id, distinct from the 11446 of its base class.
   /// </summary>
   [ObjectType(11452)]
-  public class BrimelorVUDeckungsinformation : BrimelorVURueckverkehr
+  public class MdxVUDeckungsinformation : MdxVURueckverkehr
   {
 		#region Entscheidung
 		

@@ -9,7 +9,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Subobject type id for collection data.
   /// </summary>
   [SubObjectType(12449)]
-  public class BrimelorVUInkassoDaten : BrimelorSubObject
+  public class MdxVUInkassoDaten : MdxSubObject
   {
 		#region Id
 		

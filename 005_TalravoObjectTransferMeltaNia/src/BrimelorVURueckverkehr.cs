@@ -8,7 +8,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
   /// Adds no fields; it only gives this kind of filing its own object type id.
   /// </summary>
   [ObjectType(11446)]
-  public class BrimelorVURueckverkehr : BrimelorVUSchriftsatz
+  public class MdxVURueckverkehr : MdxVUSchriftsatz
   {
   }
 }

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace Talravo.ObjectTransfer.MeltaNia
 {
 	/// <summary>
-	/// Object type 11460; base for EPO submissions sent out, and MdxEPOString derives from it.
+	/// Object type 11460; base for EPO submissions sent out.
 	/// </summary>
 	[ObjectType(11460)]
 	public class MdxEPOHinverkehr : MdxEPOSchriftsatz

@@ -3,10 +3,10 @@ using Talravo.ObjectTransfer.MeltaNia.Serializer;
 namespace Talravo.ObjectTransfer.MeltaNia
 {
 	/// <summary>
-	/// Object type 12481; carries all MdxEPOHinverkehr fields plus one string value.
+	/// Sub-object type 12481; one string value as an item of a vector (SimpleDefendant).
 	/// </summary>
-	[ObjectType(12481)]
-	public class MdxEPOString : MdxEPOHinverkehr
+	[SubObjectType(12481)]
+	public class MdxEPOString : MdxSubObject
 	{
 		#region Wert
 		private string _Wert = null;

@@ -4,7 +4,7 @@ using System.Xml.XPath;
 
 
 /// <summary>
-/// Namespace für den BrimelorXmlSerializer.
+/// Namespace für den MdxXmlSerializer.
 /// </summary>
 namespace Talravo.ObjectTransfer.MeltaNia.Serializer
 {

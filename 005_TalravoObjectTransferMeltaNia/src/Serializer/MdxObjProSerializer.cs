@@ -77,7 +77,7 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                 }
                 else
                 {
-                    Logger.Logger.Instance.Write(Logger.LogLevel.Info, "Key 0 ist kein Objekt");
+                    Logger.Logger.Instance.Write(Logger.LogLevel.Debug, "Key 0 ist kein Objekt");
                 }
             }
             catch (Exception e)
@@ -129,6 +129,8 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
 
             String sWarn = null;
             String sErr = null;
+            String transactionId = null;
+            bool transactionOpen = false;
 
             try
             {
@@ -148,11 +150,12 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                     // StartTransaction, Commit, CommitTransaction, RollbackTransaction and
                     // TransactionInfo.
                     Guid transactionGuid = Guid.NewGuid();
-                    String transactionId = transactionGuid.ToString();
+                    transactionId = transactionGuid.ToString();
                     if (!MdxObjHost.Instance.Host.StartTransaction(transactionId))
                     {
                         throw new Exception(String.Format("StartTransaction(Id = {0}) gescheitert", transactionId));
                     }
+                    transactionOpen = true;
                     Logger.Logger.Instance.Write(Logger.LogLevel.Debug + 4, "StartTransaction(Id = {0}) ok", transactionId);
 
                     int r = 1;
@@ -167,7 +170,7 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                     {
                         Logger.Logger.Instance.Write(Logger.LogLevel.Debug + 4, "Daten vor Commit:\r\nChanged = {0}\r\nData =\r\n{1}", isChanged, data);
 
-                        r = MdxObjHost.Instance.Host.Commit(isChanged, data, transactionId, ref neededObjects);
+                        r = MdxObjHost.Instance.Host.Commit(isChanged, data, transactionId, out neededObjects);
 
                         Logger.Logger.Instance.Write(Logger.LogLevel.Debug + 4, "Daten nach Commit:\r\nRet = {0}\r\nDataNeeded =\r\n{1}", r, neededObjects);
 
@@ -199,8 +202,8 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                                 {
                                     // A non-numeric entry is taken as the UniqueId of an object
                                     // not yet known to the host, so it defaults to changed and is
-                                    // sent in full. A string that is not a GUID throws and rolls
-                                    // nothing back explicitly; the catch only reports it.
+                                    // sent in full. A string that is not a GUID throws; the catch
+                                    // rolls the transaction back and reports it.
                                     isChanged = true;
                                     Guid uniqueId = new Guid(arr[0]);
                                     needObj = MdxObjectCatalog.Instance.GetObject(uniqueId);
@@ -215,7 +218,7 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                                 // changed one with its full XML.
                                 if (!isChanged)
                                 {
-                                    data = key.ToString();
+                                    data = (needObj != null ? needObj.Key : key).ToString();
                                 }
                                 else
                                 {
@@ -244,12 +247,13 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                         bool bret = MdxObjHost.Instance.Host.RollbackTransaction(transactionId);
                         Logger.Logger.Instance.Write(Logger.LogLevel.Debug + 4, "RollbackTransaction: ret = {0}", bret);
                     }
+                    transactionOpen = false;
 
                     String info = null;
                     // TransactionInfo runs after both commit and rollback, so warnings and errors
                     // from the host reach the caller either way, and it can overwrite sWarn and
                     // sErr set earlier.
-                    if (MdxObjHost.Instance.Host.TransactionInfo(transactionId, ref info, ref sWarn, ref sErr))
+                    if (MdxObjHost.Instance.Host.TransactionInfo(transactionId, out info, out sWarn, out sErr))
                     {
                         Logger.Logger.Instance.Write(Logger.LogLevel.Debug + 4, "TransactionInfo: ObjIds =\r\n{0}", info);
                         String[] objIds = null;
@@ -305,6 +309,10 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                 sErr = e.Message;
                 ok = false;
                 Logger.Logger.Instance.Write(Logger.LogLevel.Error, e.ToString());
+                if (transactionOpen)
+                {
+                    MdxObjHost.Instance.Host.RollbackTransaction(transactionId);
+                }
             }
             warnings = sWarn;
             errors = sErr;
@@ -343,6 +351,7 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
             XDocument xDoc = XDocument.Parse(AXml);
             int classType = 0;
             int key = 0;
+            Guid uniqueId = Guid.Empty;
             // Key and ClassType are read only from a root named "Object"; any other root leaves
             // both at 0.
             if (xDoc.Root.Name == "Object")
@@ -357,6 +366,12 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                 if (attr != null)
                 {
                     key = (int)attr;
+                }
+
+                attr = xDoc.Root.Attribute("UniqueId");
+                if (attr != null)
+                {
+                    uniqueId = (Guid)attr;
                 }
             }
 
@@ -376,11 +391,16 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                 // object as changed, then restored to its previous setting.
                 bool notifyChanges = mdxObject.NotifyChanges;
                 mdxObject.NotifyChanges = false;
+                if (uniqueId != Guid.Empty)
+                {
+                    mdxObject.UniqueId = uniqueId;
+                }
                 mdxObject.Key = key;
 
                 deserialize_object_base(mdxObject, xDoc.Root);
 
                 mdxObject.NotifyChanges = notifyChanges;
+                mdxObject.Changed = false;
             }
             return mdxObject;
         }

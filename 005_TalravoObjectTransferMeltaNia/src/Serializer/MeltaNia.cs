@@ -56,8 +56,8 @@ namespace Talravo.ObjectTransfer.MeltaNia
         }
         private bool _Changed;
         /// <summary>
-        /// Only the handler sets this, and only to true. Nothing in these classes sets it back to
-        /// false.
+        /// The handler sets this, and only to true; Deserialize sets it back to false once a loaded
+        /// object is filled.
         /// </summary>
         public bool Changed
         {
@@ -246,6 +246,9 @@ namespace Talravo.ObjectTransfer.MeltaNia
         public Guid UniqueId 
         { 
             get { return _UniqueId; }
+            // Deserialize keeps the UniqueId that Serialize wrote; the Key assignment that follows
+            // registers the object under it.
+            internal set { _UniqueId = value; }
         }
 
         private Int32? _Objekttyp;

@@ -8,9 +8,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
 {
     /// <summary>
     /// Base for the DORTAREX answer readers. The static factories pick a subclass by root element name
-    /// and namespace version, and subclasses override CreateBrimelorObject.
+    /// and namespace version, and subclasses override CreateMdxObject.
     /// </summary>
-    public abstract class ObjectXmlCreator : IBrimelorObjectCreator
+    public abstract class ObjectXmlCreator : IMdxObjectCreator
     {
         protected XDocument _dortarex_doc;
         /// <summary>
@@ -19,9 +19,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
         protected string _dortarex_xml;
 
         /// <summary>
-        /// Zugehöriges BrimelorObject (falls bereits eines existiert)
+        /// Zugehöriges MdxObject (falls bereits eines existiert)
         /// </summary>
-        protected BrimelorObject _obj;
+        protected MdxObject _obj;
 
         /// <summary>
         /// index which AnhangInfo we are working on
@@ -34,7 +34,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
         /// Returns null when no reader matches. Later checks overwrite earlier matches, so the
         /// order of the blocks matters.
         /// </summary>
-        public static IBrimelorObjectCreator GetCreator(string xml)
+        public static IMdxObjectCreator GetCreator(string xml)
         {
             XDocument doc = XDocument.Parse(xml);
             ObjectXmlCreator retval = null;
@@ -236,13 +236,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
         /// Picks a reader for a document nested in an existing DZ or VU object. It returns null for
         /// other object types.
         /// </summary>
-        public static IBrimelorObjectCreator GetSubCreator(string xml, string obj_xml)
+        public static IMdxObjectCreator GetSubCreator(string xml, string obj_xml)
         {
             XDocument doc = XDocument.Parse(xml);
-            BrimelorObject obj = GetBrimelorObject(obj_xml);
+            MdxObject obj = GetBrimelorObject(obj_xml);
             ObjectXmlCreator retval = null;
             XElement elem = doc.Root;
-            if (obj is BrimelorDZSchriftsatz || obj is BrimelorVURueckverkehr)
+            if (obj is MdxDZSchriftsatz || obj is MdxVURueckverkehr)
             {
                 if (elem.Name.LocalName == "AnwDORTAREXPayload" && elem.Name.NamespaceName == "anAnwalt_DORTAREX")
                     retval = new VU_Rev1.VURev1Rueck();
@@ -269,15 +269,15 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
         /// Picks a reader for an attachment's info document, based on the type of the owning
         /// object.
         /// </summary>
-        public static IBrimelorObjectCreator GetAnhangCreator(string xml, string obj_xml)
+        public static IMdxObjectCreator GetAnhangCreator(string xml, string obj_xml)
         {
             XDocument doc = XDocument.Parse(xml);
-            BrimelorObject obj = GetBrimelorObject(obj_xml);
+            MdxObject obj = GetBrimelorObject(obj_xml);
             ObjectXmlCreator retval = null;
 
             // in ein TopLevel-DZ der Bundesanwaltschaft (Referenten)
             XElement elem = doc.Root;
-            if (obj is BrimelorDZSchriftsatz)
+            if (obj is MdxDZSchriftsatz)
             {
                 if (elem.Name.LocalName == "AnhangInfo")
                 {
@@ -302,7 +302,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                 }
             }
             else
-            if (obj is BrimelorGHSchriftsatz)
+            if (obj is MdxGHSchriftsatz)
             {
                 if (elem.Name.LocalName == "AnhangInfo")
                 {
@@ -318,7 +318,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                 }
             }
             else
-            if (obj is BrimelorSTASchriftsatz)
+            if (obj is MdxSTASchriftsatz)
             {
                 if (elem.Name.LocalName == "DokumentMetadaten")
                 {
@@ -329,7 +329,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                 }
             }
             else
-            if (obj is BrimelorEPOSchriftsatz)
+            if (obj is MdxEPOSchriftsatz)
             {
                 if (elem.Name.LocalName == "EUMAnhangInfo")
                     retval = new EPO.Rev12.EPORev12RueckAnh();
@@ -345,14 +345,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
             return retval;
         }
 
-        private static BrimelorObject GetBrimelorObject(string xml)
+        private static MdxObject GetBrimelorObject(string xml)
         {
-            return BrimelorObjProSerializer.Deserialize(xml);
+            return MdxObjProSerializer.Deserialize(xml);
         }
 
         #endregion
 
-        #region IBrimelorObjectCreator Members
+        #region IMdxObjectCreator Members
 
         public XDocument DortarexDoc
         {
@@ -378,7 +378,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
             }
         }
 
-        public BrimelorObject Obj
+        public MdxObject Obj
         {
             get
             {
@@ -402,7 +402,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
             }
         }
 
-        public virtual BrimelorObject CreateBrimelorObject()
+        public virtual MdxObject CreateMdxObject()
         {
             throw new NotImplementedException();
         }

@@ -18,12 +18,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
 
         /// <summary>
         /// Builds the payload object, encodes it to XML in memory through XBinder and returns it as
-        /// an XDocument. If Obj is not a BrimelorEPOHinverkehr, the cast gives null and the result
+        /// an XDocument. If Obj is not a MdxEPOHinverkehr, the cast gives null and the result
         /// is an empty payload group.
         /// </summary>
         public override XDocument CreateXml()
         {
-            BrimelorEPOHinverkehr brimelor = this.Obj as BrimelorEPOHinverkehr;
+            MdxEPOHinverkehr brimelor = this.Obj as MdxEPOHinverkehr;
 
             IncomingPayload_CC incomingPayload = new IncomingPayload_CC();
             incomingPayload.IncomingPayloadSG = CreateIncomingPayload(brimelor);
@@ -64,16 +64,16 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// from IncomingType. The fields shared by all variants are set afterwards on whichever
         /// variant was chosen.
         /// </summary>
-        private static _IncomingPayloadSG CreateIncomingPayload(BrimelorEPOHinverkehr ehv)
+        private static _IncomingPayloadSG CreateIncomingPayload(MdxEPOHinverkehr ehv)
         {
             _IncomingPayloadSG incomingPayloadSG = new _IncomingPayloadSG();
             IncomingPayloadType incomingPayloadType = null;
             if (ehv != null)
             {
-                if (ehv is BrimelorEPOAntrag)
+                if (ehv is MdxEPOAntrag)
                 {
                     // Antrag
-                    BrimelorEPOAntrag ea = ehv as BrimelorEPOAntrag;
+                    MdxEPOAntrag ea = ehv as MdxEPOAntrag;
                     // An IncomingType that matches no case leaves incomingPayloadType null. The
                     // group is then returned with no variant and no court data.
                     switch (ea.IncomingType)
@@ -154,20 +154,20 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
                             break;
                     }
                 }
-                else if (ehv is BrimelorEPOOpposition)
+                else if (ehv is MdxEPOOpposition)
                 {
                     // Opposition
-                    BrimelorEPOOpposition eo = ehv as BrimelorEPOOpposition;
+                    MdxEPOOpposition eo = ehv as MdxEPOOpposition;
                     var otpoPL = new OppositionToPaymentOrderType();
                     otpoPL.setReferenceNumber(eo.ReferenceNumber);
                     otpoPL.setFormsheet_F(CreateFormsheetF(eo));
                     incomingPayloadSG.setOppositionToPaymentOrder(otpoPL);
                     incomingPayloadType = incomingPayloadSG.OppositionToPaymentOrder;
                 }
-                else if (ehv is BrimelorEPOIncomingLetter)
+                else if (ehv is MdxEPOIncomingLetter)
                 {
                     // Freitext
-                    BrimelorEPOIncomingLetter el = ehv as BrimelorEPOIncomingLetter;
+                    MdxEPOIncomingLetter el = ehv as MdxEPOIncomingLetter;
                     var inlePl = new IncomingLetterType();
                     inlePl.setReferenceNumber(el.ReferenceNumber);
                     inlePl.setLetter(CreateLetter(el));
@@ -201,7 +201,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// </summary>
         /// <param name="ea"></param>
         /// <returns></returns>
-        private static Formsheet_A_Type CreateFormsheetA(BrimelorEPOAntrag ea)
+        private static Formsheet_A_Type CreateFormsheetA(MdxEPOAntrag ea)
         {
             // Returns null for a null application. Optional scalars are written only when present;
             // lists and sub-groups are always assigned, possibly as null.
@@ -289,7 +289,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// An empty court id falls back to the parameterless setter. Only the first court address
         /// is used, and any others are ignored.
         /// </summary>
-        private static CourtType CreateCourt(string courtId, string courtName, IList<BrimelorEPOAddress> courtAddresses)
+        private static CourtType CreateCourt(string courtId, string courtName, IList<MdxEPOAddress> courtAddresses)
         {
             CourtType ct = new CourtType();
             if (!string.IsNullOrEmpty(courtId))
@@ -311,12 +311,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// <summary>
         /// Only the first confirmation in the list is mapped. A null or empty list gives null.
         /// </summary>
-        private static ConfirmationType CreateConfirmation(IList<BrimelorEPOConfirmation> brimelor_cfs)
+        private static ConfirmationType CreateConfirmation(IList<MdxEPOConfirmation> brimelor_cfs)
         {
             ConfirmationType cf = null;
             if (brimelor_cfs != null && brimelor_cfs.Count > 0)
             {
-                BrimelorEPOConfirmation brimelor_cf = brimelor_cfs[0];
+                MdxEPOConfirmation brimelor_cf = brimelor_cfs[0];
                 cf = new ConfirmationType();
                 cf.setId(brimelor_cf.IdString);
                 cf.setAmbiguousNameGroup(CreateAmbiguousNameGroup(brimelor_cf));
@@ -330,7 +330,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// A null target list makes this a silent no-op. Each source element is mapped in order,
         /// and a null element adds a null entry.
         /// </summary>
-        private static void AddPartyList(IList<PartyType> pt_list, IList<BrimelorEPOParty> brimelor_pts)
+        private static void AddPartyList(IList<PartyType> pt_list, IList<MdxEPOParty> brimelor_pts)
         {
             if (pt_list != null)
             {
@@ -349,7 +349,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// Returns null for a null party. The name group is always set: corporate if a corporate
         /// name exists, otherwise personal.
         /// </summary>
-        private static PartyType CreateParty(BrimelorEPOParty brimelor_pt)
+        private static PartyType CreateParty(MdxEPOParty brimelor_pt)
         {
             PartyType pt = null;
             if (brimelor_pt != null)
@@ -376,7 +376,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return pt;
         }
 
-        private static void AddAddressList(IList<AddressType> list, IList<BrimelorEPOAddress> brimelor_list)
+        private static void AddAddressList(IList<AddressType> list, IList<MdxEPOAddress> brimelor_list)
         {
             if (list != null)
             {
@@ -391,7 +391,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static AddressType CreateAddress(BrimelorEPOAddress brimelor_ad)
+        private static AddressType CreateAddress(MdxEPOAddress brimelor_ad)
         {
             AddressType ad = null;
             if (brimelor_ad != null)
@@ -424,7 +424,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return ad;
         }
 
-        private static void AddRelationList(IList<RelationType> list, IList<BrimelorEPORelation> brimelor_list)
+        private static void AddRelationList(IList<RelationType> list, IList<MdxEPORelation> brimelor_list)
         {
             if (list != null)
             {
@@ -439,7 +439,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static RelationType CreateRelation(BrimelorEPORelation brimelor_rl)
+        private static RelationType CreateRelation(MdxEPORelation brimelor_rl)
         {
             RelationType rl = null;
             if (brimelor_rl != null)
@@ -456,7 +456,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// A non-empty corporate name takes precedence, and first and last names are then attached
         /// to the corporation group. The person group is null when the last name is empty.
         /// </summary>
-        private static PartyType_5 CreateNameGroup(BrimelorEPOParty pt)
+        private static PartyType_5 CreateNameGroup(MdxEPOParty pt)
         {
             PartyType_5 nameGroup = new PartyType_5();
             if (!String.IsNullOrEmpty(pt.CorporateName))
@@ -473,7 +473,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// <summary>
         /// These checks are for null only, so empty strings are still written as elements.
         /// </summary>
-        private static AmbiguousNameGroup_Group CreateAmbiguousNameGroup(BrimelorEPOConfirmation cf)
+        private static AmbiguousNameGroup_Group CreateAmbiguousNameGroup(MdxEPOConfirmation cf)
         {
             AmbiguousNameGroup_Group nameGroup = new AmbiguousNameGroup_Group();
             if (cf.CorporateName != null)
@@ -529,7 +529,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return personNameGroup;
         }
 
-        private static void AddCommunicationList(IList<CommunicationType> list, IList<BrimelorEPOCommunication> brimelor_list)
+        private static void AddCommunicationList(IList<CommunicationType> list, IList<MdxEPOCommunication> brimelor_list)
         {
             if (list != null)
             {
@@ -544,7 +544,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static CommunicationType CreateCommunication(BrimelorEPOCommunication brimelor_cm)
+        private static CommunicationType CreateCommunication(MdxEPOCommunication brimelor_cm)
         {
             CommunicationType cm = null;
             if (brimelor_cm != null)
@@ -558,7 +558,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return cm;
         }
 
-        private static void AddRoleList(IList<RoleType> list, IList<BrimelorEPORole> brimelor_list)
+        private static void AddRoleList(IList<RoleType> list, IList<MdxEPORole> brimelor_list)
         {
             if (list != null)
             {
@@ -573,7 +573,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static RoleType CreateRole(BrimelorEPORole brimelor_ro)
+        private static RoleType CreateRole(MdxEPORole brimelor_ro)
         {
             RoleType ro = null;
             if (brimelor_ro != null)
@@ -585,7 +585,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return ro;
         }
 
-        private static void AddClaimList(IList<ClaimType> list, IList<BrimelorEPOClaim> brimelor_list)
+        private static void AddClaimList(IList<ClaimType> list, IList<MdxEPOClaim> brimelor_list)
         {
             if (list != null)
             {
@@ -600,7 +600,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static ClaimType CreateClaim(BrimelorEPOClaim brimelor_cl)
+        private static ClaimType CreateClaim(MdxEPOClaim brimelor_cl)
         {
             ClaimType cl = null;
             if (brimelor_cl != null)
@@ -627,7 +627,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return cl;
         }
 
-        private static void AddCostList(IList<CostType> list, IList<BrimelorEPOCost> brimelor_list)
+        private static void AddCostList(IList<CostType> list, IList<MdxEPOCost> brimelor_list)
         {
             if (list != null)
             {
@@ -642,7 +642,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static CostType CreateCost(BrimelorEPOCost brimelor_co)
+        private static CostType CreateCost(MdxEPOCost brimelor_co)
         {
             CostType co = null;
             if (brimelor_co != null)
@@ -666,7 +666,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return co;
         }
 
-        private static void AddEvidenceList(IList<EvidenceType> list, IList<BrimelorEPOEvidence> brimelor_list)
+        private static void AddEvidenceList(IList<EvidenceType> list, IList<MdxEPOEvidence> brimelor_list)
         {
             if (list != null)
             {
@@ -681,7 +681,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static EvidenceType CreateEvidence(BrimelorEPOEvidence brimelor_ev)
+        private static EvidenceType CreateEvidence(MdxEPOEvidence brimelor_ev)
         {
             EvidenceType ev = null;
             if (brimelor_ev != null)
@@ -699,7 +699,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return ev;
         }
 
-        private static void AddInterestList(IList<InterestType> list, IList<BrimelorEPOInterest> brimelor_list)
+        private static void AddInterestList(IList<InterestType> list, IList<MdxEPOInterest> brimelor_list)
         {
             if (list != null)
             {
@@ -714,7 +714,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static InterestType CreateInterest(BrimelorEPOInterest brimelor_in)
+        private static InterestType CreateInterest(MdxEPOInterest brimelor_in)
         {
             InterestType @in = null;
             if (brimelor_in != null)
@@ -747,7 +747,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return @in;
         }
 
-        private static void AddJurisdictionList(IList<JurisdictionType> list, IList<BrimelorEPOJurisdiction> brimelor_list)
+        private static void AddJurisdictionList(IList<JurisdictionType> list, IList<MdxEPOJurisdiction> brimelor_list)
         {
             if (list != null)
             {
@@ -762,7 +762,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             }
         }
 
-        private static JurisdictionType CreateJurisdiction(BrimelorEPOJurisdiction brimelor_jr)
+        private static JurisdictionType CreateJurisdiction(MdxEPOJurisdiction brimelor_jr)
         {
             JurisdictionType jr = null;
             if (brimelor_jr != null)
@@ -781,7 +781,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// The first bank connection is mapped either to an account or to a card branch. No
         /// connection gives null.
         /// </summary>
-        private static _MeansOfCollectionSG CreateMeansOfCollection(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        private static _MeansOfCollectionSG CreateMeansOfCollection(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             _MeansOfCollectionSG moc = null;
             BankConnectionType bc = CreateBankConnection(brimelor_bcs);
@@ -804,7 +804,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// Only a bank account fills the deposit group. A card connection still yields a non-null
         /// group with no branch set.
         /// </summary>
-        private static _MeansOfDepositSG CreateMeansOfDeposit(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        private static _MeansOfDepositSG CreateMeansOfDeposit(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             _MeansOfDepositSG mod = null;
             BankConnectionType bc = CreateBankConnection(brimelor_bcs);
@@ -823,12 +823,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// Only the first connection is used. A non-international account carries only the id and
         /// account holder, with no IBAN or BIC.
         /// </summary>
-        private static BankConnectionType CreateBankConnection(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        private static BankConnectionType CreateBankConnection(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             BankConnectionType bnc = null;
             if (brimelor_bcs != null && brimelor_bcs.Count > 0)
             {
-                BrimelorEPOBankConnection brimelor_bc = brimelor_bcs[0];
+                MdxEPOBankConnection brimelor_bc = brimelor_bcs[0];
                 if (brimelor_bc.CreditCardPayment)
                 {
                     var cc = new CreditCardType();
@@ -868,7 +868,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         /// Opposition form: parties, the issue date of the order reduced to a date, and the first
         /// confirmation.
         /// </summary>
-        private static Formsheet_F_Type CreateFormsheetF(BrimelorEPOOpposition eo)
+        private static Formsheet_F_Type CreateFormsheetF(MdxEPOOpposition eo)
         {
             Formsheet_F_Type fsf = null;
             if (eo != null)
@@ -881,7 +881,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             return fsf;
         }
 
-        private static LetterType CreateLetter(BrimelorEPOIncomingLetter el)
+        private static LetterType CreateLetter(MdxEPOIncomingLetter el)
         {
             LetterType lt = null;
             if (el != null)

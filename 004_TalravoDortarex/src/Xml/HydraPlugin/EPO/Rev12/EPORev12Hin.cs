@@ -17,7 +17,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             // Obj is cast with "as", so an object of another type yields null here;
             // CreateIncomingPayload then returns an empty payload group with no submission type
             // set.
-            Talravo.ObjectTransfer.MeltaNia.BrimelorEPOHinverkehr ehv = (Obj as Talravo.ObjectTransfer.MeltaNia.BrimelorEPOHinverkehr);
+            Talravo.ObjectTransfer.MeltaNia.MdxEPOHinverkehr ehv = (Obj as Talravo.ObjectTransfer.MeltaNia.MdxEPOHinverkehr);
             // Create an instance of the IncomingPayload binding class (root element of the structure)
             Talravo.Dortarex.Eum.V12.Payload.IncomingPayload_CC incomingPayload = new Talravo.Dortarex.Eum.V12.Payload.IncomingPayload_CC();
             // Set the IncomingPayloadSG element
@@ -55,7 +55,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
         /// from IncomingType. The common header (attachment count, court, originator id, response
         /// flag) is only written when a kind was recognised.
         /// </summary>
-        private static _IncomingPayloadSG CreateIncomingPayload(BrimelorEPOHinverkehr ehv)
+        private static _IncomingPayloadSG CreateIncomingPayload(MdxEPOHinverkehr ehv)
         {
             _IncomingPayloadSG ipsg = new _IncomingPayloadSG();
             // incomingPayload Type
@@ -63,9 +63,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             if (ehv != null)
             {
                 // Antrag
-                if (ehv is BrimelorEPOAntrag)
+                if (ehv is MdxEPOAntrag)
                 {
-                    BrimelorEPOAntrag ea = ehv as BrimelorEPOAntrag;
+                    MdxEPOAntrag ea = ehv as MdxEPOAntrag;
                     // IncomingType is matched case-sensitively against fixed names; any other
                     // value falls to default, leaves ipt null and produces a payload with no
                     // submission element.
@@ -136,9 +136,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                     }
                 }
                 // Oppositon
-                else if (ehv is BrimelorEPOOpposition)
+                else if (ehv is MdxEPOOpposition)
                 {
-                    BrimelorEPOOpposition eo = ehv as BrimelorEPOOpposition;
+                    MdxEPOOpposition eo = ehv as MdxEPOOpposition;
                     OppositionToPaymentOrderType otpot = new OppositionToPaymentOrderType();
                     otpot.setReferenceNumber(eo.ReferenceNumber);
                     otpot.setFormsheet_F(CreateFormsheetF(eo));
@@ -146,9 +146,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                     ipt = ipsg.OppositionToPaymentOrder;
                 }
                 // Brief
-                else if (ehv is BrimelorEPOIncomingLetter)
+                else if (ehv is MdxEPOIncomingLetter)
                 {
-                    BrimelorEPOIncomingLetter el = ehv as BrimelorEPOIncomingLetter;
+                    MdxEPOIncomingLetter el = ehv as MdxEPOIncomingLetter;
                     IncomingLetterType ilt = new IncomingLetterType();
                     ilt.setReferenceNumber(el.ReferenceNumber);
                     ilt.setLetter(CreateLetter(el));
@@ -162,7 +162,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                     // AttachmentCount is set only when there is at least one attachment, so the
                     // element is omitted rather than written as zero. Anhang is dereferenced
                     // without a null check and must be non-null.
-                    if (ehv.Anhang.Any<BrimelorEPOAnhang>())
+                    if (ehv.Anhang.Any<MdxEPOAnhang>())
                     {
                         ipt.setAttachmentCount(ehv.Anhang.Count);
                     }
@@ -181,7 +181,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
         /// Fills form A from an application. Scalar fields are only set when they have a value;
         /// list fields are appended in the order given. Returns null for a null application.
         /// </summary>
-        private static Formsheet_A_Type CreateFormsheetA(BrimelorEPOAntrag ea)
+        private static Formsheet_A_Type CreateFormsheetA(MdxEPOAntrag ea)
         {
             Formsheet_A_Type fat = null;
             if (ea != null)
@@ -305,7 +305,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return cnt;
         }
         // CourtType
-        private static CourtType CreateCourt(string courtId,string courtName,IList<BrimelorEPOAddress> courtAddresses)
+        private static CourtType CreateCourt(string courtId,string courtName,IList<MdxEPOAddress> courtAddresses)
         {
             CourtType ct = new CourtType();
             if (!string.IsNullOrEmpty(courtId))
@@ -324,12 +324,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return ct;
         }
         // ConfirmationType
-        private static ConfirmationType CreateConfirmation(IList<BrimelorEPOConfirmation> brimelor_cfs)
+        private static ConfirmationType CreateConfirmation(IList<MdxEPOConfirmation> brimelor_cfs)
         {
             ConfirmationType cft = null;
             if (brimelor_cfs != null && brimelor_cfs.Count > 0)
             {
-                BrimelorEPOConfirmation brimelor_cf = brimelor_cfs[0];
+                MdxEPOConfirmation brimelor_cf = brimelor_cfs[0];
                 cft = new ConfirmationType();
                 cft.setId(brimelor_cf.IdString);
                 cft.setAmbiguousNameGroup(CreateAmbiguousNameGroup(brimelor_cf));
@@ -339,12 +339,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return cft;
         }
         // RejectionOfTransferType
-        private static RejectionOfTransferType CreateRejectionOfTransfer(IList<BrimelorEPOConfirmation> brimelor_cfs)
+        private static RejectionOfTransferType CreateRejectionOfTransfer(IList<MdxEPOConfirmation> brimelor_cfs)
         {
             RejectionOfTransferType rft = null;
             if (brimelor_cfs != null && brimelor_cfs.Count > 0)
             {
-                BrimelorEPOConfirmation brimelor_cf = brimelor_cfs[0];
+                MdxEPOConfirmation brimelor_cf = brimelor_cfs[0];
                 rft = new RejectionOfTransferType();
                 rft.setId(brimelor_cf.IdString);
                 rft.setAmbiguousNameGroup(CreateAmbiguousNameGroup(brimelor_cf));
@@ -364,7 +364,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return rft;
         }
         // PartyType[]
-        private static void AddPartyList(IList<PartyType> pt_list, IList<BrimelorEPOParty> brimelor_pts)
+        private static void AddPartyList(IList<PartyType> pt_list, IList<MdxEPOParty> brimelor_pts)
         {
             if (pt_list != null)
             {
@@ -379,7 +379,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // PartyType
-        private static PartyType CreateParty(BrimelorEPOParty brimelor_pt)
+        private static PartyType CreateParty(MdxEPOParty brimelor_pt)
         {
             PartyType pt = null;
             if (brimelor_pt != null)
@@ -426,7 +426,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return pt;
         }
         // AddressType[]
-        private static void AddAddressList(IList<AddressType> list, IList<BrimelorEPOAddress> brimelor_list)
+        private static void AddAddressList(IList<AddressType> list, IList<MdxEPOAddress> brimelor_list)
         {
             if (list != null)
             {
@@ -441,7 +441,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // AddressType
-        private static AddressType CreateAddress(BrimelorEPOAddress brimelor_ad)
+        private static AddressType CreateAddress(MdxEPOAddress brimelor_ad)
         {
             AddressType at = null;
             if (brimelor_ad != null)
@@ -481,7 +481,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return at;
         }
         // RelationType[]
-        private static void AddRelationList(IList<RelationType> list, IList<BrimelorEPORelation> brimelor_list)
+        private static void AddRelationList(IList<RelationType> list, IList<MdxEPORelation> brimelor_list)
         {
             if (list != null)
             {
@@ -496,7 +496,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // RelationType
-        private static RelationType CreateRelation(BrimelorEPORelation brimelor_rl)
+        private static RelationType CreateRelation(MdxEPORelation brimelor_rl)
         {
             RelationType rlt = null;
             if (brimelor_rl != null)
@@ -509,7 +509,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return rlt;
         }
         // PartyType_5
-        private static PartyType_5 CreateNameGroup(BrimelorEPOParty pt)
+        private static PartyType_5 CreateNameGroup(MdxEPOParty pt)
         {
             PartyType_5 ptt = new PartyType_5();
             if (!string.IsNullOrEmpty(pt.CorporateName))
@@ -525,7 +525,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return ptt;
         }
         // AmbiguousNameGroup_Group
-        private static AmbiguousNameGroup_Group CreateAmbiguousNameGroup(BrimelorEPOConfirmation cf)
+        private static AmbiguousNameGroup_Group CreateAmbiguousNameGroup(MdxEPOConfirmation cf)
         {
             // Unlike the party name groups, these use null checks only, so empty strings are
             // written as empty elements.
@@ -583,7 +583,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return png;
         }
         // CommunicationType[]
-        private static void AddCommunicationList(IList<CommunicationType> list, IList<BrimelorEPOCommunication> brimelor_list)
+        private static void AddCommunicationList(IList<CommunicationType> list, IList<MdxEPOCommunication> brimelor_list)
         {
             if (list != null)
             {
@@ -598,7 +598,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // CommunicationType
-        private static CommunicationType CreateCommunication(BrimelorEPOCommunication brimelor_cm)
+        private static CommunicationType CreateCommunication(MdxEPOCommunication brimelor_cm)
         {
             CommunicationType cmt = null;
             if (brimelor_cm != null)
@@ -612,7 +612,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return cmt;
         }
         // RoleType[]
-        private static void AddRoleList(IList<RoleType> list, IList<BrimelorEPORole> brimelor_list)
+        private static void AddRoleList(IList<RoleType> list, IList<MdxEPORole> brimelor_list)
         {
             if (list != null)
             {
@@ -627,7 +627,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // RoleType
-        private static RoleType CreateRole(BrimelorEPORole brimelor_ro)
+        private static RoleType CreateRole(MdxEPORole brimelor_ro)
         {
             RoleType rot = null;
             if (brimelor_ro != null)
@@ -639,7 +639,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return rot;
         }
         // ClaimType[]
-        private static void AddClaimList(IList<ClaimType> list, IList<BrimelorEPOClaim> brimelor_list)
+        private static void AddClaimList(IList<ClaimType> list, IList<MdxEPOClaim> brimelor_list)
         {
             if (list != null)
             {
@@ -654,7 +654,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // ClaimType
-        private static ClaimType CreateClaim(BrimelorEPOClaim brimelor_cl)
+        private static ClaimType CreateClaim(MdxEPOClaim brimelor_cl)
         {
             ClaimType clt = null;
             if (brimelor_cl != null)
@@ -695,7 +695,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return clt;
         }
         // CostType[]
-        private static void AddCostList(IList<CostType> list, IList<BrimelorEPOCost> brimelor_list)
+        private static void AddCostList(IList<CostType> list, IList<MdxEPOCost> brimelor_list)
         {
             if (list != null)
             {
@@ -710,7 +710,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // CostType
-        private static CostType CreateCost(BrimelorEPOCost brimelor_co)
+        private static CostType CreateCost(MdxEPOCost brimelor_co)
         {
             CostType cot = null;
             if (brimelor_co != null)
@@ -732,7 +732,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return cot;
         }
         // EvidenceType[]
-        private static void AddEvidenceList(IList<EvidenceType> list, IList<BrimelorEPOEvidence> brimelor_list)
+        private static void AddEvidenceList(IList<EvidenceType> list, IList<MdxEPOEvidence> brimelor_list)
         {
             if (list != null)
             {
@@ -747,7 +747,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // EvidenceType
-        private static EvidenceType CreateEvidence(BrimelorEPOEvidence brimelor_ev)
+        private static EvidenceType CreateEvidence(MdxEPOEvidence brimelor_ev)
         {
             EvidenceType evt = null;
             if (brimelor_ev != null)
@@ -768,7 +768,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return evt;
         }
         // InterestType[]
-        private static void AddInterestList(IList<InterestType> list, IList<BrimelorEPOInterest> brimelor_list)
+        private static void AddInterestList(IList<InterestType> list, IList<MdxEPOInterest> brimelor_list)
         {
             if (list != null)
             {
@@ -783,7 +783,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // InterestType
-        private static InterestType CreateInterest(BrimelorEPOInterest brimelor_in)
+        private static InterestType CreateInterest(MdxEPOInterest brimelor_in)
         {
             InterestType int_t = null;
             if (brimelor_in != null)
@@ -827,7 +827,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return int_t;
         }
         // JurisdictionType[]
-        private static void AddJurisdictionList(IList<JurisdictionType> list, IList<BrimelorEPOJurisdiction> brimelor_list)
+        private static void AddJurisdictionList(IList<JurisdictionType> list, IList<MdxEPOJurisdiction> brimelor_list)
         {
             if (list != null)
             {
@@ -842,7 +842,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             }
         }
         // JurisdictionType
-        private static JurisdictionType CreateJurisdiction(BrimelorEPOJurisdiction brimelor_jr)
+        private static JurisdictionType CreateJurisdiction(MdxEPOJurisdiction brimelor_jr)
         {
             JurisdictionType jrt = null;
             if (brimelor_jr != null)
@@ -858,7 +858,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return jrt;
         }
         // _MeansOfCollectionSG
-        private static _MeansOfCollectionSG CreateMeansOfCollection(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        private static _MeansOfCollectionSG CreateMeansOfCollection(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             _MeansOfCollectionSG mocsg = null;
             // BankConnectionType
@@ -880,7 +880,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return mocsg;
         }
         // _MeansOfDepositSG
-        private static _MeansOfDepositSG CreateMeansOfDeposit(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        private static _MeansOfDepositSG CreateMeansOfDeposit(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             _MeansOfDepositSG modsg = null;
             // BankConnectionType
@@ -897,12 +897,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
             return modsg;
         }
         // BankConnectionType
-        private static BankConnectionType CreateBankConnection(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        private static BankConnectionType CreateBankConnection(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             BankConnectionType bct = null;
             if (brimelor_bcs != null && brimelor_bcs.Count > 0)
             {
-                BrimelorEPOBankConnection brimelor_bc = brimelor_bcs[0];
+                MdxEPOBankConnection brimelor_bc = brimelor_bcs[0];
                 // BankAcount
                 if (!brimelor_bc.CreditCardPayment)
                 {
@@ -938,7 +938,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
         }
 
         // Formsheet_F_Type
-        private static Formsheet_F_Type CreateFormsheetF(BrimelorEPOOpposition eo)
+        private static Formsheet_F_Type CreateFormsheetF(MdxEPOOpposition eo)
         {
             Formsheet_F_Type fft = null;
             if (eo != null)
@@ -956,7 +956,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
         }
 
         // LetterType
-        private static LetterType CreateLetter(BrimelorEPOIncomingLetter el)
+        private static LetterType CreateLetter(MdxEPOIncomingLetter el)
         {
             LetterType ltt = null;
             if (el != null)

@@ -14,7 +14,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		#region Public Methods
 		public override XDocument CreateXml()
 		{
-			BrimelorEPOAntrag brimelor_ea = Obj as BrimelorEPOAntrag;
+			MdxEPOAntrag brimelor_ea = Obj as MdxEPOAntrag;
 			
 			IncomingPayload_CC hpCC = new IncomingPayload_CC();
 			hpCC.IncomingPayloadSG = CreateIncomingPayload(brimelor_ea);
@@ -61,7 +61,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		/// Builds the payload choice group for the IncomingType. An unknown IncomingType, or a null
 		/// application, returns an empty group with no court, message id or PDF flag set.
 		/// </summary>
-		private static _IncomingPayloadSG CreateIncomingPayload( BrimelorEPOAntrag ea )
+		private static _IncomingPayloadSG CreateIncomingPayload( MdxEPOAntrag ea )
 		{
 			_IncomingPayloadSG s = new _IncomingPayloadSG();
 			IncomingPayloadType p = null;
@@ -165,7 +165,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		/// Maps the application onto Form A. Every optional scalar is written only when it has a
 		/// value, and a null application gives null.
 		/// </summary>
-		private static Formsheet_A_Type CreateFormsheetA( BrimelorEPOAntrag ea )
+		private static Formsheet_A_Type CreateFormsheetA( MdxEPOAntrag ea )
 		{
 			Formsheet_A_Type fsa = null;
 			
@@ -421,7 +421,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		}
 		
 		private static CourtType CreateCourt(
-			string courtId, string courtName, System.Collections.Generic.IList<BrimelorEPOAddress> courtAddresses)
+			string courtId, string courtName, System.Collections.Generic.IList<MdxEPOAddress> courtAddresses)
 		{
 			CourtType cs = new CourtType();
 			if ( !string.IsNullOrEmpty(courtId) )
@@ -447,13 +447,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		/// the element is left out.
 		/// </summary>
 		private static ConfirmationType CreateConfirmation(
-			System.Collections.Generic.IList<BrimelorEPOConfirmation> brimelor_cfs)
+			System.Collections.Generic.IList<MdxEPOConfirmation> brimelor_cfs)
 		{
 			ConfirmationType c = null;
 			
 			if ( (brimelor_cfs != null) && (brimelor_cfs.Count > 0) )
 			{
-				BrimelorEPOConfirmation mec = brimelor_cfs[0];
+				MdxEPOConfirmation mec = brimelor_cfs[0];
 				
 				c = new ConfirmationType();
 				c.setId(mec.IdString);
@@ -467,7 +467,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddPartyList(
 			System.Collections.Generic.IList<PartyType> pt_list,
-			System.Collections.Generic.IList<BrimelorEPOParty> brimelor_pts)
+			System.Collections.Generic.IList<MdxEPOParty> brimelor_pts)
 		{
 			if ( pt_list != null )
 			{
@@ -484,7 +484,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			}
 		}
 		
-		private static PartyType CreateParty( BrimelorEPOParty brimelor_pt )
+		private static PartyType CreateParty( MdxEPOParty brimelor_pt )
 		{
 			PartyType pt = null;
 			
@@ -539,7 +539,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddAddressList(
 			System.Collections.Generic.IList<AddressType> list,
-			System.Collections.Generic.IList<BrimelorEPOAddress> brimelor_list)
+			System.Collections.Generic.IList<MdxEPOAddress> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -554,7 +554,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			}
 		}
 		
-		private static AddressType CreateAddress( BrimelorEPOAddress brimelor_ad )
+		private static AddressType CreateAddress( MdxEPOAddress brimelor_ad )
 		{
 			AddressType ad = null;
 			
@@ -588,7 +588,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddRelationList(
 			System.Collections.Generic.IList<RelationType> list,
-			System.Collections.Generic.IList<BrimelorEPORelation> brimelor_list)
+			System.Collections.Generic.IList<MdxEPORelation> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -603,7 +603,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			}
 		}
 		
-		private static RelationType CreateRelation( BrimelorEPORelation brimelor_rl )
+		private static RelationType CreateRelation( MdxEPORelation brimelor_rl )
 		{
 			RelationType rl = null;
 			
@@ -620,7 +620,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddCommunicationList(
 			System.Collections.Generic.IList<CommunicationType> list,
-			System.Collections.Generic.IList<BrimelorEPOCommunication> brimelor_list)
+			System.Collections.Generic.IList<MdxEPOCommunication> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -635,7 +635,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			}
 		}
 		
-		private static CommunicationType CreateCommunication(BrimelorEPOCommunication brimelor_cm)
+		private static CommunicationType CreateCommunication(MdxEPOCommunication brimelor_cm)
 		{
 			CommunicationType cm = null;
 			
@@ -656,7 +656,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 
 		private static void AddRoleList(
 			System.Collections.Generic.IList<RoleType> list,
-			System.Collections.Generic.IList<BrimelorEPORole> brimelor_list)
+			System.Collections.Generic.IList<MdxEPORole> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -671,7 +671,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			}
 		}
 		
-		private static RoleType CreateRole( BrimelorEPORole brimelor_ro )
+		private static RoleType CreateRole( MdxEPORole brimelor_ro )
 		{
 			RoleType ro = null;
 			
@@ -687,7 +687,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddClaimList(
 			System.Collections.Generic.IList<ClaimType> list,
-			System.Collections.Generic.IList<BrimelorEPOClaim> brimelor_list)
+			System.Collections.Generic.IList<MdxEPOClaim> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -706,7 +706,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		/// Maps one claim. The catalogue fields always pass through validate, while the dates and
 		/// the other-detail fields are written only when present.
 		/// </summary>
-		private static ClaimType CreateClaim( BrimelorEPOClaim brimelor_cl )
+		private static ClaimType CreateClaim( MdxEPOClaim brimelor_cl )
 		{
 			ClaimType cl = null;
 			
@@ -749,7 +749,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddCostList(
 			System.Collections.Generic.IList<CostType> list,
-			System.Collections.Generic.IList<BrimelorEPOCost> brimelor_list)
+			System.Collections.Generic.IList<MdxEPOCost> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -764,7 +764,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			}
 		}
 		
-		private static CostType CreateCost( BrimelorEPOCost brimelor_co )
+		private static CostType CreateCost( MdxEPOCost brimelor_co )
 		{
 			CostType co = null;
 			
@@ -795,7 +795,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddEvidenceList(
 			System.Collections.Generic.IList<EvidenceType> list,
-			System.Collections.Generic.IList<BrimelorEPOEvidence> brimelor_list)
+			System.Collections.Generic.IList<MdxEPOEvidence> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -810,7 +810,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			}
 		}
 		
-		private static EvidenceType CreateEvidence( BrimelorEPOEvidence brimelor_ev )
+		private static EvidenceType CreateEvidence( MdxEPOEvidence brimelor_ev )
 		{
 			EvidenceType ev = null;
 			
@@ -838,7 +838,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddInterestList(
 			System.Collections.Generic.IList<InterestType> list,
-			System.Collections.Generic.IList<BrimelorEPOInterest> brimelor_list)
+			System.Collections.Generic.IList<MdxEPOInterest> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -853,7 +853,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			}
 		}
 		
-		private static InterestType CreateInterest( BrimelorEPOInterest brimelor_in )
+		private static InterestType CreateInterest( MdxEPOInterest brimelor_in )
 		{
 			InterestType he = null;
 			
@@ -909,7 +909,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		
 		private static void AddJurisdictionList(
 			System.Collections.Generic.IList<JurisdictionType> list,
-			System.Collections.Generic.IList<BrimelorEPOJurisdiction> brimelor_list)
+			System.Collections.Generic.IList<MdxEPOJurisdiction> brimelor_list)
 		{
 			if ( list != null )
 			{
@@ -923,7 +923,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 				}
 			}
 		}
-		private static JurisdictionType CreateJurisdiction(BrimelorEPOJurisdiction brimelor_jr)
+		private static JurisdictionType CreateJurisdiction(MdxEPOJurisdiction brimelor_jr)
 		{
 			JurisdictionType jr = null;
 			
@@ -948,7 +948,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		/// connection the result is null.
 		/// </summary>
 		private static _MeansOfCollectionSG CreateMeansOfCollection(
-			System.Collections.Generic.IList<BrimelorEPOBankConnection> brimelor_bcs)
+			System.Collections.Generic.IList<MdxEPOBankConnection> brimelor_bcs)
 		{
 			_MeansOfCollectionSG mc = null;
 			
@@ -973,7 +973,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		/// instead of null.
 		/// </summary>
 		private static _MeansOfDepositSG CreateMeansOfDeposit(
-			System.Collections.Generic.IList<BrimelorEPOBankConnection> brimelor_bcs)
+			System.Collections.Generic.IList<MdxEPOBankConnection> brimelor_bcs)
 		{
 			_MeansOfDepositSG md = null;
 			
@@ -994,13 +994,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 		/// and International chooses between the IBAN/BIC and national account groups.
 		/// </summary>
 		private static BankConnectionType CreateBankConnection(
-			System.Collections.Generic.IList<BrimelorEPOBankConnection> brimelor_bcs)
+			System.Collections.Generic.IList<MdxEPOBankConnection> brimelor_bcs)
 		{
 			BankConnectionType bh = null;
 			
 			if ( (brimelor_bcs != null) && (brimelor_bcs.Count > 0) )
 			{
-				BrimelorEPOBankConnection mec = brimelor_bcs[0];
+				MdxEPOBankConnection mec = brimelor_bcs[0];
 				if ( mec.CreditCardPayment )
 				{
 					CreditCardType cc = new CreditCardType();

@@ -10,7 +10,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
 {
     /// <summary>
     /// Builds the court's XML message from the stored application held in Obj. If Obj is not a
-    /// BrimelorEPOAntrag, the payload is empty.
+    /// MdxEPOAntrag, the payload is empty.
     /// </summary>
     class EPORev6Hin : DortarexXmlCreator
     {
@@ -22,7 +22,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         public override XDocument CreateXml()
         {
             //Echtdaten-Antrag
-            BrimelorEPOAntrag brimelor_ea = Obj as BrimelorEPOAntrag;
+            MdxEPOAntrag brimelor_ea = Obj as MdxEPOAntrag;
 
             //EUM-Schriftsatz
             Eum.Payload.IncomingPayload_CC ea = new Eum.Payload.IncomingPayload_CC();
@@ -63,7 +63,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// Chooses the payload variant from IncomingType using exact, case-sensitive strings. A
         /// null application returns an empty group.
         /// </summary>
-        private static Eum.Payload._IncomingPayloadSG CreateIncomingPayload(BrimelorEPOAntrag ea)
+        private static Eum.Payload._IncomingPayloadSG CreateIncomingPayload(MdxEPOAntrag ea)
         {
             Eum.Payload._IncomingPayloadSG ip = new Eum.Payload._IncomingPayloadSG();
             // Stays null when IncomingType matches no case. In that case no court, message id or
@@ -153,9 +153,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// <summary>
         /// Maps the application onto Formsheet A. Optional text and numbers are set only when
         /// present, so empty values leave out the element. The application must also be a
-        /// BrimelorEPOHinverkehr, because the party cast throws otherwise.
+        /// MdxEPOHinverkehr, because the party cast throws otherwise.
         /// </summary>
-        private static Eum.Payload.Formsheet_A_Type CreateFormsheetA(BrimelorEPOAntrag ea)
+        private static Eum.Payload.Formsheet_A_Type CreateFormsheetA(MdxEPOAntrag ea)
         {
             Eum.Payload.Formsheet_A_Type fs = null;
 
@@ -164,7 +164,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
                 fs = new Eum.Payload.Formsheet_A_Type();
 
                 //Party
-                AddPartyList(fs.Party, ((BrimelorEPOHinverkehr)ea).Party);
+                AddPartyList(fs.Party, ((MdxEPOHinverkehr)ea).Party);
 
                 //Text-Elemente
                 if (!string.IsNullOrEmpty(ea.AdditionalStatement))
@@ -272,7 +272,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// <summary>
         /// Only the first court address is used. Additional entries are ignored.
         /// </summary>
-        static Eum.Payload.CourtType CreateCourt(string courtId, string courtName, IList<BrimelorEPOAddress> courtAddresses)
+        static Eum.Payload.CourtType CreateCourt(string courtId, string courtName, IList<MdxEPOAddress> courtAddresses)
         {
             Eum.Payload.CourtType ct = new Eum.Payload.CourtType();
             if (!string.IsNullOrEmpty(courtId))
@@ -289,13 +289,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// <summary>
         /// Only the first confirmation in the list is used. A null or empty list returns null.
         /// </summary>
-        static Eum.Payload.ConfirmationType CreateConfirmation(IList<BrimelorEPOConfirmation> brimelor_cfs)
+        static Eum.Payload.ConfirmationType CreateConfirmation(IList<MdxEPOConfirmation> brimelor_cfs)
         {
             Eum.Payload.ConfirmationType cf = null;
 
             if (brimelor_cfs != null && brimelor_cfs.Count > 0)
             {
-                BrimelorEPOConfirmation brimelor_cf = brimelor_cfs[0];
+                MdxEPOConfirmation brimelor_cf = brimelor_cfs[0];
 
                 cf = new Eum.Payload.ConfirmationType();
                 cf.setId(brimelor_cf.IdString);
@@ -312,7 +312,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// holds. A null target or a null/empty source adds nothing. A null source element adds a
         /// null entry, because the Create* helpers return null for it.
         /// </summary>
-        static void AddPartyList(IList<Eum.Payload.PartyType> pt_list, IList<BrimelorEPOParty> brimelor_pts)
+        static void AddPartyList(IList<Eum.Payload.PartyType> pt_list, IList<MdxEPOParty> brimelor_pts)
         {
             if (pt_list != null)
             {
@@ -329,7 +329,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// Returns null for a null party. Optional text fields are set only when non-empty, while
         /// Type is always validated.
         /// </summary>
-        static Eum.Payload.PartyType CreateParty(BrimelorEPOParty brimelor_pt)
+        static Eum.Payload.PartyType CreateParty(MdxEPOParty brimelor_pt)
         {
             Eum.Payload.PartyType pt = null;
 
@@ -368,7 +368,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return pt;
         }
 
-        static void AddAddressList(IList<Eum.Payload.AddressType> list, IList<BrimelorEPOAddress> brimelor_list)
+        static void AddAddressList(IList<Eum.Payload.AddressType> list, IList<MdxEPOAddress> brimelor_list)
         {
             if (list != null)
             {
@@ -381,7 +381,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             }
         }
 
-        static Eum.Payload.AddressType CreateAddress(BrimelorEPOAddress brimelor_ad)
+        static Eum.Payload.AddressType CreateAddress(MdxEPOAddress brimelor_ad)
         {
             Eum.Payload.AddressType ad = null;
 
@@ -408,7 +408,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return ad;
         }
 
-        static void AddRelationList(IList<Eum.Payload.RelationType> list, IList<BrimelorEPORelation> brimelor_list)
+        static void AddRelationList(IList<Eum.Payload.RelationType> list, IList<MdxEPORelation> brimelor_list)
         {
             if (list != null)
             {
@@ -421,7 +421,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             }
         }
 
-        static Eum.Payload.RelationType CreateRelation(BrimelorEPORelation brimelor_rl)
+        static Eum.Payload.RelationType CreateRelation(MdxEPORelation brimelor_rl)
         {
             Eum.Payload.RelationType rl = null;
 
@@ -441,7 +441,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// An empty FirstName marks the party as a corporation, and LastName then holds the
         /// corporate name. A non-empty FirstName makes it a person.
         /// </summary>
-        static Eum.Payload.PartyType_5 CreateNameGroup(BrimelorEPOParty pt)
+        static Eum.Payload.PartyType_5 CreateNameGroup(MdxEPOParty pt)
         {
             Eum.Payload.PartyType_5 ngr = new Eum.Payload.PartyType_5();
 
@@ -457,7 +457,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// Uses the same person/corporation rule as for parties, here applied to the signer of a
         /// confirmation.
         /// </summary>
-        static Eum.Payload.ConfirmationType_1 CreateNameGroup(BrimelorEPOConfirmation cf)
+        static Eum.Payload.ConfirmationType_1 CreateNameGroup(MdxEPOConfirmation cf)
         {
             Eum.Payload.ConfirmationType_1 ngr = new Eum.Payload.ConfirmationType_1();
 
@@ -503,7 +503,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return png;
         }
 
-        static void AddCommunicationList(IList<Eum.Payload.CommunicationType> list, IList<BrimelorEPOCommunication> brimelor_list)
+        static void AddCommunicationList(IList<Eum.Payload.CommunicationType> list, IList<MdxEPOCommunication> brimelor_list)
         {
             if (list != null)
             {
@@ -516,7 +516,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             }
         }
 
-        static Eum.Payload.CommunicationType CreateCommunication(BrimelorEPOCommunication brimelor_cm)
+        static Eum.Payload.CommunicationType CreateCommunication(MdxEPOCommunication brimelor_cm)
         {
             Eum.Payload.CommunicationType cm = null;
 
@@ -532,7 +532,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return cm;
         }
 
-        static void AddRoleList(IList<Eum.Payload.RoleType> list, IList<BrimelorEPORole> brimelor_list)
+        static void AddRoleList(IList<Eum.Payload.RoleType> list, IList<MdxEPORole> brimelor_list)
         {
             if (list != null)
             {
@@ -545,7 +545,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             }
         }
 
-        static Eum.Payload.RoleType CreateRole(BrimelorEPORole brimelor_ro)
+        static Eum.Payload.RoleType CreateRole(MdxEPORole brimelor_ro)
         {
             Eum.Payload.RoleType ro = null;
 
@@ -559,7 +559,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return ro;
         }
 
-        static void AddClaimList(IList<Eum.Payload.ClaimType> list, IList<BrimelorEPOClaim> brimelor_list)
+        static void AddClaimList(IList<Eum.Payload.ClaimType> list, IList<MdxEPOClaim> brimelor_list)
         {
             if (list != null)
             {
@@ -575,7 +575,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// <summary>
         /// A null claim returns null. The dates are sent as date-only strings.
         /// </summary>
-        static Eum.Payload.ClaimType CreateClaim(BrimelorEPOClaim brimelor_cl)
+        static Eum.Payload.ClaimType CreateClaim(MdxEPOClaim brimelor_cl)
         {
             Eum.Payload.ClaimType cl = null;
 
@@ -600,7 +600,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return cl;
         }
 
-        static void AddCostList(IList<Eum.Payload.CostType> list, IList<BrimelorEPOCost> brimelor_list)
+        static void AddCostList(IList<Eum.Payload.CostType> list, IList<MdxEPOCost> brimelor_list)
         {
             if (list != null)
             {
@@ -617,7 +617,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// Amount and currency travel together in CostGroup. Without an amount, the currency is not
         /// written.
         /// </summary>
-        static Eum.Payload.CostType CreateCost(BrimelorEPOCost brimelor_co)
+        static Eum.Payload.CostType CreateCost(MdxEPOCost brimelor_co)
         {
             Eum.Payload.CostType co = null;
 
@@ -639,7 +639,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return co;
         }
 
-        static void AddEvidenceList(IList<Eum.Payload.EvidenceType> list, IList<BrimelorEPOEvidence> brimelor_list)
+        static void AddEvidenceList(IList<Eum.Payload.EvidenceType> list, IList<MdxEPOEvidence> brimelor_list)
         {
             if (list != null)
             {
@@ -652,7 +652,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             }
         }
 
-        static Eum.Payload.EvidenceType CreateEvidence(BrimelorEPOEvidence brimelor_ev)
+        static Eum.Payload.EvidenceType CreateEvidence(MdxEPOEvidence brimelor_ev)
         {
             Eum.Payload.EvidenceType ev = null;
 
@@ -673,7 +673,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return ev;
         }
 
-        static void AddInterestList(IList<Eum.Payload.InterestType> list, IList<BrimelorEPOInterest> brimelor_list)
+        static void AddInterestList(IList<Eum.Payload.InterestType> list, IList<MdxEPOInterest> brimelor_list)
         {
             if (list != null)
             {
@@ -689,7 +689,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// <summary>
         /// Maps one interest line onto the payload.
         /// </summary>
-        static Eum.Payload.InterestType CreateInterest(BrimelorEPOInterest brimelor_in)
+        static Eum.Payload.InterestType CreateInterest(MdxEPOInterest brimelor_in)
         {
             Eum.Payload.InterestType @in = null;
 
@@ -723,7 +723,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             return @in;
         }
 
-        static void AddJurisdictionList(IList<Eum.Payload.JurisdictionType> list, IList<BrimelorEPOJurisdiction> brimelor_list)
+        static void AddJurisdictionList(IList<Eum.Payload.JurisdictionType> list, IList<MdxEPOJurisdiction> brimelor_list)
         {
             if (list != null)
             {
@@ -736,7 +736,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
             }
         }
 
-        static Eum.Payload.JurisdictionType CreateJurisdiction(BrimelorEPOJurisdiction brimelor_jr)
+        static Eum.Payload.JurisdictionType CreateJurisdiction(MdxEPOJurisdiction brimelor_jr)
         {
             Eum.Payload.JurisdictionType jr = null;
 
@@ -756,7 +756,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// Collection accepts either a bank account or a credit card, depending on what
         /// CreateBankConnection built from the first entry.
         /// </summary>
-        static Eum.Payload._MeansOfCollectionSG CreateMeansOfCollection(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        static Eum.Payload._MeansOfCollectionSG CreateMeansOfCollection(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             Eum.Payload._MeansOfCollectionSG mcsg = null;
 
@@ -778,7 +778,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// the group is returned with no account set. Null comes back only when there are no
         /// entries at all.
         /// </summary>
-        static Eum.Payload._MeansOfDepositSG CreateMeansOfDeposit(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        static Eum.Payload._MeansOfDepositSG CreateMeansOfDeposit(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             Eum.Payload._MeansOfDepositSG mdsg = null;
 
@@ -797,14 +797,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
         /// Only the first entry counts. CreditCardPayment takes precedence over the account fields,
         /// so International is not looked at for cards.
         /// </summary>
-        static Eum.Payload.BankConnectionType CreateBankConnection(IList<BrimelorEPOBankConnection> brimelor_bcs)
+        static Eum.Payload.BankConnectionType CreateBankConnection(IList<MdxEPOBankConnection> brimelor_bcs)
         {
             Eum.Payload.BankConnectionType bcon = null;
 
             if (brimelor_bcs != null && brimelor_bcs.Count > 0)
             {
                 // Any later entries in the list are ignored.
-                BrimelorEPOBankConnection brimelor_bc = brimelor_bcs[0];
+                MdxEPOBankConnection brimelor_bc = brimelor_bcs[0];
 
                 if (brimelor_bc.CreditCardPayment)
                 {

@@ -14,9 +14,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
 
         public override XDocument CreateXml()
         {
-            // If Obj is not a BrimelorEPOAntrag, the cast yields null and CreateIncomingPayload
+            // If Obj is not a MdxEPOAntrag, the cast yields null and CreateIncomingPayload
             // returns an empty payload group instead of throwing.
-            BrimelorEPO.BrimelorEPOAntrag brimelor_ea_an = Obj as BrimelorEPO.BrimelorEPOAntrag;
+            BrimelorEPO.MdxEPOAntrag brimelor_ea_an = Obj as BrimelorEPO.MdxEPOAntrag;
             BrimelorEPOPayload.IncomingPayload_CC epo_payload = new BrimelorEPOPayload.IncomingPayload_CC();
             epo_payload.IncomingPayloadSG = CreateIncomingPayload(brimelor_ea_an);
             string xmlText = "";
@@ -51,7 +51,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// Builds the message body for the kind named by ea.IncomingType; a null ea gives an empty
         /// group.
         /// </summary>
-        private static BrimelorEPOPayload._IncomingPayloadSG CreateIncomingPayload(BrimelorEPO.BrimelorEPOAntrag ea)
+        private static BrimelorEPOPayload._IncomingPayloadSG CreateIncomingPayload(BrimelorEPO.MdxEPOAntrag ea)
         {
             BrimelorEPOPayload._IncomingPayloadSG incomingPayload = new BrimelorEPOPayload._IncomingPayloadSG();
 
@@ -133,7 +133,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// Maps the form A fields; optional values are set only when present, so that absent
         /// elements are left out.
         /// </summary>
-        private static BrimelorEPOPayload.Formsheet_A_Type CreateFormsheetA(BrimelorEPO.BrimelorEPOAntrag ea)
+        private static BrimelorEPOPayload.Formsheet_A_Type CreateFormsheetA(BrimelorEPO.MdxEPOAntrag ea)
         {
             BrimelorEPOPayload.Formsheet_A_Type fa = null;
             if (null != ea)
@@ -233,7 +233,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// <summary>
         /// Only the first court address is sent; any further addresses are ignored.
         /// </summary>
-        private static BrimelorEPOPayload.CourtType CreateCourt(string courtId, string courtName, IList<BrimelorEPO.BrimelorEPOAddress> courtAddresses)
+        private static BrimelorEPOPayload.CourtType CreateCourt(string courtId, string courtName, IList<BrimelorEPO.MdxEPOAddress> courtAddresses)
         {
             BrimelorEPOPayload.CourtType court = new BrimelorEPOPayload.CourtType();
             if (!string.IsNullOrEmpty(courtId))
@@ -256,12 +256,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// Only the first confirmation in the list is mapped. A null or empty list returns null, so
         /// the element is omitted.
         /// </summary>
-        private static BrimelorEPOPayload.ConfirmationType CreateConfirmation(IList<BrimelorEPO.BrimelorEPOConfirmation> brimelor_cfs)
+        private static BrimelorEPOPayload.ConfirmationType CreateConfirmation(IList<BrimelorEPO.MdxEPOConfirmation> brimelor_cfs)
         {
             BrimelorEPOPayload.ConfirmationType confirmation = null;
             if (null != brimelor_cfs && brimelor_cfs.Count > 0)
             {
-                BrimelorEPO.BrimelorEPOConfirmation brimelor_cf = brimelor_cfs[0];
+                BrimelorEPO.MdxEPOConfirmation brimelor_cf = brimelor_cfs[0];
                 confirmation = new BrimelorEPOPayload.ConfirmationType();
                 confirmation.setId(brimelor_cf.IdString);
                 confirmation.setAmbiguousNameGroup(CreateAmbiguousNameGroup(brimelor_cf));
@@ -275,7 +275,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// <summary>
         /// A null target list is skipped without error, and a null or empty source adds nothing.
         /// </summary>
-        private static void AddPartyList(IList<BrimelorEPOPayload.PartyType> pt_list, IList<BrimelorEPO.BrimelorEPOParty> brimelor_pts)
+        private static void AddPartyList(IList<BrimelorEPOPayload.PartyType> pt_list, IList<BrimelorEPO.MdxEPOParty> brimelor_pts)
         {
             if (null != pt_list)
             {
@@ -288,7 +288,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.PartyType CreateParty(BrimelorEPO.BrimelorEPOParty brimelor_pt)
+        private static BrimelorEPOPayload.PartyType CreateParty(BrimelorEPO.MdxEPOParty brimelor_pt)
         {
             BrimelorEPOPayload.PartyType pt = null;
             if(null != brimelor_pt)
@@ -326,7 +326,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             return pt;
         }
 
-        private static void AddAddressList(IList<BrimelorEPOPayload.AddressType> list, IList<BrimelorEPO.BrimelorEPOAddress> brimelor_list)
+        private static void AddAddressList(IList<BrimelorEPOPayload.AddressType> list, IList<BrimelorEPO.MdxEPOAddress> brimelor_list)
         {
             if (null != list)
             {
@@ -339,7 +339,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.AddressType CreateAddress(BrimelorEPO.BrimelorEPOAddress brimelor_ad)
+        private static BrimelorEPOPayload.AddressType CreateAddress(BrimelorEPO.MdxEPOAddress brimelor_ad)
         {
             BrimelorEPOPayload.AddressType ad = null;
             if (null != brimelor_ad)
@@ -366,7 +366,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             return ad;
         }
 
-        private static void AddRelationList(IList<BrimelorEPOPayload.RelationType> list, IList<BrimelorEPO.BrimelorEPORelation> brimelor_list)
+        private static void AddRelationList(IList<BrimelorEPOPayload.RelationType> list, IList<BrimelorEPO.MdxEPORelation> brimelor_list)
         {
             if (null != list)
             {
@@ -379,7 +379,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.RelationType CreateRelation(BrimelorEPO.BrimelorEPORelation brimelor_rl)
+        private static BrimelorEPOPayload.RelationType CreateRelation(BrimelorEPO.MdxEPORelation brimelor_rl)
         {
             BrimelorEPOPayload.RelationType rl = null;
             if (null != brimelor_rl)
@@ -396,7 +396,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// A non-empty CorporateName makes the party a company, and its first and last names go
         /// into the company group. Otherwise it is a person.
         /// </summary>
-        private static BrimelorEPOPayload.PartyType_5 CreateNameGroup(BrimelorEPO.BrimelorEPOParty pt)
+        private static BrimelorEPOPayload.PartyType_5 CreateNameGroup(BrimelorEPO.MdxEPOParty pt)
         {
             BrimelorEPOPayload.PartyType_5 np = new BrimelorEPOPayload.PartyType_5();
             if (!string.IsNullOrEmpty(pt.CorporateName))
@@ -414,7 +414,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// Unlike the party name group, this group can carry a corporate name and personal names
         /// together. Null values are skipped, but empty strings are still written.
         /// </summary>
-        private static BrimelorEPOPayload.AmbiguousNameGroup_Group CreateAmbiguousNameGroup(BrimelorEPO.BrimelorEPOConfirmation cf)
+        private static BrimelorEPOPayload.AmbiguousNameGroup_Group CreateAmbiguousNameGroup(BrimelorEPO.MdxEPOConfirmation cf)
         {
             BrimelorEPOPayload.AmbiguousNameGroup_Group ng = new BrimelorEPOPayload.AmbiguousNameGroup_Group();
             if (cf.CorporateName != null)
@@ -459,7 +459,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             return pg;
         }
 
-        private static void AddCommunicationList(IList<BrimelorEPOPayload.CommunicationType> list, IList<BrimelorEPO.BrimelorEPOCommunication> brimelor_list)
+        private static void AddCommunicationList(IList<BrimelorEPOPayload.CommunicationType> list, IList<BrimelorEPO.MdxEPOCommunication> brimelor_list)
         {
             if (null != list)
             {
@@ -472,7 +472,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.CommunicationType CreateCommunication(BrimelorEPO.BrimelorEPOCommunication brimelor_cm)
+        private static BrimelorEPOPayload.CommunicationType CreateCommunication(BrimelorEPO.MdxEPOCommunication brimelor_cm)
         {
             BrimelorEPOPayload.CommunicationType cm = null;
             if (null != brimelor_cm)
@@ -488,7 +488,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             return cm;
         }
 
-        private static void AddRoleList(IList<BrimelorEPOPayload.RoleType> list, IList<BrimelorEPO.BrimelorEPORole> brimelor_list)
+        private static void AddRoleList(IList<BrimelorEPOPayload.RoleType> list, IList<BrimelorEPO.MdxEPORole> brimelor_list)
         {
             if (null != list)
             {
@@ -501,7 +501,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.RoleType CreateRole(BrimelorEPO.BrimelorEPORole brimelor_ro)
+        private static BrimelorEPOPayload.RoleType CreateRole(BrimelorEPO.MdxEPORole brimelor_ro)
         {
             BrimelorEPOPayload.RoleType ro = null;
             if (null != brimelor_ro)
@@ -514,7 +514,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         }
 
 
-        private static void AddClaimList(IList<BrimelorEPOPayload.ClaimType> list, IList<BrimelorEPO.BrimelorEPOClaim> brimelor_list)
+        private static void AddClaimList(IList<BrimelorEPOPayload.ClaimType> list, IList<BrimelorEPO.MdxEPOClaim> brimelor_list)
         {
             if (null != list)
             {
@@ -527,7 +527,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.ClaimType CreateClaim(BrimelorEPO.BrimelorEPOClaim brimelor_cl)
+        private static BrimelorEPOPayload.ClaimType CreateClaim(BrimelorEPO.MdxEPOClaim brimelor_cl)
         {
             BrimelorEPOPayload.ClaimType cl = null;
             if (null != brimelor_cl)
@@ -557,7 +557,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             return cl;
         }
 
-        private static void AddCostList(IList<BrimelorEPOPayload.CostType> list, IList<BrimelorEPO.BrimelorEPOCost> brimelor_list)
+        private static void AddCostList(IList<BrimelorEPOPayload.CostType> list, IList<BrimelorEPO.MdxEPOCost> brimelor_list)
         {
             if (null != list)
             {
@@ -570,7 +570,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.CostType CreateCost(BrimelorEPO.BrimelorEPOCost brimelor_co)
+        private static BrimelorEPOPayload.CostType CreateCost(BrimelorEPO.MdxEPOCost brimelor_co)
         {
             BrimelorEPOPayload.CostType co = null;
             if (null != brimelor_co)
@@ -596,7 +596,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             return co;
         }
 
-        private static void AddEvidenceList(IList<BrimelorEPOPayload.EvidenceType> list, IList<BrimelorEPO.BrimelorEPOEvidence> brimelor_list)
+        private static void AddEvidenceList(IList<BrimelorEPOPayload.EvidenceType> list, IList<BrimelorEPO.MdxEPOEvidence> brimelor_list)
         {
             if (null != list)
             {
@@ -609,7 +609,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.EvidenceType CreateEvidence(BrimelorEPO.BrimelorEPOEvidence brimelor_ev)
+        private static BrimelorEPOPayload.EvidenceType CreateEvidence(BrimelorEPO.MdxEPOEvidence brimelor_ev)
         {
             BrimelorEPOPayload.EvidenceType ev = null;
             if (null != brimelor_ev)
@@ -632,7 +632,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             return ev;
         }
 
-        private static void AddInterestList(IList<BrimelorEPOPayload.InterestType> list, IList<BrimelorEPO.BrimelorEPOInterest> brimelor_list)
+        private static void AddInterestList(IList<BrimelorEPOPayload.InterestType> list, IList<BrimelorEPO.MdxEPOInterest> brimelor_list)
         {
             if (null != list)
             {
@@ -645,7 +645,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.InterestType CreateInterest(BrimelorEPO.BrimelorEPOInterest brimelor_in)
+        private static BrimelorEPOPayload.InterestType CreateInterest(BrimelorEPO.MdxEPOInterest brimelor_in)
         {
             BrimelorEPOPayload.InterestType co = null;
             if (null != brimelor_in)
@@ -686,7 +686,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             return co;
         }
 
-        private static void AddJurisdictionList(IList<BrimelorEPOPayload.JurisdictionType> list, IList<BrimelorEPO.BrimelorEPOJurisdiction> brimelor_list)
+        private static void AddJurisdictionList(IList<BrimelorEPOPayload.JurisdictionType> list, IList<BrimelorEPO.MdxEPOJurisdiction> brimelor_list)
         {
             if (null != list)
             {
@@ -699,7 +699,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
         }
 
-        private static BrimelorEPOPayload.JurisdictionType CreateJurisdiction(BrimelorEPO.BrimelorEPOJurisdiction brimelor_jr)
+        private static BrimelorEPOPayload.JurisdictionType CreateJurisdiction(BrimelorEPO.MdxEPOJurisdiction brimelor_jr)
         {
             BrimelorEPOPayload.JurisdictionType jr = null;
             if (null != brimelor_jr)
@@ -719,7 +719,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// A bank account goes into the account slot and a card goes into the card slot. With no
         /// connection, null is returned.
         /// </summary>
-        private static BrimelorEPOPayload._MeansOfCollectionSG CreateMeansOfCollection(IList<BrimelorEPO.BrimelorEPOBankConnection> brimelor_bcs)
+        private static BrimelorEPOPayload._MeansOfCollectionSG CreateMeansOfCollection(IList<BrimelorEPO.MdxEPOBankConnection> brimelor_bcs)
         {
             BrimelorEPOPayload._MeansOfCollectionSG moc = null;
             BrimelorEPOPayload.BankConnectionType bc = CreateBankConnection(brimelor_bcs);
@@ -742,7 +742,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// Only bank accounts are mapped for a deposit; a credit card entry is not placed in any
         /// deposit slot.
         /// </summary>
-        private static BrimelorEPOPayload._MeansOfDepositSG CreateMeansOfDeposit(IList<BrimelorEPO.BrimelorEPOBankConnection> brimelor_bcs)
+        private static BrimelorEPOPayload._MeansOfDepositSG CreateMeansOfDeposit(IList<BrimelorEPO.MdxEPOBankConnection> brimelor_bcs)
         {
             BrimelorEPOPayload._MeansOfDepositSG mod = null;
             BrimelorEPOPayload.BankConnectionType bc = CreateBankConnection(brimelor_bcs);
@@ -761,12 +761,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
         /// Only the first connection in the list is used. CreditCardPayment decides between a card
         /// and an account.
         /// </summary>
-        private static BrimelorEPOPayload.BankConnectionType CreateBankConnection(IList<BrimelorEPO.BrimelorEPOBankConnection> brimelor_bcs)
+        private static BrimelorEPOPayload.BankConnectionType CreateBankConnection(IList<BrimelorEPO.MdxEPOBankConnection> brimelor_bcs)
         {
             BrimelorEPOPayload.BankConnectionType bc = null;
             if (null != brimelor_bcs && brimelor_bcs.Count > 0)
             {
-                BrimelorEPO.BrimelorEPOBankConnection brimelor_bc = brimelor_bcs[0];
+                BrimelorEPO.MdxEPOBankConnection brimelor_bc = brimelor_bcs[0];
                 if (brimelor_bc.CreditCardPayment)
                 {
                     BrimelorEPOPayload.CreditCardType cc = new BrimelorEPOPayload.CreditCardType();

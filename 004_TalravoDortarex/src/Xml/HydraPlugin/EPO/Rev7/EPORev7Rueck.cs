@@ -26,9 +26,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
       /// Returns null when the decoded document holds no message or payload, or none of the known
       /// letter or form sheet payloads.
       /// </summary>
-      public override BrimelorObject CreateBrimelorObject()
+      public override MdxObject CreateMdxObject()
       {
-         BrimelorEPORueckverkehr rueckverkehr = null;
+         MdxEPORueckverkehr rueckverkehr = null;
 
          // The root element decides the codec: a full OutgoingMessage carries a header as well as
          // a payload, and any other root is decoded as a bare payload.
@@ -93,9 +93,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
       /// Header values are copied only when a payload produced a result, so a message with a header
       /// but no known payload still returns null.
       /// </summary>
-      private BrimelorEPORueckverkehr CreateRueckverkehr(OutgoingMessageType om)
+      private MdxEPORueckverkehr CreateRueckverkehr(OutgoingMessageType om)
       {
-         BrimelorEPORueckverkehr rueckverkehr = null;
+         MdxEPORueckverkehr rueckverkehr = null;
 
          if (om.isSetOutgoingPayload())
             rueckverkehr = CreateRueckverkehr(om.OutgoingPayload);
@@ -118,9 +118,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
       /// <summary>
       /// Only the first payload kind that is set is used, checked in the order letter, B, C, D, G.
       /// </summary>
-      private BrimelorEPORueckverkehr CreateRueckverkehr(_OutgoingPayloadSG op_sg)
+      private MdxEPORueckverkehr CreateRueckverkehr(_OutgoingPayloadSG op_sg)
       {
-         BrimelorEPORueckverkehr rueckverkehr = null;
+         MdxEPORueckverkehr rueckverkehr = null;
 
          if (op_sg.isSetOutgoingLetterPayload())
             rueckverkehr = CreateLetter(op_sg.OutgoingLetterPayload);
@@ -140,14 +140,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
       /// Unlike the form sheets, the letter's Receiver is a full party. It is added to the party
       /// list and its own Id numbered as the receiver.
       /// </summary>
-      private BrimelorEPOLetter CreateLetter(OutgoingLetterPayloadType letter_payload)
+      private MdxEPOLetter CreateLetter(OutgoingLetterPayloadType letter_payload)
       {
-         BrimelorEPOLetter letter = null;
+         MdxEPOLetter letter = null;
 
          if (letter_payload != null && letter_payload.isSetLetter())
          {
             LetterType l = letter_payload.Letter;
-            letter = new BrimelorEPOLetter();
+            letter = new MdxEPOLetter();
 
             letter.ReferenceNumber = letter_payload.ReferenceNumber;
             if(letter_payload.isSetReceiver())
@@ -163,14 +163,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return letter;
       }
 
-      private BrimelorEPOFormsheetB CreateFormsheetB(OutgoingFormBPayloadType form_b_payload)
+      private MdxEPOFormsheetB CreateFormsheetB(OutgoingFormBPayloadType form_b_payload)
       {
-         BrimelorEPOFormsheetB form_b = null;
+         MdxEPOFormsheetB form_b = null;
 
          if (form_b_payload != null && form_b_payload.isSetFormsheet_B())
          {
             Formsheet_B_Type f = form_b_payload.Formsheet_B;
-            form_b = new BrimelorEPOFormsheetB();
+            form_b = new MdxEPOFormsheetB();
 
             form_b.ReferenceNumber = form_b_payload.ReferenceNumber;
             if(form_b_payload.isSetReceiver())
@@ -191,14 +191,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return form_b;
       }
 
-      private BrimelorEPOFormsheetC CreateFormsheetC(OutgoingFormCPayloadType form_c_payload)
+      private MdxEPOFormsheetC CreateFormsheetC(OutgoingFormCPayloadType form_c_payload)
       {
-         BrimelorEPOFormsheetC form_c = null;
+         MdxEPOFormsheetC form_c = null;
 
          if (form_c_payload != null && form_c_payload.isSetFormsheet_C())
          {
             Formsheet_C_Type f = form_c_payload.Formsheet_C;
-            form_c = new BrimelorEPOFormsheetC();
+            form_c = new MdxEPOFormsheetC();
 
             form_c.ReferenceNumber = form_c_payload.ReferenceNumber;
             if (form_c_payload.isSetReceiver())
@@ -217,14 +217,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return form_c;
       }
 
-      private BrimelorEPOFormsheetD CreateFormsheetD(OutgoingFormDPayloadType form_d_payload)
+      private MdxEPOFormsheetD CreateFormsheetD(OutgoingFormDPayloadType form_d_payload)
       {
-         BrimelorEPOFormsheetD form_d = null;
+         MdxEPOFormsheetD form_d = null;
 
          if (form_d_payload != null && form_d_payload.isSetFormsheet_D())
          {
             Formsheet_D_Type f = form_d_payload.Formsheet_D;
-            form_d = new BrimelorEPOFormsheetD();
+            form_d = new MdxEPOFormsheetD();
 
             form_d.ReferenceNumber = form_d_payload.ReferenceNumber;
             if (form_d_payload.isSetReceiver())
@@ -240,14 +240,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return form_d;
       }
 
-      private BrimelorEPOFormsheetG CreateFormsheetG(OutgoingFormGPayloadType form_g_payload)
+      private MdxEPOFormsheetG CreateFormsheetG(OutgoingFormGPayloadType form_g_payload)
       {
-         BrimelorEPOFormsheetG form_g = null;
+         MdxEPOFormsheetG form_g = null;
 
          if (form_g_payload != null && form_g_payload.isSetFormsheet_G())
          {
             Formsheet_G_Type f = form_g_payload.Formsheet_G;
-            form_g = new BrimelorEPOFormsheetG();
+            form_g = new MdxEPOFormsheetG();
 
             form_g.ReferenceNumber = form_g_payload.ReferenceNumber;
             if (form_g_payload.isSetReceiver())
@@ -269,14 +269,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return form_g;
       }
 
-      private void AddParties(IList<BrimelorEPOParty> list, IList<PartyType> pts)
+      private void AddParties(IList<MdxEPOParty> list, IList<PartyType> pts)
       {
          if (list != null && pts != null)
             foreach (PartyType pt in pts)
                AddParty(list, pt);
       }
 
-      private void AddParty(IList<BrimelorEPOParty> list, PartyType pt)
+      private void AddParty(IList<MdxEPOParty> list, PartyType pt)
       {
          if (list != null && pt != null)
             list.Add(CreateParty(pt));
@@ -286,11 +286,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
       /// When both a person name group and a corporation name group are present, only the person
       /// name group is used.
       /// </summary>
-      private BrimelorEPOParty CreateParty(PartyType pt)
+      private MdxEPOParty CreateParty(PartyType pt)
       {
          if (pt != null)
          {
-            BrimelorEPOParty party = new BrimelorEPOParty();
+            MdxEPOParty party = new MdxEPOParty();
 
             party.Id = RefToInt(pt.Id);
             if (pt.isSetAddress())
@@ -346,11 +346,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return null;
       }
 
-      private BrimelorEPOAddress CreateAddress(AddressType ad)
+      private MdxEPOAddress CreateAddress(AddressType ad)
       {
          if (ad != null)
          {
-            BrimelorEPOAddress address = new BrimelorEPOAddress();
+            MdxEPOAddress address = new MdxEPOAddress();
 
             address.Id = RefToInt(ad.Id);
             if (ad.isSetAddressDetails())
@@ -372,11 +372,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return null;
       }
 
-      private BrimelorEPORelation CreateRelation(RelationType rl)
+      private MdxEPORelation CreateRelation(RelationType rl)
       {
          if (rl != null)
          {
-            BrimelorEPORelation relation = new BrimelorEPORelation();
+            MdxEPORelation relation = new MdxEPORelation();
 
             relation.Id = RefToInt(rl.Id);
             if (rl.isSetKindOfRelationship())
@@ -390,11 +390,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return null;
       }
 
-      private BrimelorEPOCommunication CreateCommunication(CommunicationType cm)
+      private MdxEPOCommunication CreateCommunication(CommunicationType cm)
       {
          if (cm != null)
          {
-            BrimelorEPOCommunication communication = new BrimelorEPOCommunication();
+            MdxEPOCommunication communication = new MdxEPOCommunication();
 
             communication.Id = RefToInt(cm.Id);
             communication.Entry = cm.Entry;
@@ -409,11 +409,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return null;
       }
 
-      private BrimelorEPORole CreateRole(RoleType ro)
+      private MdxEPORole CreateRole(RoleType ro)
       {
          if (ro != null)
          {
-            BrimelorEPORole role = new BrimelorEPORole();
+            MdxEPORole role = new MdxEPORole();
 
             role.Id = RefToInt(ro.Id);
             if (ro.isSetRole())
@@ -425,28 +425,28 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
          return null;
       }
 
-      private void AddPartyRef(IList<BrimelorEPOPartyRef> list, ReferenceType pr)
+      private void AddPartyRef(IList<MdxEPOPartyRef> list, ReferenceType pr)
       {
          if (list != null && pr != null)
          {
-            BrimelorEPOPartyRef partyRef = new BrimelorEPOPartyRef();
+            MdxEPOPartyRef partyRef = new MdxEPOPartyRef();
 
             partyRef.Reference = RefToInt(pr);
             list.Add(partyRef);
          }
       }
 
-      private void AddConfirmation(IList<BrimelorEPOConfirmation> list, OutgoingConfirmationType cf)
+      private void AddConfirmation(IList<MdxEPOConfirmation> list, OutgoingConfirmationType cf)
       {
          if (list != null && cf != null)
             list.Add(CreateConfirmation(cf));
       }
 
-      private BrimelorEPOConfirmation CreateConfirmation(OutgoingConfirmationType cf)
+      private MdxEPOConfirmation CreateConfirmation(OutgoingConfirmationType cf)
       {
          if (cf != null)
          {
-            BrimelorEPOConfirmation confirmation = new BrimelorEPOConfirmation();
+            MdxEPOConfirmation confirmation = new MdxEPOConfirmation();
 
             confirmation.Id = RefToInt(cf.Id);
             if (cf.isSetAmbiguousNameGroup())

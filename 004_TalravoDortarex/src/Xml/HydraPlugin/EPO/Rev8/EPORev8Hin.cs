@@ -17,8 +17,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 	{
 		public override XDocument CreateXml()
 		{
-			// If Obj is not a BrimelorEPOAntrag, ea is null and an empty payload is encoded.
-			BrimelorEPOAntrag ea = Obj as BrimelorEPOAntrag;
+			// If Obj is not a MdxEPOAntrag, ea is null and an empty payload is encoded.
+			MdxEPOAntrag ea = Obj as MdxEPOAntrag;
 
 			IncomingPayload_CC pl = new IncomingPayload_CC();
 			pl.IncomingPayloadSG = CreateIncomingPayload(ea);
@@ -50,7 +50,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 		/// <summary>
 		/// A null ea returns an empty payload group with no message kind set.
 		/// </summary>
-		private static _IncomingPayloadSG CreateIncomingPayload(BrimelorEPOAntrag ea)
+		private static _IncomingPayloadSG CreateIncomingPayload(MdxEPOAntrag ea)
 		{
 			_IncomingPayloadSG plsg = new _IncomingPayloadSG();
 			IncomingPayloadType pt = null;
@@ -134,7 +134,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 		/// Returns null for a null ea. Optional scalar values are written only when they have a
 		/// value or are non-empty. The list sections are appended in the order shown.
 		/// </summary>
-		private static Formsheet_A_Type CreateFormsheetA(BrimelorEPOAntrag ea)
+		private static Formsheet_A_Type CreateFormsheetA(MdxEPOAntrag ea)
 		{
 			Formsheet_A_Type form = null;
 			if (ea != null)
@@ -238,7 +238,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return cn;
 		}
 
-		private static CourtType CreateCourt(string courtId, string courtName, IList<BrimelorEPOAddress> courtAddresses)
+		private static CourtType CreateCourt(string courtId, string courtName, IList<MdxEPOAddress> courtAddresses)
 		{
 			var court = new CourtType();
 			if (!string.IsNullOrEmpty(courtId))
@@ -259,14 +259,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return court;
 		}
 
-		private static ConfirmationType CreateConfirmation(IList<BrimelorEPOConfirmation> brimelor_cfs)
+		private static ConfirmationType CreateConfirmation(IList<MdxEPOConfirmation> brimelor_cfs)
 		{
 			ConfirmationType cf = null;
 			if ((brimelor_cfs != null) && (brimelor_cfs.Count > 0))
 			{
 				// Only the first confirmation in the list is turned into XML. A null or empty list
 				// gives null, so the element is left out.
-				BrimelorEPOConfirmation brimelor_cf = brimelor_cfs[0];
+				MdxEPOConfirmation brimelor_cf = brimelor_cfs[0];
 				cf = new ConfirmationType();
 				cf.setId(brimelor_cf.IdString);
 				cf.setAmbiguousNameGroup(CreateAmbiguousNameGroup(brimelor_cf));
@@ -276,7 +276,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return cf;
 		}
 
-		private static void AddPartyList(IList<PartyType> pt_list, IList<BrimelorEPOParty> brimelor_pts)
+		private static void AddPartyList(IList<PartyType> pt_list, IList<MdxEPOParty> brimelor_pts)
 		{
 			if (pt_list != null)
 			{
@@ -294,7 +294,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static PartyType CreateParty(BrimelorEPOParty brimelor_pt)
+		private static PartyType CreateParty(MdxEPOParty brimelor_pt)
 		{
 			PartyType pt = null;
 			if (brimelor_pt != null)
@@ -330,7 +330,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return pt;
 		}
 
-		private static void AddAddressList(IList<AddressType> list, IList<BrimelorEPOAddress> brimelor_list)
+		private static void AddAddressList(IList<AddressType> list, IList<MdxEPOAddress> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -345,7 +345,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static AddressType CreateAddress(BrimelorEPOAddress brimelor_ad)
+		private static AddressType CreateAddress(MdxEPOAddress brimelor_ad)
 		{
 			AddressType ad = null;
 			if (brimelor_ad != null)
@@ -372,7 +372,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return ad;
 		}
 
-		private static void AddRelationList(IList<RelationType> list, IList<BrimelorEPORelation> brimelor_list)
+		private static void AddRelationList(IList<RelationType> list, IList<MdxEPORelation> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -387,7 +387,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static RelationType CreateRelation(BrimelorEPORelation brimelor_rl)
+		private static RelationType CreateRelation(MdxEPORelation brimelor_rl)
 		{
 			RelationType rl = null;
 			if (brimelor_rl != null)
@@ -408,7 +408,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 		/// Otherwise a person group is built, but it is null when LastName is empty, so neither
 		/// group is set.
 		/// </summary>
-		private static PartyType_5 CreateNameGroup(BrimelorEPOParty pt)
+		private static PartyType_5 CreateNameGroup(MdxEPOParty pt)
 		{
 			PartyType_5 ng = new PartyType_5();
 			if (!string.IsNullOrEmpty(pt.CorporateName))
@@ -422,7 +422,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return ng;
 		}
 
-		private static AmbiguousNameGroup_Group CreateAmbiguousNameGroup(BrimelorEPOConfirmation cf)
+		private static AmbiguousNameGroup_Group CreateAmbiguousNameGroup(MdxEPOConfirmation cf)
 		{
 			AmbiguousNameGroup_Group ng = new AmbiguousNameGroup_Group();
 			// These checks test only for null, unlike the IsNullOrEmpty checks elsewhere. An empty
@@ -480,7 +480,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return ng;
 		}
 
-		private static void AddCommunicationList(IList<CommunicationType> list, IList<BrimelorEPOCommunication> brimelor_list)
+		private static void AddCommunicationList(IList<CommunicationType> list, IList<MdxEPOCommunication> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -495,7 +495,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static CommunicationType CreateCommunication(BrimelorEPOCommunication brimelor_cm)
+		private static CommunicationType CreateCommunication(MdxEPOCommunication brimelor_cm)
 		{
 			CommunicationType cm = null;
 			if (brimelor_cm != null)
@@ -509,7 +509,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return cm;
 		}
 
-		private static void AddRoleList(IList<RoleType> list, IList<BrimelorEPORole> brimelor_list)
+		private static void AddRoleList(IList<RoleType> list, IList<MdxEPORole> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -524,7 +524,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static RoleType CreateRole(BrimelorEPORole brimelor_ro)
+		private static RoleType CreateRole(MdxEPORole brimelor_ro)
 		{
 			RoleType ro = null;
 			if (brimelor_ro != null)
@@ -536,7 +536,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return ro;
 		}
 
-		private static void AddClaimList(IList<ClaimType> list, IList<BrimelorEPOClaim> brimelor_list)
+		private static void AddClaimList(IList<ClaimType> list, IList<MdxEPOClaim> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -551,7 +551,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static ClaimType CreateClaim(BrimelorEPOClaim brimelor_cl)
+		private static ClaimType CreateClaim(MdxEPOClaim brimelor_cl)
 		{
 			ClaimType cl = null;
 			if (brimelor_cl != null)
@@ -586,7 +586,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return cl;
 		}
 
-		private static void AddCostList(IList<CostType> list, IList<BrimelorEPOCost> brimelor_list)
+		private static void AddCostList(IList<CostType> list, IList<MdxEPOCost> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -601,7 +601,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static CostType CreateCost(BrimelorEPOCost brimelor_co)
+		private static CostType CreateCost(MdxEPOCost brimelor_co)
 		{
 			CostType co = null;
 			if (brimelor_co != null)
@@ -625,7 +625,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return co;
 		}
 
-		private static void AddEvidenceList(IList<EvidenceType> list, IList<BrimelorEPOEvidence> brimelor_list)
+		private static void AddEvidenceList(IList<EvidenceType> list, IList<MdxEPOEvidence> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -640,7 +640,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static EvidenceType CreateEvidence(BrimelorEPOEvidence brimelor_ev)
+		private static EvidenceType CreateEvidence(MdxEPOEvidence brimelor_ev)
 		{
 			EvidenceType ev = null;
 			if (brimelor_ev != null)
@@ -663,7 +663,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return ev;
 		}
 
-		private static void AddInterestList(IList<InterestType> list, IList<BrimelorEPOInterest> brimelor_list)
+		private static void AddInterestList(IList<InterestType> list, IList<MdxEPOInterest> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -678,7 +678,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static InterestType CreateInterest(BrimelorEPOInterest brimelor_in)
+		private static InterestType CreateInterest(MdxEPOInterest brimelor_in)
 		{
 			InterestType @in = null;
 			if (brimelor_in != null)
@@ -722,7 +722,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return @in;
 		}
 
-		private static void AddJurisdictionList(IList<JurisdictionType> list, IList<BrimelorEPOJurisdiction> brimelor_list)
+		private static void AddJurisdictionList(IList<JurisdictionType> list, IList<MdxEPOJurisdiction> brimelor_list)
 		{
 			if (list != null)
 			{
@@ -737,7 +737,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			}
 		}
 
-		private static JurisdictionType CreateJurisdiction(BrimelorEPOJurisdiction brimelor_jr)
+		private static JurisdictionType CreateJurisdiction(MdxEPOJurisdiction brimelor_jr)
 		{
 			JurisdictionType jr = null;
 			if (brimelor_jr != null)
@@ -753,7 +753,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return jr;
 		}
 
-		private static _MeansOfCollectionSG CreateMeansOfCollection(IList<BrimelorEPOBankConnection> brimelor_bcs)
+		private static _MeansOfCollectionSG CreateMeansOfCollection(IList<MdxEPOBankConnection> brimelor_bcs)
 		{
 			_MeansOfCollectionSG mc = null;
 			var bc = CreateBankConnection(brimelor_bcs);
@@ -772,7 +772,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return mc;
 		}
 
-		private static _MeansOfDepositSG CreateMeansOfDeposit(IList<BrimelorEPOBankConnection> brimelor_bcs)
+		private static _MeansOfDepositSG CreateMeansOfDeposit(IList<MdxEPOBankConnection> brimelor_bcs)
 		{
 			_MeansOfDepositSG md = null;
 			var bc = CreateBankConnection(brimelor_bcs);
@@ -789,13 +789,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			return md;
 		}
 
-		private static BankConnectionType CreateBankConnection(IList<BrimelorEPOBankConnection> brimelor_bcs)
+		private static BankConnectionType CreateBankConnection(IList<MdxEPOBankConnection> brimelor_bcs)
 		{
 			BankConnectionType bc = null;
 			if ((brimelor_bcs != null) && (brimelor_bcs.Count > 0))
 			{
 				// Only the first bank connection is used, and any further entries are ignored.
-				BrimelorEPOBankConnection brimelor_bc = brimelor_bcs[0];
+				MdxEPOBankConnection brimelor_bc = brimelor_bcs[0];
 				// CreditCardPayment alone decides between card and account. In that case the card
 				// fields are used and the IBAN/BIC fields are ignored.
 				if (brimelor_bc.CreditCardPayment)

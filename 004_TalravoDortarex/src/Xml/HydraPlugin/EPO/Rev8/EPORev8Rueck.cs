@@ -25,10 +25,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
         /// plus one is its integer id.
         /// </summary>
         private List<string> refList;
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
 
-            BrimelorEPORueckverkehr result = null;
+            MdxEPORueckverkehr result = null;
             // A root named OutgoingMessage carries a header around the payload; any other root is
             // decoded as a bare payload.
             bool isSG = (DortarexDoc.Root.Name.LocalName == "OutgoingMessage");
@@ -81,9 +81,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 
             return result;
         }
-        private BrimelorEPORueckverkehr CreateRueckverkehr(OutgoingMessageType om)
+        private MdxEPORueckverkehr CreateRueckverkehr(OutgoingMessageType om)
         {
-            BrimelorEPORueckverkehr result = null;
+            MdxEPORueckverkehr result = null;
             if (om.isSetOutgoingPayload())
                 result = CreateRueckverkehr(om.OutgoingPayload);
             // Header fields are only copied when a payload produced a result.
@@ -105,9 +105,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
         /// Exactly one payload kind is expected; the first set one wins in the order letter, B, C,
         /// D, G.
         /// </summary>
-        private BrimelorEPORueckverkehr CreateRueckverkehr(_OutgoingPayloadSG op_sg)
+        private MdxEPORueckverkehr CreateRueckverkehr(_OutgoingPayloadSG op_sg)
         {
-            BrimelorEPORueckverkehr result = null;
+            MdxEPORueckverkehr result = null;
             OutgoingBusinessPayloadType op = null;
 
             if (op_sg.isSetOutgoingLetterPayload())
@@ -143,7 +143,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             return result;
 
         }
-        private void SetCourt(BrimelorEPORueckverkehr rv, CourtType court)
+        private void SetCourt(MdxEPORueckverkehr rv, CourtType court)
         {
             if (court.isSetAddress())
                 rv.CourtAddress.Add(CreateAddress(court.Address));
@@ -163,13 +163,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
         /// Returns null when the payload or its letter is missing; the caller then throws on the
         /// null result.
         /// </summary>
-        private BrimelorEPOLetter CreateLetter(OutgoingLetterPayloadType letter_payload)
+        private MdxEPOLetter CreateLetter(OutgoingLetterPayloadType letter_payload)
         {
-            BrimelorEPOLetter letter = null;
+            MdxEPOLetter letter = null;
             if (letter_payload != null && letter_payload.isSetLetter())
             {
                 LetterType lt = letter_payload.Letter;
-                letter = new BrimelorEPOLetter();
+                letter = new MdxEPOLetter();
                 if (letter_payload.isSetReceiver())
                     letter.Receiver = RefToInt(letter_payload.Receiver);
                 if (lt.isSetParty())
@@ -190,14 +190,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             }
             return letter;
         }
-        private BrimelorEPOFormsheetB CreateFormsheetB(OutgoingFormBPayloadType form_b_payload)
+        private MdxEPOFormsheetB CreateFormsheetB(OutgoingFormBPayloadType form_b_payload)
         {
-            BrimelorEPOFormsheetB form_B = null;
+            MdxEPOFormsheetB form_B = null;
             
             if (form_b_payload != null && form_b_payload.isSetFormsheet_B())
             {
                 Formsheet_B_Type fbt = form_b_payload.Formsheet_B;
-                form_B = new BrimelorEPOFormsheetB();
+                form_B = new MdxEPOFormsheetB();
                 if (form_b_payload.isSetReceiver())
                     form_B.Receiver = RefToInt(form_b_payload.Receiver);
                 if (fbt.isSetParty())
@@ -215,14 +215,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             }
             return form_B;
         }
-        private BrimelorEPOFormsheetC CreateFormsheetC(OutgoingFormCPayloadType form_c_payload)
+        private MdxEPOFormsheetC CreateFormsheetC(OutgoingFormCPayloadType form_c_payload)
         {
-            BrimelorEPOFormsheetC form_C = null;
+            MdxEPOFormsheetC form_C = null;
 
             if (form_c_payload != null && form_c_payload.isSetFormsheet_C())
             {
                 Formsheet_C_Type fct = form_c_payload.Formsheet_C;
-                form_C = new BrimelorEPOFormsheetC();
+                form_C = new MdxEPOFormsheetC();
                 if (form_c_payload.isSetReceiver())
                     form_C.Receiver = RefToInt(form_c_payload.Receiver);
                 if (fct.isSetParty())
@@ -237,14 +237,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 
             return form_C;
         }
-        private BrimelorEPOFormsheetD CreateFormsheetD(OutgoingFormDPayloadType form_d_payload)
+        private MdxEPOFormsheetD CreateFormsheetD(OutgoingFormDPayloadType form_d_payload)
         {
-            BrimelorEPOFormsheetD form_D = null;
+            MdxEPOFormsheetD form_D = null;
 
             if (form_d_payload != null && form_d_payload.isSetFormsheet_D())
             {
                 Formsheet_D_Type fdt = form_d_payload.Formsheet_D;
-                form_D = new BrimelorEPOFormsheetD();
+                form_D = new MdxEPOFormsheetD();
                 if (form_d_payload.isSetReceiver())
                    form_D.Receiver = RefToInt(form_d_payload.Receiver);
                 if (fdt.isSetParty())
@@ -257,14 +257,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 
                 return form_D;
         }
-        private BrimelorEPOFormsheetG CreateFormsheetG(OutgoingFormGPayloadType form_g_payload)
+        private MdxEPOFormsheetG CreateFormsheetG(OutgoingFormGPayloadType form_g_payload)
         {
-            BrimelorEPOFormsheetG form_G = null;
+            MdxEPOFormsheetG form_G = null;
 
             if (form_g_payload != null && form_g_payload.isSetFormsheet_G())
             {
                 Formsheet_G_Type fgt = form_g_payload.Formsheet_G;
-                form_G = new BrimelorEPOFormsheetG();
+                form_G = new MdxEPOFormsheetG();
                 if (form_g_payload.isSetReceiver())
                     form_G.Receiver = RefToInt(form_g_payload.Receiver);
                 if (fgt.isSetParty())
@@ -287,7 +287,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
         /// <summary>
         /// A null target list or source list adds nothing.
         /// </summary>
-        private void AddParties(IList<BrimelorEPOParty> list, IList<PartyType> pts)
+        private void AddParties(IList<MdxEPOParty> list, IList<PartyType> pts)
         {
             if (list == null || pts == null)
                 return;
@@ -297,7 +297,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 this.AddParty(list, pt);
             }
         }
-        private void AddParty(IList<BrimelorEPOParty> list, PartyType pt)
+        private void AddParty(IList<MdxEPOParty> list, PartyType pt)
         {
             if (list == null || pt == null)
                 return;
@@ -308,11 +308,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
         /// Every reference id, including party, address, relation and communication ids, goes
         /// through RefToInt, so ids from one message share one numbering.
         /// </summary>
-        private BrimelorEPOParty CreateParty(PartyType pt)
+        private MdxEPOParty CreateParty(PartyType pt)
         {
             if (pt != null)
             {
-                BrimelorEPOParty party = new BrimelorEPOParty();
+                MdxEPOParty party = new MdxEPOParty();
                 party.Id = this.RefToInt(pt.Id);
 
                 if (pt.isSetAddress())
@@ -382,11 +382,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             }
             return null;
         }
-        private BrimelorEPOAddress CreateAddress(Payload.AddressType ad)
+        private MdxEPOAddress CreateAddress(Payload.AddressType ad)
         {
             if (ad != null)
             {
-                BrimelorEPOAddress address = new BrimelorEPOAddress();
+                MdxEPOAddress address = new MdxEPOAddress();
                 address.Id = RefToInt(ad.Id);
                 if (ad.isSetAddressDetails())
                     address.AddressDetails = ad.AddressDetails;
@@ -403,11 +403,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             }
             return null;
         }
-        private BrimelorEPORelation CreateRelation(Payload.RelationType rl)
+        private MdxEPORelation CreateRelation(Payload.RelationType rl)
         {
             if (rl != null)
             {
-                BrimelorEPORelation relation = new BrimelorEPORelation();
+                MdxEPORelation relation = new MdxEPORelation();
                 relation.Id = this.RefToInt(rl.Id);
                 if (rl.isSetKindOfRelationship())
                     relation.KindOfRelationship = rl.KindOfRelationship.ToString();
@@ -417,11 +417,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             }
             return null;
         }
-        private BrimelorEPOCommunication CreateCommunication(Payload.CommunicationType cm)
+        private MdxEPOCommunication CreateCommunication(Payload.CommunicationType cm)
         {
             if (cm != null)
             {
-                BrimelorEPOCommunication com = new BrimelorEPOCommunication();
+                MdxEPOCommunication com = new MdxEPOCommunication();
                 com.Id = this.RefToInt(cm.Id);
                 com.Entry = cm.Entry;
                 if (cm.isSetIdentifierOfMedia())
@@ -432,11 +432,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             }
             return null;
         }
-        private BrimelorEPORole CreateRole(Payload.RoleType ro)
+        private MdxEPORole CreateRole(Payload.RoleType ro)
         {
             if (ro != null)
             {
-                BrimelorEPORole role = new BrimelorEPORole();
+                MdxEPORole role = new MdxEPORole();
                 role.Id = RefToInt(ro.Id);
                 if (ro.isSetRole())
                     role.Role = ro.Role.ToString();
@@ -445,18 +445,18 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             return null;
         }
         #endregion
-        private void AddConfirmation(IList<BrimelorEPOConfirmation> list, OutgoingConfirmationType cf)
+        private void AddConfirmation(IList<MdxEPOConfirmation> list, OutgoingConfirmationType cf)
         {
             if (list == null || cf == null)
                 return;
 
             list.Add(CreateConfirmation(cf));
         }
-        private BrimelorEPOConfirmation CreateConfirmation(OutgoingConfirmationType cf)
+        private MdxEPOConfirmation CreateConfirmation(OutgoingConfirmationType cf)
         {
             if (cf != null)
             {
-                BrimelorEPOConfirmation confirmation = new BrimelorEPOConfirmation();
+                MdxEPOConfirmation confirmation = new MdxEPOConfirmation();
                 confirmation.Id = this.RefToInt(cf.Id);
                 if (cf.isSetAmbiguousNameGroup())
                 {
@@ -481,7 +481,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
             return null;
         }
         #region Formsheet B
-        private void AddProposals(IList<BrimelorEPOProposal> list, IList<Payload.ReasonOfProposalType> pps)
+        private void AddProposals(IList<MdxEPOProposal> list, IList<Payload.ReasonOfProposalType> pps)
         {
             if (list == null || pps == null)
                 return;
@@ -491,18 +491,18 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 this.AddProposal(list, pp);
             }
         }
-        private void AddProposal(IList<BrimelorEPOProposal> list, Payload.ReasonOfProposalType pp)
+        private void AddProposal(IList<MdxEPOProposal> list, Payload.ReasonOfProposalType pp)
         {
             if (list == null || pp == null)
                 return;
 
             list.Add(CreateProposal(pp));
         }
-        private BrimelorEPOProposal CreateProposal(Payload.ReasonOfProposalType pp)
+        private MdxEPOProposal CreateProposal(Payload.ReasonOfProposalType pp)
         {
             if (pp != null)
             {
-                BrimelorEPOProposal proposal = new BrimelorEPOProposal();
+                MdxEPOProposal proposal = new MdxEPOProposal();
                 proposal.Id = this.RefToInt(pp.Id);
                 if (pp.isSetCode())
                     proposal.Code = pp.Code.ToString();
@@ -516,7 +516,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 
         #endregion
         #region Language
-        private void AddLanguages(IList<BrimelorEPOLanguage> list, IList<Payload.LanguageType> lgs)
+        private void AddLanguages(IList<MdxEPOLanguage> list, IList<Payload.LanguageType> lgs)
         {
             if (list == null || lgs == null)
                 return;
@@ -526,18 +526,18 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 this.AddLanguage(list, lg);
             }
         }
-        private void AddLanguage(IList<BrimelorEPOLanguage> list, Payload.LanguageType lg)
+        private void AddLanguage(IList<MdxEPOLanguage> list, Payload.LanguageType lg)
         {
             if (list == null || lg == null)
                 return;
 
             list.Add(CreateLanguage(lg));
         }
-        private BrimelorEPOLanguage CreateLanguage(Payload.LanguageType lg)
+        private MdxEPOLanguage CreateLanguage(Payload.LanguageType lg)
         {
             if (lg != null)
             {
-                BrimelorEPOLanguage language = new BrimelorEPOLanguage();
+                MdxEPOLanguage language = new MdxEPOLanguage();
                 language.Id = RefToInt(lg.Id);
                 if (lg.isSetCode())
                     language.Code = lg.Code.ToString();
@@ -550,7 +550,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
         #endregion
         #region Formsheet D
 
-        private void AddRejections(IList<BrimelorEPORejection> list, IList<Payload.ReasonOfRejectionType> rjs)
+        private void AddRejections(IList<MdxEPORejection> list, IList<Payload.ReasonOfRejectionType> rjs)
         {
             if (list == null || rjs == null)
                 return;
@@ -560,18 +560,18 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 this.AddRejection(list, rj);
             }
         }
-        private void AddRejection(IList<BrimelorEPORejection> list, Payload.ReasonOfRejectionType rj)
+        private void AddRejection(IList<MdxEPORejection> list, Payload.ReasonOfRejectionType rj)
         {
             if (list == null || rj == null)
                 return;
 
             list.Add(CreateRejection(rj));
         }
-        private BrimelorEPORejection CreateRejection(Payload.ReasonOfRejectionType rj)
+        private MdxEPORejection CreateRejection(Payload.ReasonOfRejectionType rj)
         {
             if (rj != null)
             {
-                BrimelorEPORejection rejection = new BrimelorEPORejection();
+                MdxEPORejection rejection = new MdxEPORejection();
                 rejection.Id = RefToInt(rj.Id);
                 if (rj.isSetReason())
                     rejection.Reason = rj.Reason.ToString();
@@ -584,12 +584,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
         /// <summary>
         /// A defendant is stored only as its renumbered reference, not as a full party.
         /// </summary>
-        private void AddPartyRef(IList<BrimelorEPOPartyRef> list, Payload.ReferenceType pr)
+        private void AddPartyRef(IList<MdxEPOPartyRef> list, Payload.ReferenceType pr)
         {
             if (list == null || pr == null)
                 return;
 
-            BrimelorEPOPartyRef pref = new BrimelorEPOPartyRef();
+            MdxEPOPartyRef pref = new MdxEPOPartyRef();
             pref.Reference = this.RefToInt(pr);
             list.Add(pref);
         }

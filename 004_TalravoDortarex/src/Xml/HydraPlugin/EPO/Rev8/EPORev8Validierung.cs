@@ -8,15 +8,15 @@ using Talravo.ObjectTransfer.Interface;
 namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 {
 	/// <summary>
-	/// Reads the validation response in DortarexXml into a BrimelorEPOHinverkehr that holds the
+	/// Reads the validation response in DortarexXml into a MdxEPOHinverkehr that holds the
 	/// confirmed values and one protocol entry.
 	/// </summary>
 	class EPORev8Validierung : ObjectXmlCreator
 
 	{
-		public override BrimelorObject CreateBrimelorObject()
+		public override MdxObject CreateMdxObject()
 		{
-			BrimelorEPOHinverkehr epo = new BrimelorEPOHinverkehr();
+			MdxEPOHinverkehr epo = new MdxEPOHinverkehr();
             ResponsePayload_CC res = new ResponsePayload_CC();
             // The response is written to a temporary file in UTF-16 and read back from there. The
             // reader finds the encoding from the byte-order mark the writer puts at the start.
@@ -48,7 +48,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 if (res.ResponsePayload.ConfirmedTimeOfReceipt != null)
                     epo.ConfirmedTimeOfReceipt = Convert.ToDateTime(res.ResponsePayload.ConfirmedTimeOfReceipt);
 
-                BrimelorDORTAREXProtokolleintrag pe = new BrimelorDORTAREXProtokolleintrag();
+                MdxDORTAREXProtokolleintrag pe = new MdxDORTAREXProtokolleintrag();
                 pe.Kategorie = "V";
                 // The date is taken from the confirmed time of receipt and is left unset when the
                 // response gives no time.
@@ -62,7 +62,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                     for (int i = 0; i < res.ResponsePayload.ValidationResult.Count; i++)
                     {
                         Talravo.Dortarex.Eum.V8.Payload.ValidationResultType vr = res.ResponsePayload.ValidationResult[i];
-                        BrimelorDORTAREXFehler f = new BrimelorDORTAREXFehler();
+                        MdxDORTAREXFehler f = new MdxDORTAREXFehler();
                         // Information maps to "I" and warning to "W"; every other severity is
                         // recorded as an error, "E".
                         f.Kategorie = vr.Severity == Talravo.Dortarex.Eum.V8.Payload.ResultSeverity.information ? "I" :

@@ -12,9 +12,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev2
     /// </summary>
     class GHRev2Validierung : ObjectXmlCreator
     {
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
-            var validierung = new BrimelorGHHinverkehr();
+            var validierung = new MdxGHHinverkehr();
             var dortarex = new Ergebnis_CC();
 
             var temp = Path.GetTempFileName();
@@ -27,13 +27,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev2
                 dortarex.decodeDocument(reader);
                 if (dortarex.isSetErgebnis() && dortarex.Ergebnis.isSetMeldung())//Ergebnis
                 {
-                    var protokolleintrag = new BrimelorDORTAREXProtokolleintrag();
+                    var protokolleintrag = new MdxDORTAREXProtokolleintrag();
                     protokolleintrag.Kategorie = "V";
                     // "VFL" if at least one message has category "E", otherwise "VOK".
                     protokolleintrag.Status = dortarex.Ergebnis.Meldung.All(meldung => meldung.Kategorie.ToString() != "E") ? "VOK" : "VFL";
                     foreach (var meldung in dortarex.Ergebnis.Meldung)
                     {
-                        var fehler = new BrimelorDORTAREXFehler();
+                        var fehler = new MdxDORTAREXFehler();
                         if (meldung.isSetKategorie()) fehler.Kategorie = meldung.Kategorie.ToString();
                         fehler.Code = meldung.Id;
                         fehler.Message = meldung.Text;

@@ -17,7 +17,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             Eingang_CC inputRoot = new Eingang_CC();
 
             // GH-E-Geschaeftsfall
-            inputRoot.setEingang(CreateEingang(Obj as BrimelorGHHinverkehr));
+            inputRoot.setEingang(CreateEingang(Obj as MdxGHHinverkehr));
 
             // Dokument erstellen
             XDocument xmlDoc = null;
@@ -53,13 +53,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
         /// <summary>
         /// Methode, die Eingangsdaten für ein GH-Geschäftsfall erstellt
         /// </summary>
-        private AbstractEingangType CreateEingang(BrimelorGHHinverkehr ghh) {
+        private AbstractEingangType CreateEingang(MdxGHHinverkehr ghh) {
             AbstractEingangType eingang = new AbstractEingangType();
             AbstractEingangType_2 eingang2 = new AbstractEingangType_2();
 
-            // A null object or one not of type BrimelorGHHinverkehr arrives here as null.
+            // A null object or one not of type MdxGHHinverkehr arrives here as null.
             if (ghh != null) {
-                foreach (BrimelorGHPartei partei in ghh.Verfahrenspartei) {
+                foreach (MdxGHPartei partei in ghh.Verfahrenspartei) {
                     _VerfahrensparteiSG vfpartei = new _VerfahrensparteiSG();
                     // Any GHArt other than N, J, R or G sets no party kind, yet the empty entry is
                     // still added to the party list below.
@@ -84,23 +84,23 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
                     eingang.setEinbringerZeichen(ghh.EinbringerZeichen);
                 }
                 // Court reference numbers are added in list order; an empty list adds none.
-                foreach (BrimelorGHNorm bez in ghh.Bezugszahl) {
+                foreach (MdxGHNorm bez in ghh.Bezugszahl) {
                     eingang.Bezugszahlgericht.Add(bez.Wert);
                 }
                 // Exactly one of first application or follow-up submission is filled. Test the
                 // concrete court types in order; an application of none of the three court types
                 // adds an empty ErstAntrag entry.
-                if (ghh is BrimelorGHAntrag) {
+                if (ghh is MdxGHAntrag) {
                     _ErstAntragSG eingAtSg = new _ErstAntragSG();
-                    if (ghh is BrimelorVfGHAntrag) {
-                        eingAtSg.setAntragVfgh(CreateVfghAntrag(ghh as BrimelorVfGHAntrag));
-                    } else if (ghh is BrimelorVwGHAntrag) {
-                        eingAtSg.setAntragVwgh(CreateVwghAntrag(ghh as BrimelorVwGHAntrag));
-                    } else if (ghh is BrimelorBVwGAntrag) {
-                        eingAtSg.setAntragBvwg(CreateBvwgAntrag(ghh as BrimelorBVwGAntrag));
+                    if (ghh is MdxVfGHAntrag) {
+                        eingAtSg.setAntragVfgh(CreateVfghAntrag(ghh as MdxVfGHAntrag));
+                    } else if (ghh is MdxVwGHAntrag) {
+                        eingAtSg.setAntragVwgh(CreateVwghAntrag(ghh as MdxVwGHAntrag));
+                    } else if (ghh is MdxBVwGAntrag) {
+                        eingAtSg.setAntragBvwg(CreateBvwgAntrag(ghh as MdxBVwGAntrag));
                     }
                     eingang2.getErstAntrag().Add(eingAtSg);
-                } else if (ghh is BrimelorGHFolgeeingabe) {
+                } else if (ghh is MdxGHFolgeeingabe) {
                     eingang2.FolgeEingabe = new AntragReferenzTyp();
                     if (ghh.Aktenzahl != null) {
                         eingang2.FolgeEingabe.setAktenzahlgericht(ghh.Aktenzahl);
@@ -114,7 +114,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return eingang;
         }
 
-        private AntragVfghTyp CreateVfghAntrag(BrimelorVfGHAntrag vfgh_at) {
+        private AntragVfghTyp CreateVfghAntrag(MdxVfGHAntrag vfgh_at) {
             AntragVfghTyp antrag = new AntragVfghTyp();
 
             
@@ -151,7 +151,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
                     antrag.setVerfahrensart(Dortarex.GH.V3.Eingang_VfGH_V1_2.Verfahrensart_ELEM.validate(vfgh_at.Verfahrensart));
                 }
                 // Norms are added in list order; an empty list adds none.
-                foreach (BrimelorGHNorm norm in vfgh_at.Norm) {
+                foreach (MdxGHNorm norm in vfgh_at.Norm) {
                     antrag.Norm.Add(norm.Wert);
                 }
                 if (vfgh_at.Abtretung != null) {
@@ -162,7 +162,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return antrag;
         }
 
-        private AntragVwghTyp CreateVwghAntrag(BrimelorVwGHAntrag vwgh_at) {
+        private AntragVwghTyp CreateVwghAntrag(MdxVwGHAntrag vwgh_at) {
             AntragVwghTyp antrag = new AntragVwghTyp();
 
             if (vwgh_at != null) {
@@ -183,7 +183,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return antrag;
         }
 
-        private AntragBvwgTyp CreateBvwgAntrag(BrimelorBVwGAntrag bvwg_at) {
+        private AntragBvwgTyp CreateBvwgAntrag(MdxBVwGAntrag bvwg_at) {
             AntragBvwgTyp antrag = new AntragBvwgTyp();
 
             if (bvwg_at != null) {
@@ -213,7 +213,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return antrag;
         }
 
-        private NatuerlichePersonTyp CreateNatuerlichePerson(BrimelorGHPartei pt) {
+        private NatuerlichePersonTyp CreateNatuerlichePerson(MdxGHPartei pt) {
             NatuerlichePersonTyp natP = new NatuerlichePersonTyp();
             if (pt != null) {
                 SetNatPersParteiData(natP, pt);
@@ -221,7 +221,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return natP;
         }
 
-        private NichtNatuerlichePersonTyp CreateNichtNatuerlichePerson(BrimelorGHPartei pt) {
+        private NichtNatuerlichePersonTyp CreateNichtNatuerlichePerson(MdxGHPartei pt) {
             NichtNatuerlichePersonTyp nnatP = new NichtNatuerlichePersonTyp();
             if (pt != null) {
                 SetJurPersParteiData(nnatP, pt);
@@ -229,7 +229,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return nnatP;
         }
 
-        private RechtsanwaltTyp CreateRechtsanwalt(BrimelorGHPartei pt) {
+        private RechtsanwaltTyp CreateRechtsanwalt(MdxGHPartei pt) {
             RechtsanwaltTyp rat = new RechtsanwaltTyp();
             if (pt != null) {
                 // A lawyer carries the same personal fields as a natural person, and the
@@ -250,7 +250,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return rat;
         }
 
-        private RechtsanwaltGesellschaftTyp CreateRechtsanwaltGesellschaft(BrimelorGHPartei pt) {
+        private RechtsanwaltGesellschaftTyp CreateRechtsanwaltGesellschaft(MdxGHPartei pt) {
             RechtsanwaltGesellschaftTyp gra = new RechtsanwaltGesellschaftTyp();
             if (pt != null) {
                 // A law firm carries the same name fields as a non-natural person, and the
@@ -269,7 +269,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return gra;
         }
 
-        private BankverbindungTyp CreateBankverbindung(BrimelorDORTAREXKonto kto) {
+        private BankverbindungTyp CreateBankverbindung(MdxDORTAREXKonto kto) {
             BankverbindungTyp bvt = null;
             if (kto != null) {
                 bvt = new BankverbindungTyp();
@@ -286,7 +286,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return bvt;
         }
 
-        private void SetNatPersParteiData(NatuerlichePersonTyp partei, BrimelorGHPartei pt) {
+        private void SetNatPersParteiData(NatuerlichePersonTyp partei, MdxGHPartei pt) {
             if (partei != null && pt != null) {
                 SetCommonParteiData(partei, pt);
                 PersonenNameTyp nameT = new PersonenNameTyp();
@@ -342,7 +342,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
                 if (pt.Familienstand != null) {
                     partei.setFamilienstand(Familienstand_ELEM.validate(pt.Familienstand));
                 }
-                foreach (BrimelorGHNorm alias in pt.AliasName) {
+                foreach (MdxGHNorm alias in pt.AliasName) {
                     partei.AliasName.Add(alias.Wert);
                 }
                 if (pt.Herkunftsland != null) {
@@ -358,7 +358,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             }
         }
 
-        private void SetJurPersParteiData(NichtNatuerlichePersonTyp partei, BrimelorGHPartei pt) {
+        private void SetJurPersParteiData(NichtNatuerlichePersonTyp partei, MdxGHPartei pt) {
             if (partei != null && pt != null) {
                 SetCommonParteiData(partei, pt);
                 partei.setErsterNamensteil(pt.Name);
@@ -368,7 +368,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             }
         }
 
-        private void SetCommonParteiData(AbstractParteiType partei, BrimelorGHPartei pt) {
+        private void SetCommonParteiData(AbstractParteiType partei, MdxGHPartei pt) {
             if (partei != null && pt != null) {
                 if (pt.DORTAREXKey != null) {
                     partei.setID(GHRefString(pt.DORTAREXKey));
@@ -376,16 +376,16 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
 
                 // Addresses are added in a fixed order by kind: post, telephone, email, then
                 // internet.
-                foreach (BrimelorDORTAREXAdresse adr in pt.Adresse) {
+                foreach (MdxDORTAREXAdresse adr in pt.Adresse) {
                     AddAddress(partei, CreatePostAdresse(adr));
                 }
-                foreach (BrimelorDORTAREXTelefon tf in pt.Telefon) {
+                foreach (MdxDORTAREXTelefon tf in pt.Telefon) {
                     AddAddress(partei, CreateTelefonAdresse(tf));
                 }
-                foreach (BrimelorDORTAREXInternetAdresse email in pt.EmailAdresse) {
+                foreach (MdxDORTAREXInternetAdresse email in pt.EmailAdresse) {
                     AddAddress(partei, CreateEmailAdresse(email));
                 }
-                foreach (BrimelorDORTAREXInternetAdresse iadr in pt.InternetAdresse) {
+                foreach (MdxDORTAREXInternetAdresse iadr in pt.InternetAdresse) {
                     AddAddress(partei, CreateInternetAdresse(iadr));
                 }
 
@@ -427,7 +427,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             }
         }
 
-        private TypisiertePostAdresseTyp CreatePostAdresse(BrimelorDORTAREXAdresse ad) {
+        private TypisiertePostAdresseTyp CreatePostAdresse(MdxDORTAREXAdresse ad) {
             TypisiertePostAdresseTyp adr = new TypisiertePostAdresseTyp();
             if (ad != null) {
                 PostAdresseTyp padr = new PostAdresseTyp();
@@ -447,7 +447,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return adr;
         }
 
-        private TelefonAdresseTyp CreateTelefonAdresse(BrimelorDORTAREXTelefon tf) {
+        private TelefonAdresseTyp CreateTelefonAdresse(MdxDORTAREXTelefon tf) {
             TelefonAdresseTyp tfa = new TelefonAdresseTyp();
             if (tf != null) {
                 // The phone type goes through the schema check and must be one of the values it
@@ -461,7 +461,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return tfa;
         }
 
-        private EmailAdresseTyp CreateEmailAdresse(BrimelorDORTAREXInternetAdresse ea) {
+        private EmailAdresseTyp CreateEmailAdresse(MdxDORTAREXInternetAdresse ea) {
             EmailAdresseTyp emaa = new EmailAdresseTyp();
             if (ea != null) {
                 emaa.setAdresse(ea.Uri);
@@ -470,7 +470,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
             return emaa;
         }
 
-        private InternetAdresseTyp CreateInternetAdresse(BrimelorDORTAREXInternetAdresse ia) {
+        private InternetAdresseTyp CreateInternetAdresse(MdxDORTAREXInternetAdresse ia) {
             InternetAdresseTyp ia2 = new InternetAdresseTyp();
             if (ia != null) {
                 ia2.setAdresse(ia.Uri);

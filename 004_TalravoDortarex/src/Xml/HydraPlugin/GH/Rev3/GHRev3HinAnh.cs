@@ -21,15 +21,15 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
 	class GHRev3HinAnh : DortarexXmlCreator {
 
 		/// <summary>
-		/// Returns null when Obj is not a BrimelorGHHinverkehr or AnhangIdx is out of range.
+		/// Returns null when Obj is not a MdxGHHinverkehr or AnhangIdx is out of range.
 		/// Otherwise it returns the encoded document parsed back into an XDocument.
 		/// </summary>
 		public override XDocument CreateXml() {
 
-			BrimelorGHHinverkehr finverkehr = Obj as BrimelorGHHinverkehr;
+			MdxGHHinverkehr finverkehr = Obj as MdxGHHinverkehr;
 			// AnhangIdx is 1-based. For example, AnhangIdx 1 picks Anhang[0], and 0 or Count+1
 			// yields null instead of throwing.
-			BrimelorGHAnhang anhang = finverkehr != null && AnhangIdx>0 && AnhangIdx<= finverkehr.Anhang.Count ? finverkehr.Anhang[AnhangIdx-1] : null;
+			MdxGHAnhang anhang = finverkehr != null && AnhangIdx>0 && AnhangIdx<= finverkehr.Anhang.Count ? finverkehr.Anhang[AnhangIdx-1] : null;
 			if(anhang != null ) {
                 Talravo.Dortarex.GH.V3.AnhangInfo_GH_V1_2.AnhangInfo_CC anhangXml = new Dortarex.GH.V3.AnhangInfo_GH_V1_2.AnhangInfo_CC();
 				Talravo.Dortarex.GH.V3.AnhangInfo_GH_V1_2.AnhangInfo anhangInhalt = new Dortarex.GH.V3.AnhangInfo_GH_V1_2.AnhangInfo();

@@ -26,9 +26,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// Writes the XML to a temp file as UTF-16 and decodes it from there; returns null when the
         /// document holds neither known reply kind.
         /// </summary>
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
-            BrimelorGHRueckverkehr brimelor_rv = null;
+            MdxGHRueckverkehr brimelor_rv = null;
 
             Ausgang_CC xml = new Ausgang_CC();
             // The temp file is not deleted here, so each call leaves one file behind in the temp
@@ -73,30 +73,30 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// Picks the court-specific subclass from the schema choice; an unknown choice leaves both
         /// null and the method returns null.
         /// </summary>
-        private BrimelorGHAktenzeichenrueckmeldung CreateAktenzeichenRueckmeldung(_AktenzeichenRueckmeldungSG arm_sg)
+        private MdxGHAktenzeichenrueckmeldung CreateAktenzeichenRueckmeldung(_AktenzeichenRueckmeldungSG arm_sg)
         {
-            BrimelorGHAktenzeichenrueckmeldung brimelor_arm = null;
+            MdxGHAktenzeichenrueckmeldung brimelor_arm = null;
             AktenzeichenRueckmeldungTyp ar_typ = null;
 
             switch (arm_sg.getWhichField())
             {
                 case _AktenzeichenRueckmeldungSG.Choice.aktenzeichenRueckmeldungVfgh:
-                    brimelor_arm = new BrimelorVfGHAktenzeichenrueckmeldung();
+                    brimelor_arm = new MdxVfGHAktenzeichenrueckmeldung();
                     ar_typ = arm_sg.AktenzeichenRueckmeldungVfgh;
                     break;
                 case _AktenzeichenRueckmeldungSG.Choice.aktenzeichenRueckmeldungVwgh:
-                    brimelor_arm = new BrimelorVwGHAktenzeichenrueckmeldung();
+                    brimelor_arm = new MdxVwGHAktenzeichenrueckmeldung();
                     ar_typ = arm_sg.AktenzeichenRueckmeldungVwgh;
                     break;
                 case _AktenzeichenRueckmeldungSG.Choice.aktenzeichenRueckmeldungBvwg:
-                    brimelor_arm = new BrimelorBVwGAktenzeichenrueckmeldung();
+                    brimelor_arm = new MdxBVwGAktenzeichenrueckmeldung();
                     ar_typ = arm_sg.AktenzeichenRueckmeldungBvwg;
                     break;
             }
             // Both must be set, since the switch has no default and either may still be null.
             if (brimelor_arm != null && ar_typ != null)
             {
-                ((BrimelorGHRueckverkehr)brimelor_arm).EingabeMessageId = ar_typ.EingabeMessageId;
+                ((MdxGHRueckverkehr)brimelor_arm).EingabeMessageId = ar_typ.EingabeMessageId;
                 if (ar_typ.isSetAktenzeichen())
                 {
                     SetAktenzeichen(brimelor_arm, ar_typ.Aktenzeichen);
@@ -105,7 +105,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
                 {
                     SetAbsender(brimelor_arm, ar_typ.Absender);
                 }
-                ((BrimelorGHSchriftsatz)brimelor_arm).EinbringerZeichen = ar_typ.EinbringerZeichen;
+                ((MdxGHSchriftsatz)brimelor_arm).EinbringerZeichen = ar_typ.EinbringerZeichen;
             }
             return brimelor_arm;
         }
@@ -113,23 +113,23 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// <summary>
         /// Same court dispatch as the confirmation; returns null for an unrecognised choice.
         /// </summary>
-        private BrimelorGHZustellstueckdaten CreateZustellstueckdaten(_ZustellstueckdatenSG zsd_sg)
+        private MdxGHZustellstueckdaten CreateZustellstueckdaten(_ZustellstueckdatenSG zsd_sg)
         {
-            BrimelorGHZustellstueckdaten brimelor_arm = null;
+            MdxGHZustellstueckdaten brimelor_arm = null;
             ZustellstueckdatenTyp zd_typ = null;
 
             switch (zsd_sg.getWhichField())
             {
                 case _ZustellstueckdatenSG.Choice.zustellstueckdatenVfgh:
-                    brimelor_arm = new BrimelorVfGHZustellstueckdaten();
+                    brimelor_arm = new MdxVfGHZustellstueckdaten();
                     zd_typ = zsd_sg.ZustellstueckdatenVfgh;
                     break;
                 case _ZustellstueckdatenSG.Choice.zustellstueckdatenVwgh:
-                    brimelor_arm = new BrimelorVwGHZustellstueckdaten();
+                    brimelor_arm = new MdxVwGHZustellstueckdaten();
                     zd_typ = zsd_sg.ZustellstueckdatenVwgh;
                     break;
                 case _ZustellstueckdatenSG.Choice.zustellstueckdatenBvwg:
-                    brimelor_arm = new BrimelorBVwGZustellstueckdaten();
+                    brimelor_arm = new MdxBVwGZustellstueckdaten();
                     zd_typ = zsd_sg.ZustellstueckdatenBvwg;
                     break;
             }
@@ -142,11 +142,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
                 }
                 if (zd_typ.isSetEinbringerZeichen())
                 {
-                    ((BrimelorGHSchriftsatz)brimelor_arm).EinbringerZeichen = zd_typ.EinbringerZeichen;
+                    ((MdxGHSchriftsatz)brimelor_arm).EinbringerZeichen = zd_typ.EinbringerZeichen;
                 }
                 if (zd_typ.isSetEingabeMessageId())
                 {
-                    ((BrimelorGHRueckverkehr)brimelor_arm).EingabeMessageId = zd_typ.EingabeMessageId;
+                    ((MdxGHRueckverkehr)brimelor_arm).EingabeMessageId = zd_typ.EingabeMessageId;
                 }
                 if (zd_typ.isSetWegen())
                 {
@@ -177,11 +177,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// The case number is always copied; unit and referent only when present, so earlier values
         /// stay otherwise.
         /// </summary>
-        private void SetAktenzeichen(BrimelorGHRueckverkehr brimelor_rv, AktenzeichenTyp aktz)
+        private void SetAktenzeichen(MdxGHRueckverkehr brimelor_rv, AktenzeichenTyp aktz)
         {
             if (brimelor_rv != null && aktz != null)
             {
-                ((BrimelorGHSchriftsatz)brimelor_rv).Aktenzahl = aktz.Aktenzahlgericht;
+                ((MdxGHSchriftsatz)brimelor_rv).Aktenzahl = aktz.Aktenzahlgericht;
 
                 if (aktz.isSetZustaendigeOE())
                 {
@@ -198,7 +198,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// Only the extension is optional; the other sender fields are copied as given, even if
         /// null.
         /// </summary>
-        private void SetAbsender(BrimelorGHRueckverkehr brimelor_rv, AbsenderTyp abs)
+        private void SetAbsender(MdxGHRueckverkehr brimelor_rv, AbsenderTyp abs)
         {
             if (brimelor_rv != null && abs != null)
             {
@@ -218,9 +218,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// Always returns a party object, even for an unknown choice, which then carries no key,
         /// address or role.
         /// </summary>
-        private BrimelorGHPartei CreatePartei(_VerfahrensparteiSG vp_sg)
+        private MdxGHPartei CreatePartei(_VerfahrensparteiSG vp_sg)
         {
-            BrimelorGHPartei brimelor_pt = new BrimelorGHPartei();
+            MdxGHPartei brimelor_pt = new MdxGHPartei();
             AbstractParteiType pt = null;
 
             switch (vp_sg.getWhichField())
@@ -302,12 +302,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// Returns null unless an international account is present; a missing type leaves Art
         /// unset.
         /// </summary>
-        private BrimelorDORTAREXKonto CreateKonto(BankverbindungTyp bv)
+        private MdxDORTAREXKonto CreateKonto(BankverbindungTyp bv)
         {
-            BrimelorDORTAREXKonto brimelor_kt = null;
+            MdxDORTAREXKonto brimelor_kt = null;
             if (bv != null && bv.isSetInternationaleBankverbindung())
             {
-                brimelor_kt = new BrimelorDORTAREXKonto();
+                brimelor_kt = new MdxDORTAREXKonto();
 
                 if (bv.isSetTyp())
                 {
@@ -321,9 +321,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
             return brimelor_kt;
         }
 
-        private BrimelorGHNorm CreateNorm(String str)
+        private MdxGHNorm CreateNorm(String str)
         {
-            BrimelorGHNorm norm = new BrimelorGHNorm();
+            MdxGHNorm norm = new MdxGHNorm();
             norm.Wert = str;
             return norm;
         }
@@ -331,7 +331,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// <summary>
         /// Sets Art to N; first name goes to Name2 and family name to Name.
         /// </summary>
-        private void SetNatPerson(BrimelorGHPartei brimelor_pt, NatuerlichePersonTyp np)
+        private void SetNatPerson(MdxGHPartei brimelor_pt, NatuerlichePersonTyp np)
         {
             if (brimelor_pt != null && np != null)
             {
@@ -369,7 +369,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
                     if (sg.isSetStaatsangehoerigkeitTyp_1())
                     {
                         StaatsangehoerigkeitTyp_1 sg_t1 = sg.StaatsangehoerigkeitTyp_1;
-                        BrimelorDORTAREXStaatsangehoerigkeit sg_brimelor = new BrimelorDORTAREXStaatsangehoerigkeit();
+                        MdxDORTAREXStaatsangehoerigkeit sg_brimelor = new MdxDORTAREXStaatsangehoerigkeit();
 
                         if (sg_t1.isSetISOCode3())
                         {
@@ -422,7 +422,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// <summary>
         /// Sets Art to J; the second name part is optional.
         /// </summary>
-        private void SetJurPerson(BrimelorGHPartei brimelor_pt, NichtNatuerlichePersonTyp jp)
+        private void SetJurPerson(MdxGHPartei brimelor_pt, NichtNatuerlichePersonTyp jp)
         {
             if (brimelor_pt != null && jp != null)
             {
@@ -439,7 +439,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// Address entries of other kinds are skipped; each kind goes to its own list in document
         /// order.
         /// </summary>
-        private void SetAdressen(BrimelorGHPartei brimelor_pt, AbstractParteiType pt)
+        private void SetAdressen(MdxGHPartei brimelor_pt, AbstractParteiType pt)
         {
             if (pt.isSetAddress())
             {
@@ -467,9 +467,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// <summary>
         /// Returns an empty address for a null input rather than null.
         /// </summary>
-        private BrimelorDORTAREXAdresse CreateAdresse(TypisiertePostAdresseTyp ad)
+        private MdxDORTAREXAdresse CreateAdresse(TypisiertePostAdresseTyp ad)
         {
-            BrimelorDORTAREXAdresse brimelor_adr = new BrimelorDORTAREXAdresse();
+            MdxDORTAREXAdresse brimelor_adr = new MdxDORTAREXAdresse();
             if (ad != null)
             {
                 if (ad.isSetPostAdresse())
@@ -491,9 +491,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
             return brimelor_adr;
         }
 
-        private BrimelorDORTAREXTelefon CreateTelefon(TelefonAdresseTyp tf)
+        private MdxDORTAREXTelefon CreateTelefon(TelefonAdresseTyp tf)
         {
-            BrimelorDORTAREXTelefon brimelor_tel = new BrimelorDORTAREXTelefon();
+            MdxDORTAREXTelefon brimelor_tel = new MdxDORTAREXTelefon();
             if (tf != null)
             {
                 if (tf.isSetTyp())
@@ -511,9 +511,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// <summary>
         /// Email and web addresses share one target type and differ only in the source field.
         /// </summary>
-        private BrimelorDORTAREXInternetAdresse CreateEmail(EmailAdresseTyp ea)
+        private MdxDORTAREXInternetAdresse CreateEmail(EmailAdresseTyp ea)
         {
-            BrimelorDORTAREXInternetAdresse brimelor_emi = new BrimelorDORTAREXInternetAdresse();
+            MdxDORTAREXInternetAdresse brimelor_emi = new MdxDORTAREXInternetAdresse();
             if (ea != null)
             {
                 brimelor_emi.Uri = ea.Adresse;
@@ -521,9 +521,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
             return brimelor_emi;
         }
 
-        private BrimelorDORTAREXInternetAdresse CreateInternet(InternetAdresseTyp ia)
+        private MdxDORTAREXInternetAdresse CreateInternet(InternetAdresseTyp ia)
         {
-            BrimelorDORTAREXInternetAdresse brimelor_emi = new BrimelorDORTAREXInternetAdresse();
+            MdxDORTAREXInternetAdresse brimelor_emi = new MdxDORTAREXInternetAdresse();
             if (ia != null)
             {
                 brimelor_emi.Uri = ia.Adresse;

@@ -18,7 +18,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         /// <summary>
         /// Returns _obj unchanged when the document holds no attachment info.
         /// </summary>
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
             AnhangInfo_CC xml = new AnhangInfo_CC();
             // As in the reply reader, the temp file stays after decoding.
@@ -39,15 +39,15 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
                 if (xml.isSetAnhangInfo())
                 {
                     AnhangInfo ai_typ = xml.AnhangInfo;
-                    BrimelorGHSchriftsatz brimelor_ss = _obj as BrimelorGHSchriftsatz;
+                    MdxGHSchriftsatz brimelor_ss = _obj as MdxGHSchriftsatz;
 
                     // Only filings can take attachments; other object kinds abort with code -11.
                     if (brimelor_ss == null)
                     {
-                        throw new CreationException(-11, "BrimelorObject hat den falschen Typ!");
+                        throw new CreationException(-11, "MdxObject hat den falschen Typ!");
                     }
 
-                    BrimelorGHAnhang ms_anh = new BrimelorGHAnhang();
+                    MdxGHAnhang ms_anh = new MdxGHAnhang();
 
                     if (ai_typ.isSetBemerkung())
                     {

@@ -10,7 +10,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// <see cref="DortarexXmlCreator.CreateXml"/>
         public override System.Xml.Linq.XDocument CreateXml() {
             Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.Eingang_CC xGHEingang = new Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.Eingang_CC();
-            xGHEingang.setEingang(CreateEingang(Obj as Talravo.ObjectTransfer.MeltaNia.BrimelorGHHinverkehr));
+            xGHEingang.setEingang(CreateEingang(Obj as Talravo.ObjectTransfer.MeltaNia.MdxGHHinverkehr));
             String rawXml = "";
             using(System.IO.MemoryStream encStr = new System.IO.MemoryStream()) {
                 System.Text.Encoding enc = System.Text.Encoding.Unicode;
@@ -34,14 +34,14 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
             return ret;
         }
 
-        private Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AbstractEingangType CreateEingang(Talravo.ObjectTransfer.MeltaNia.BrimelorGHHinverkehr ghh) {
+        private Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AbstractEingangType CreateEingang(Talravo.ObjectTransfer.MeltaNia.MdxGHHinverkehr ghh) {
             Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AbstractEingangType ret = new Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AbstractEingangType();
             Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AbstractEingangType_2 ref2 = new Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AbstractEingangType_2();
 
             // With a null input, an empty filing is returned and the inner part is never attached.
             if (ghh != null) {
                 // Verfahrenspartei
-                foreach (Talravo.ObjectTransfer.MeltaNia.BrimelorGHPartei gh_partei in ghh.Verfahrenspartei) {
+                foreach (Talravo.ObjectTransfer.MeltaNia.MdxGHPartei gh_partei in ghh.Verfahrenspartei) {
                     Talravo.Dortarex.GH.V4.Typen_GH_V1_22._VerfahrensparteiSG zw4 = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22._VerfahrensparteiSG();
                     // GHArt picks the kind of party: "N" natural person, "J" non-natural person,
                     // "R" lawyer, "G" law firm.
@@ -68,29 +68,29 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
                     ret.setEinbringerZeichen(ghh.EinbringerZeichen);
                 }
                 // Every reference number is copied in the order of the source list.
-                foreach (Talravo.ObjectTransfer.MeltaNia.BrimelorGHNorm gh_norm in ghh.Bezugszahl) {
+                foreach (Talravo.ObjectTransfer.MeltaNia.MdxGHNorm gh_norm in ghh.Bezugszahl) {
                     ret.Bezugszahlgericht.Add(gh_norm.Wert);
                 }
 
                 // A first application and a follow-up filing are exclusive. If ghh is neither, the
                 // inner part stays empty but is still attached.
-                if (ghh is Talravo.ObjectTransfer.MeltaNia.BrimelorGHAntrag) {
+                if (ghh is Talravo.ObjectTransfer.MeltaNia.MdxGHAntrag) {
                     Talravo.Dortarex.GH.V4.Eingang_GH_V1_22._ErstAntragSG zw5 = new Talravo.Dortarex.GH.V4.Eingang_GH_V1_22._ErstAntragSG();
                     // Antrag nach Höchstgericht
-                    if (ghh is Talravo.ObjectTransfer.MeltaNia.BrimelorVfGHAntrag) {
-                        zw5.setAntragVfgh(CreateVfghAntrag(ghh as Talravo.ObjectTransfer.MeltaNia.BrimelorVfGHAntrag));
-                    } else if (ghh is Talravo.ObjectTransfer.MeltaNia.BrimelorVwGHAntrag) {
-                        zw5.setAntragVwgh(CreateVwghAntrag(ghh as Talravo.ObjectTransfer.MeltaNia.BrimelorVwGHAntrag));
-                    } else if (ghh is Talravo.ObjectTransfer.MeltaNia.BrimelorBVwGAntrag) {
-                        zw5.setAntragBvwg(CreateBvwgAntrag(ghh as Talravo.ObjectTransfer.MeltaNia.BrimelorBVwGAntrag));
+                    if (ghh is Talravo.ObjectTransfer.MeltaNia.MdxVfGHAntrag) {
+                        zw5.setAntragVfgh(CreateVfghAntrag(ghh as Talravo.ObjectTransfer.MeltaNia.MdxVfGHAntrag));
+                    } else if (ghh is Talravo.ObjectTransfer.MeltaNia.MdxVwGHAntrag) {
+                        zw5.setAntragVwgh(CreateVwghAntrag(ghh as Talravo.ObjectTransfer.MeltaNia.MdxVwGHAntrag));
+                    } else if (ghh is Talravo.ObjectTransfer.MeltaNia.MdxBVwGAntrag) {
+                        zw5.setAntragBvwg(CreateBvwgAntrag(ghh as Talravo.ObjectTransfer.MeltaNia.MdxBVwGAntrag));
                     }
                     // The first application is added even when no subtype matched.
                     ref2.getErstAntrag().Add(zw5);
-                } else if (ghh is Talravo.ObjectTransfer.MeltaNia.BrimelorGHFolgeeingabe) {
+                } else if (ghh is Talravo.ObjectTransfer.MeltaNia.MdxGHFolgeeingabe) {
                     // Folgeeingabe
                     ref2.FolgeEingabe = new Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragReferenzTyp();
-                    if (((ghh as Talravo.ObjectTransfer.MeltaNia.BrimelorGHSchriftsatz)).Aktenzahl != null) {
-                        ref2.FolgeEingabe.setAktenzahlgericht(((ghh as Talravo.ObjectTransfer.MeltaNia.BrimelorGHSchriftsatz)).Aktenzahl);
+                    if (((ghh as Talravo.ObjectTransfer.MeltaNia.MdxGHSchriftsatz)).Aktenzahl != null) {
+                        ref2.FolgeEingabe.setAktenzahlgericht(((ghh as Talravo.ObjectTransfer.MeltaNia.MdxGHSchriftsatz)).Aktenzahl);
                     }
                 }
 
@@ -100,7 +100,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
             return ret;
         }
 
-        private Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragVfghTyp CreateVfghAntrag(Talravo.ObjectTransfer.MeltaNia.BrimelorVfGHAntrag vfgh_at) {
+        private Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragVfghTyp CreateVfghAntrag(Talravo.ObjectTransfer.MeltaNia.MdxVfGHAntrag vfgh_at) {
             Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragVfghTyp ret = new Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragVfghTyp();
 
             if (vfgh_at != null) {
@@ -144,7 +144,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
                     ret.setVerfahrensart(Talravo.Dortarex.GH.V4.Eingang_VfGH_V1_22.Verfahrensart_ELEM.validate(vfgh_at.Verfahrensart));
                 }
 
-                 foreach (Talravo.ObjectTransfer.MeltaNia.BrimelorGHNorm norm in vfgh_at.Norm) {
+                 foreach (Talravo.ObjectTransfer.MeltaNia.MdxGHNorm norm in vfgh_at.Norm) {
                     ret.Norm.Add(norm.Wert);
                 }
                 // Assignment is only written when the flag has a value.
@@ -159,7 +159,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// The administrative high court application carries fewer fields: the dates, the act and
         /// the fee.
         /// </summary>
-        private Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragVwghTyp CreateVwghAntrag(Talravo.ObjectTransfer.MeltaNia.BrimelorVwGHAntrag vwgh_at) {
+        private Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragVwghTyp CreateVwghAntrag(Talravo.ObjectTransfer.MeltaNia.MdxVwGHAntrag vwgh_at) {
             Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragVwghTyp ret = new Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragVwghTyp();
             if (vwgh_at != null) {
                 if (vwgh_at.DatumAngefochtenerRechtsakt != null) {
@@ -184,7 +184,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// <summary>
         /// Same pattern as the other applications, plus Anmerkung and IFA.
         /// </summary>
-        private Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragBvwgTyp CreateBvwgAntrag(Talravo.ObjectTransfer.MeltaNia.BrimelorBVwGAntrag bvwg_at) {
+        private Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragBvwgTyp CreateBvwgAntrag(Talravo.ObjectTransfer.MeltaNia.MdxBVwGAntrag bvwg_at) {
             Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragBvwgTyp ret = new Talravo.Dortarex.GH.V4.Eingang_GH_V1_22.AntragBvwgTyp();
             if (bvwg_at != null) {
                 if (bvwg_at.DatumAngefochtenerRechtsakt != null) {
@@ -218,7 +218,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
             return ret;
         }
 
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NatuerlichePersonTyp CreateNatuerlichePerson(Talravo.ObjectTransfer.MeltaNia.BrimelorGHPartei pt) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NatuerlichePersonTyp CreateNatuerlichePerson(Talravo.ObjectTransfer.MeltaNia.MdxGHPartei pt) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NatuerlichePersonTyp ret = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NatuerlichePersonTyp();
             if (pt != null) {
                 SetNatPersParteiData(ret, pt);
@@ -226,7 +226,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
             return ret;
         }
 
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NichtNatuerlichePersonTyp CreateNichtNatuerlichePerson(Talravo.ObjectTransfer.MeltaNia.BrimelorGHPartei pt) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NichtNatuerlichePersonTyp CreateNichtNatuerlichePerson(Talravo.ObjectTransfer.MeltaNia.MdxGHPartei pt) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NichtNatuerlichePersonTyp ret = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NichtNatuerlichePersonTyp();
             if (pt != null) {
                 SetJurPersParteiData(ret, pt);
@@ -234,7 +234,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
             return ret;
         }
 
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.RechtsanwaltTyp CreateRechtsanwalt(Talravo.ObjectTransfer.MeltaNia.BrimelorGHPartei pt) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.RechtsanwaltTyp CreateRechtsanwalt(Talravo.ObjectTransfer.MeltaNia.MdxGHPartei pt) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.RechtsanwaltTyp ret = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.RechtsanwaltTyp();
             if (pt != null) {
                 // A lawyer is filled like a natural person, then gets the account, lawyer code and
@@ -254,7 +254,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
             return ret;
         }
 
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.RechtsanwaltGesellschaftTyp CreateRechtsanwaltGesellschaft(Talravo.ObjectTransfer.MeltaNia.BrimelorGHPartei pt) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.RechtsanwaltGesellschaftTyp CreateRechtsanwaltGesellschaft(Talravo.ObjectTransfer.MeltaNia.MdxGHPartei pt) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.RechtsanwaltGesellschaftTyp ret = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.RechtsanwaltGesellschaftTyp();
             if (pt != null) {
                 // A law firm is filled like a non-natural person, then gets the account, lawyer
@@ -277,7 +277,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// <summary>
         /// Returns null for a null account, so no bank details are written.
         /// </summary>
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.BankverbindungTyp CreateBankverbindung(Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXKonto kto) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.BankverbindungTyp CreateBankverbindung(Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXKonto kto) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.BankverbindungTyp ret = null;
             if (kto != null) {
                 ret = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.BankverbindungTyp();
@@ -297,7 +297,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// <summary>
         /// Also used for lawyers, so lawyers carry the same person data as natural persons.
         /// </summary>
-        private void SetNatPersParteiData(Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NatuerlichePersonTyp partei, Talravo.ObjectTransfer.MeltaNia.BrimelorGHPartei pt) {
+        private void SetNatPersParteiData(Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NatuerlichePersonTyp partei, Talravo.ObjectTransfer.MeltaNia.MdxGHPartei pt) {
             if ((partei != null) && (pt != null)) {
                 SetCommonParteiData(partei, pt);
                 Talravo.Dortarex.GH.V4.Typen_GH_V1_22.PersonenNameTyp zwp = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.PersonenNameTyp();
@@ -366,7 +366,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
                     partei.setFamilienstand(Talravo.Dortarex.GH.V4.Typen_GH_V1_22.Familienstand_ELEM.validate(pt.Familienstand));
                 }
 
-                foreach (Talravo.ObjectTransfer.MeltaNia.BrimelorGHNorm pn in pt.AliasName) {
+                foreach (Talravo.ObjectTransfer.MeltaNia.MdxGHNorm pn in pt.AliasName) {
                     partei.AliasName.Add(pn.Wert);
                 }
 
@@ -388,7 +388,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// Also used for law firms. Name is always set, while the second name part is only set when
         /// present.
         /// </summary>
-        private void SetJurPersParteiData(Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NichtNatuerlichePersonTyp partei, Talravo.ObjectTransfer.MeltaNia.BrimelorGHPartei pt) {
+        private void SetJurPersParteiData(Talravo.Dortarex.GH.V4.Typen_GH_V1_22.NichtNatuerlichePersonTyp partei, Talravo.ObjectTransfer.MeltaNia.MdxGHPartei pt) {
             if ((partei != null) && (pt != null)) {
                 SetCommonParteiData(partei, pt);
                 partei.setErsterNamensteil(pt.Name);
@@ -398,7 +398,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
             }
         }
 
-        private void SetCommonParteiData(Talravo.Dortarex.GH.V4.Typen_GH_V1_22.AbstractParteiType partei, Talravo.ObjectTransfer.MeltaNia.BrimelorGHPartei pt) {
+        private void SetCommonParteiData(Talravo.Dortarex.GH.V4.Typen_GH_V1_22.AbstractParteiType partei, Talravo.ObjectTransfer.MeltaNia.MdxGHPartei pt) {
             if ((partei != null) && (pt != null)) {
                 if (pt.DORTAREXKey != null) {
                     partei.setID(GHRefString(pt.DORTAREXKey));
@@ -406,19 +406,19 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
 
                 // Addresses are added in a fixed group order: postal, then phone, then e-mail,
                 // then internet. Within each group, the order of the source list is kept.
-                foreach (Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXAdresse adr in pt.Adresse) {
+                foreach (Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXAdresse adr in pt.Adresse) {
                     AddAddress(partei, CreatePostAdresse(adr));
                 }
 
-                foreach (Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXTelefon tel in pt.Telefon) {
+                foreach (Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXTelefon tel in pt.Telefon) {
                     AddAddress(partei, CreateTelefonAdresse(tel));
                 }
 
-                foreach (Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXInternetAdresse add in pt.EmailAdresse) {
+                foreach (Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXInternetAdresse add in pt.EmailAdresse) {
                     AddAddress(partei, CreateEmailAdresse(add));
                 }
 
-                foreach (Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXInternetAdresse ria in pt.InternetAdresse) {
+                foreach (Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXInternetAdresse ria in pt.InternetAdresse) {
                     AddAddress(partei, CreateInternetAdresse(ria));
                 }
 
@@ -480,7 +480,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// A null source gives an empty postal address, not null, so it is still added to the
         /// party.
         /// </summary>
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.TypisiertePostAdresseTyp CreatePostAdresse(Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXAdresse ad) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.TypisiertePostAdresseTyp CreatePostAdresse(Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXAdresse ad) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.TypisiertePostAdresseTyp zw8 = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.TypisiertePostAdresseTyp();
             if (ad != null) {
                 Talravo.Dortarex.GH.V4.Typen_GH_V1_22.PostAdresseTyp zw9 = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.PostAdresseTyp();
@@ -500,7 +500,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
             return zw8;
         }
 
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.TelefonAdresseTyp CreateTelefonAdresse(Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXTelefon tf) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.TelefonAdresseTyp CreateTelefonAdresse(Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXTelefon tf) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.TelefonAdresseTyp zw10 = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.TelefonAdresseTyp();
             if (tf != null) {
                 // The phone type is passed through validate of the schema type before it is set.
@@ -516,7 +516,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// A null source gives an empty e-mail element, not null, so it is still added to the
         /// party.
         /// </summary>
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.EmailAdresseTyp CreateEmailAdresse(Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXInternetAdresse ea) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.EmailAdresseTyp CreateEmailAdresse(Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXInternetAdresse ea) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.EmailAdresseTyp ret = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.EmailAdresseTyp();
             if (ea != null) {
                 ret.setAdresse(ea.Uri);
@@ -528,7 +528,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
         /// A null source gives an empty internet address element, not null, so it is still added to
         /// the party.
         /// </summary>
-        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.InternetAdresseTyp CreateInternetAdresse(Talravo.ObjectTransfer.MeltaNia.BrimelorDORTAREXInternetAdresse ia) {
+        private Talravo.Dortarex.GH.V4.Typen_GH_V1_22.InternetAdresseTyp CreateInternetAdresse(Talravo.ObjectTransfer.MeltaNia.MdxDORTAREXInternetAdresse ia) {
             Talravo.Dortarex.GH.V4.Typen_GH_V1_22.InternetAdresseTyp ret = new Talravo.Dortarex.GH.V4.Typen_GH_V1_22.InternetAdresseTyp();
             if (ia != null) {
                 ret.setAdresse(ia.Uri);

@@ -12,11 +12,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4
 	{
 		public override XDocument CreateXml()
 		{
-			BrimelorGHHinverkehr hinverkehr = Obj as BrimelorGHHinverkehr;
+			MdxGHHinverkehr hinverkehr = Obj as MdxGHHinverkehr;
 
 			// AnhangIdx is one-based: 1 selects Anhang[0]; zero, negative or past-the-end indexes,
-			// or an Obj that is not a BrimelorGHHinverkehr, yield no attachment.
-			BrimelorGHAnhang anhang = hinverkehr != null && AnhangIdx > 0 && AnhangIdx <= hinverkehr.Anhang.Count
+			// or an Obj that is not a MdxGHHinverkehr, yield no attachment.
+			MdxGHAnhang anhang = hinverkehr != null && AnhangIdx > 0 && AnhangIdx <= hinverkehr.Anhang.Count
 			                     	? hinverkehr.Anhang[AnhangIdx-1]
 			                     	: null;
 

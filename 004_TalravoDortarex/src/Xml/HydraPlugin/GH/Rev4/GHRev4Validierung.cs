@@ -8,15 +8,15 @@ using System.Xml;
 namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4
 {
     /// <summary>
-    /// Reads a GH V1_22 Ergebnis document into the error log of a new BrimelorGHHinverkehr.
+    /// Reads a GH V1_22 Ergebnis document into the error log of a new MdxGHHinverkehr.
     /// </summary>
     class GHRev4Validierung : ObjectXmlCreator
     {
-        #region IBrimelorObjectCreator Members
+        #region IMdxObjectCreator Members
 
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
-            BrimelorGHHinverkehr retval = new BrimelorGHHinverkehr();
+            MdxGHHinverkehr retval = new MdxGHHinverkehr();
             Ergebnis_CC dortarex_obj = new Ergebnis_CC();
             // The XML is written to a temp file as UTF-16 and decoded from there. The file is
             // deleted only if decoding succeeds, because an exception skips the delete.
@@ -41,7 +41,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4
                 if (dortarex_obj.isSetErgebnis() && dortarex_obj.Ergebnis.isSetMeldung())
                 {
                     //add protocol entry with "filter" to easily identify it
-                    BrimelorDORTAREXProtokolleintrag protEntry = new BrimelorDORTAREXProtokolleintrag();
+                    MdxDORTAREXProtokolleintrag protEntry = new MdxDORTAREXProtokolleintrag();
                     protEntry.Kategorie = "V";
                     // The result is VOK only when no message has category E; an empty list also
                     // counts as VOK.
@@ -49,7 +49,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4
 
                     foreach (Talravo.Dortarex.GH.V4.Ausgang_GH_V1_22.ErgebnisTyp_2_Meldung meld in dortarex_obj.Ergebnis.Meldung)
                     {
-                        BrimelorDORTAREXFehler err = new BrimelorDORTAREXFehler();
+                        MdxDORTAREXFehler err = new MdxDORTAREXFehler();
                         if (meld.isSetKategorie())
                             err.Kategorie = meld.Kategorie.ToString();
                         err.Code = meld.Id;

@@ -15,9 +15,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GW.Rev1
     /// </summary>
     internal class GHRev1Validierung : ObjectXmlCreator
     {
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
-            BrimelorGWHinverkehr brimelorGH = new BrimelorGWHinverkehr();
+            MdxGWHinverkehr brimelorGH = new MdxGWHinverkehr();
             Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlung.AllgemeineDORTAREXUebermittlungErgebnis_CC allgemeineDORTAREXUebermittlungErgebnisCC = new Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlung.AllgemeineDORTAREXUebermittlungErgebnis_CC();
 
             // Temp file is removed only on the normal path; an exception while decoding leaves it
@@ -49,7 +49,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GW.Rev1
                 // Without a result element nothing is logged and the returned object stays empty.
                 if (allgemeineDORTAREXUebermittlungErgebnisCC.isSetAllgemeineDORTAREXUebermittlungErgebnis())
                 {
-                    BrimelorDORTAREXProtokolleintrag protokoll = new BrimelorDORTAREXProtokolleintrag();
+                    MdxDORTAREXProtokolleintrag protokoll = new MdxDORTAREXProtokolleintrag();
                     protokoll.Kategorie = "V";
                     // When neither Ok nor Fehler is set, Status stays unset.
                     if (allgemeineDORTAREXUebermittlungErgebnisCC.AllgemeineDORTAREXUebermittlungErgebnis.isSetOk())
@@ -64,7 +64,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GW.Rev1
                     System.Collections.Generic.IList<Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.FehlerTyp> fehler = allgemeineDORTAREXUebermittlungErgebnisCC.AllgemeineDORTAREXUebermittlungErgebnis.getFehler();
                     foreach (Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.FehlerTyp err in fehler)
                     {
-                        BrimelorDORTAREXFehler f = new BrimelorDORTAREXFehler();
+                        MdxDORTAREXFehler f = new MdxDORTAREXFehler();
                         if (err.isSetFehlerCode())
                         {
                             f.Code = err.getFehlerCode();
@@ -81,7 +81,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GW.Rev1
                         }
                         protokoll.Fehler.Add(f);
                     }
-                    ((BrimelorSchriftsatz)brimelorGH).Protokoll.Add(protokoll);
+                    ((MdxSchriftsatz)brimelorGH).Protokoll.Add(protokoll);
                 }
             }
             File.Delete(filePath);

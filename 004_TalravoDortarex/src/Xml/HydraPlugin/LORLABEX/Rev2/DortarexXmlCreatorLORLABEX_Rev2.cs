@@ -10,25 +10,25 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
 {	
     /// <summary>
     /// Adds one attachment to a submission built earlier; it throws if _obj is not a
-    /// BrimelorDZSchriftsatz.
+    /// MdxDZSchriftsatz.
     /// </summary>
     public class LORLABEXRev2RueckAnh : ObjectXmlCreator
     {
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
             Talravo.Dortarex.Xml.LORLABEX.Rev2.AnhangInfo.AnhangInfo AnhangInfo = Talravo.Dortarex.Xml.LORLABEX.Rev2.AnhangInfo.AnhangInfo.Parse(_dortarex_xml);
             if (AnhangInfo == null)
                 throw new CreationException(-10, "XML-Parsing gescheitert!");
-            if (_obj as BrimelorDZSchriftsatz == null)
-                throw new CreationException(-11, "BrimelorObject hat den falschen Typ!");
-            BrimelorDZAnhang item = new BrimelorDZAnhang();
+            if (_obj as MdxDZSchriftsatz == null)
+                throw new CreationException(-11, "MdxObject hat den falschen Typ!");
+            MdxDZAnhang item = new MdxDZAnhang();
             item.Bemerkung = AnhangInfo.Bemerkung;
             item.Datum = AnhangInfo.Datum;
             item.Typ = AnhangInfo.Typ;
             item.Zeichen = AnhangInfo.Zeichen;
-            (_obj as BrimelorDZSchriftsatz).Anhang.Add(item);
+            (_obj as MdxDZSchriftsatz).Anhang.Add(item);
             // One-based attachment position, so the first attachment gets 1.
-            _anh_idx = (_obj as BrimelorDZSchriftsatz).Anhang.IndexOf(item) + 1;
+            _anh_idx = (_obj as MdxDZSchriftsatz).Anhang.IndexOf(item) + 1;
             
             return _obj;
         }
@@ -39,12 +39,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
 	/// </summary>
 	public class LORLABEXRev2Rueck : ObjectXmlCreator
     {
-	    public override BrimelorObject CreateBrimelorObject()
+	    public override MdxObject CreateMdxObject()
         {
             Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung.Direktzustellung dz = Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung.Direktzustellung.Parse(DortarexXml);
 			if (dz == null)
 				throw new CreationException(-10, "XML-Parsing gescheitert!");
-			BrimelorDZSchriftsatz schriftsatz = new BrimelorDZSchriftsatz();
+			MdxDZSchriftsatz schriftsatz = new MdxDZSchriftsatz();
 			// Marks the submission as received from outside rather than created in-house.
 			schriftsatz.Fremd = true;
 			schriftsatz.Sonstiges = dz.SonstigeInformation;
@@ -82,9 +82,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
         /// Party from the party list; the DORTAREX key also serves as its number, and keyref stays null
         /// when absent.
         /// </summary>
-        static BrimelorDZBeteiligter CreateBeteiligter(Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung.Beteiligter xbet)
+        static MdxDZBeteiligter CreateBeteiligter(Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung.Beteiligter xbet)
 		{
-            BrimelorDZBeteiligter result = new BrimelorDZBeteiligter();
+            MdxDZBeteiligter result = new MdxDZBeteiligter();
             result.DORTAREXKey = (int)xbet.key;
             result.KeyRef = (int?)xbet.keyref;
             result.Nummer = result.DORTAREXKey;
@@ -97,9 +97,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
         /// <summary>
         /// Sender or recipient: it carries an address code and a role label but no DORTAREX key.
         /// </summary>
-        static BrimelorDZBeteiligter CreateBeteiligter(Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung.TeilnehmerTyp xtln, string rolle)
+        static MdxDZBeteiligter CreateBeteiligter(Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung.TeilnehmerTyp xtln, string rolle)
         {
-            BrimelorDZBeteiligter result = new BrimelorDZBeteiligter();
+            MdxDZBeteiligter result = new MdxDZBeteiligter();
 
             result.Anschriftcode = xtln.Anschriftcode;
             result.Rollenbezeichnung = rolle;
@@ -112,7 +112,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
         /// Copies person data; a legal person gets Art "J", a natural person gets Art "N" with
         /// birth data and nationalities.
         /// </summary>
-        static void ImportPersonendaten(BrimelorDZBeteiligter bet, Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.PersonenDaten per)
+        static void ImportPersonendaten(MdxDZBeteiligter bet, Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.PersonenDaten per)
         {
             Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.NatuerlichePerson np = per.Person as Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.NatuerlichePerson;
             Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.NichtNatuerlichePerson jp = per.Person as Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.NichtNatuerlichePerson;
@@ -164,7 +164,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
                     // A nationality with neither a known code nor a known status is dropped.
                     if (!String.IsNullOrEmpty(token))
                     {
-                        BrimelorDORTAREXStaatsangehoerigkeit item = new BrimelorDORTAREXStaatsangehoerigkeit();
+                        MdxDORTAREXStaatsangehoerigkeit item = new MdxDORTAREXStaatsangehoerigkeit();
                         item.Code = token;
                         bet.Staatsangehoerigkeit.Add(item);
                     }
@@ -172,7 +172,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
             }
             if (kontoListe != null)
             {
-                BrimelorDORTAREXKonto kt;
+                MdxDORTAREXKonto kt;
                 string kontotype;
                 foreach (Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.Bankverbindung bv in kontoListe)
                 {
@@ -182,7 +182,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
                         kontotype = "Einziehung";
                     else if (bv.typ == "Einzahlungskonto")
                         kontotype = "Einzahlung";
-                    kt = new BrimelorDORTAREXKonto();
+                    kt = new MdxDORTAREXKonto();
                     kt.Art = kontotype;
                     kt.Blz = bv.InternationaleBankverbindung.BIC.ToString();
                     kt.Konto = bv.InternationaleBankverbindung.IBAN.ToString();
@@ -199,7 +199,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
                 
                 if (tpa != null)
                 {
-                    BrimelorDORTAREXAdresse ad = new BrimelorDORTAREXAdresse();    
+                    MdxDORTAREXAdresse ad = new MdxDORTAREXAdresse();    
                     ad.StrasseNummer = tpa.StrasseNummer;
                     ad.Sonstiges = tpa.Sonstiges;
                     ad.Staat = tpa.PostAdresse.Staatscode;
@@ -209,13 +209,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
                 }
                 else if (ia != null)
                 {
-                    BrimelorDORTAREXInternetAdresse a = new BrimelorDORTAREXInternetAdresse();
+                    MdxDORTAREXInternetAdresse a = new MdxDORTAREXInternetAdresse();
                     a.Uri = ia.Adresse.ToString();
                     bet.InternetAdresse.Add(a);
                 }
                 else if (ta != null)
                 {
-                    BrimelorDORTAREXTelefon tel = new BrimelorDORTAREXTelefon();
+                    MdxDORTAREXTelefon tel = new MdxDORTAREXTelefon();
                     tel.Typ = ta.Typ;
                     tel.Nummer = ta.Nummer.FormatierteNummer;
                     bet.Telefon.Add(tel);

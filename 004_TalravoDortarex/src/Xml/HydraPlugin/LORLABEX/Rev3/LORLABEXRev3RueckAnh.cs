@@ -11,15 +11,15 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev3
     /// </summary>
     public class LORLABEXRev3RueckAnh : ObjectXmlCreator
     {
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
             Talravo.Dortarex.Xml.LORLABEX.Rev3.AnhangInfo.AnhangInfo anhangInfo = Talravo.Dortarex.Xml.LORLABEX.Rev3.AnhangInfo.AnhangInfo.Parse(_dortarex_xml);
             if (anhangInfo == null)
                 throw new CreationException(-10, "XML-Parsing gescheitert!");
-            BrimelorDZSchriftsatz schriftsatz = _obj as BrimelorDZSchriftsatz;
+            MdxDZSchriftsatz schriftsatz = _obj as MdxDZSchriftsatz;
             if (schriftsatz == null)
-                throw new CreationException(-11, "BrimelorObject hat den falschen Typ!");
-            BrimelorDZAnhang item = new BrimelorDZAnhang();
+                throw new CreationException(-11, "MdxObject hat den falschen Typ!");
+            MdxDZAnhang item = new MdxDZAnhang();
             item.Bemerkung = anhangInfo.Bemerkung;
             item.Datum = anhangInfo.Datum;
             item.Typ = anhangInfo.Typ;

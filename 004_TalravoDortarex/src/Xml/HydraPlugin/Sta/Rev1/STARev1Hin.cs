@@ -8,7 +8,7 @@ using System.Linq;
 namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 {
 	/// <summary>
-	/// Turns a BrimelorSTAEingabe into the submission document; each optional part is written only
+	/// Turns a MdxSTAEingabe into the submission document; each optional part is written only
 	/// when its source value is present.
 	/// </summary>
 	class STARev1Hin : DortarexXmlCreator
@@ -16,7 +16,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 		public override XDocument CreateXml()
 		{
 			StaEingabe_CC doc = new StaEingabe_CC();
-		    doc.setStaEingabe(CreateEingabe(this.Obj as BrimelorSTAEingabe));
+		    doc.setStaEingabe(CreateEingabe(this.Obj as MdxSTAEingabe));
 
 		    // The encoder writes into a memory stream; it is flushed and rewound before reading so
 		    // that the reader sees all of the output from the start.
@@ -40,7 +40,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 		    return XDocument.Parse(xml);
 		}
 
-		private StaEingabe CreateEingabe (BrimelorSTAEingabe stae)
+		private StaEingabe CreateEingabe (MdxSTAEingabe stae)
 		{
 			StaEingabe staeing = new StaEingabe();
 
@@ -66,7 +66,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 			return staeing;
 		}
 
-		private EinbringerTyp CreateEinbringer(BrimelorSTABeteiligter btg, string einbringerZeichen)
+		private EinbringerTyp CreateEinbringer(MdxSTABeteiligter btg, string einbringerZeichen)
 		{
 			EinbringerTyp einb = new EinbringerTyp();
 
@@ -107,15 +107,15 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 			// The address lists are iterated without a null check, so Adresse, InternetAdresse and
 			// Telefon must not be null.
 			AdressenTyp adrs = new AdressenTyp();
-			foreach (BrimelorDORTAREXAdresse ad in btg.Adresse)
+			foreach (MdxDORTAREXAdresse ad in btg.Adresse)
 			{
 				adrs.PostAdresse.Add(CreatePostAdresse(ad));
 			}
-			foreach (BrimelorDORTAREXInternetAdresse ad in btg.InternetAdresse)
+			foreach (MdxDORTAREXInternetAdresse ad in btg.InternetAdresse)
 			{
 				adrs.InternetAdresse.Add(CreateInternetAdresse(ad));
 			}
-			foreach (BrimelorDORTAREXTelefon tf in btg.Telefon)
+			foreach (MdxDORTAREXTelefon tf in btg.Telefon)
 			{
 				adrs.TelefonAdresse.Add(CreateTelefonAdresse(tf));
 			}
@@ -184,7 +184,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 			return vb;
 		}
 
-		private PostAdresseTyp CreatePostAdresse(BrimelorDORTAREXAdresse ad)
+		private PostAdresseTyp CreatePostAdresse(MdxDORTAREXAdresse ad)
 		{
 			PostAdresseTyp paddr = new PostAdresseTyp();
 			if (ad != null)
@@ -207,7 +207,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 			return paddr;
 		}
 
-		private TelefonAdresseTyp CreateTelefonAdresse(BrimelorDORTAREXTelefon tf)
+		private TelefonAdresseTyp CreateTelefonAdresse(MdxDORTAREXTelefon tf)
 		{
 			TelefonAdresseTyp addr = new TelefonAdresseTyp();
 
@@ -222,7 +222,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 			return addr;
 		}
 
-		private InternetAdresseTyp CreateInternetAdresse(BrimelorDORTAREXInternetAdresse ia)
+		private InternetAdresseTyp CreateInternetAdresse(MdxDORTAREXInternetAdresse ia)
 		{
 			Talravo.Dortarex.Sta.V1.Typen_Sta.InternetAdresseTyp iatyp = new Talravo.Dortarex.Sta.V1.Typen_Sta.InternetAdresseTyp();
 

@@ -13,10 +13,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 
 		public override System.Xml.Linq.XDocument CreateXml()
 		{
-			BrimelorSTAHinverkehr sta = this.Obj as BrimelorSTAHinverkehr;
+			MdxSTAHinverkehr sta = this.Obj as MdxSTAHinverkehr;
 			// AnhangIdx counts from 1. An index of 0 or one outside the list gives null, and then
 			// no document is produced.
-			BrimelorSTAAnhang anh = sta != null && AnhangIdx > 0 && AnhangIdx <= sta.Anhang.Count ? sta.Anhang[AnhangIdx - 1] : null;
+			MdxSTAAnhang anh = sta != null && AnhangIdx > 0 && AnhangIdx <= sta.Anhang.Count ? sta.Anhang[AnhangIdx - 1] : null;
 
 			if (anh != null)
 			{

@@ -9,14 +9,14 @@ using System.Xml;
 namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 {
     /// <summary>
-    /// Maps a SonstigeErledigungElias reply to a BrimelorSTAErledigung; returns null when the
+    /// Maps a SonstigeErledigungElias reply to a MdxSTAErledigung; returns null when the
     /// element is missing.
     /// </summary>
     class STARev1Rueck : ObjectXmlCreator
     {
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
-            BrimelorSTARueckverkehr ret = null;
+            MdxSTARueckverkehr ret = null;
             var se = new SonstigeErledigungElias_CC();
 
             var file = Path.GetTempFileName();
@@ -29,7 +29,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
                 se.decodeDocument(reader);
                 if (se.isSetSonstigeErledigungElias())
                 {
-                    var erledigung = new BrimelorSTAErledigung();
+                    var erledigung = new MdxSTAErledigung();
 
                     var sonstigeErledigung = se.SonstigeErledigungElias;
 

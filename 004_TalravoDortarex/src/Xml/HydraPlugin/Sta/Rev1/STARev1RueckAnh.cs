@@ -13,7 +13,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
     /// </summary>
     public class STARev1RueckAnh : ObjectXmlCreator
     {
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
             var dm = new DokumentMetadaten_CC();
 
@@ -29,12 +29,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
                 {
                     var meta = dm.DokumentMetadaten;
 
-                    var schriftsatz = _obj as BrimelorSTASchriftsatz;
-                    // The _obj passed in must be a BrimelorSTASchriftsatz; any other type fails
+                    var schriftsatz = _obj as MdxSTASchriftsatz;
+                    // The _obj passed in must be a MdxSTASchriftsatz; any other type fails
                     // with code -11.
-                    if (schriftsatz == null) throw new CreationException(-11, "BrimelorObject hat den falschen Typ!");
+                    if (schriftsatz == null) throw new CreationException(-11, "MdxObject hat den falschen Typ!");
 
-                    var anh = new BrimelorSTAAnhang();
+                    var anh = new MdxSTAAnhang();
                     anh.BeschreibendeBezeichnung = CommonMethods.Escape(meta.BeschreibendeBezeichnung);
                     if (meta.isSetReferenzBezeichnung()) { anh.Referenzbezeichnung = meta.ReferenzBezeichnung; }
                     anh.Reihung = meta.Reihung;

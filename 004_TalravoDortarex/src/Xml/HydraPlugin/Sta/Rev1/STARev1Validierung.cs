@@ -13,9 +13,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
     /// </summary>
     class STARev1Validierung : ObjectXmlCreator
     {
-        public override BrimelorObject CreateBrimelorObject()
+        public override MdxObject CreateMdxObject()
         {
-            var validierung = new BrimelorSTAHinverkehr();
+            var validierung = new MdxSTAHinverkehr();
             var dortarex = new StaErgebnis_CC();
 
             // The XML is written to a temp file as UTF-16 so that XmlTextReader can read it from a
@@ -30,13 +30,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
                 dortarex.decodeDocument(reader);
                 if (dortarex.isSetStaErgebnis() && dortarex.StaErgebnis.isSetMeldung())//StaErgebnis
                 {
-                    var protokolleintrag = new BrimelorDORTAREXProtokolleintrag();
+                    var protokolleintrag = new MdxDORTAREXProtokolleintrag();
                     protokolleintrag.Kategorie = "V";
                     // The status is "VFL" if any message has category "E", and "VOK" otherwise.
                     protokolleintrag.Status = dortarex.StaErgebnis.Meldung.All(meldung => meldung.Kategorie.ToString() != "E") ? "VOK" : "VFL";
                     foreach (var meldung in dortarex.StaErgebnis.Meldung)
                     {
-                        var fehler = new BrimelorDORTAREXFehler();
+                        var fehler = new MdxDORTAREXFehler();
                         if (meldung.isSetKategorie()) fehler.Kategorie = meldung.Kategorie.ToString();
                         fehler.Code = meldung.Id;
                         fehler.Message = meldung.Text;

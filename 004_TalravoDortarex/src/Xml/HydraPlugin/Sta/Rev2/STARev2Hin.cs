@@ -11,19 +11,19 @@ using Talravo.ObjectTransfer.MeltaNia;
 namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
 {
     /// <summary>
-    /// Builds the main filing document for the prosecutor's office from the BrimelorSTAEingabe held
+    /// Builds the main filing document for the prosecutor's office from the MdxSTAEingabe held
     /// in Obj.
     /// </summary>
     class STARev2Hin : DortarexXmlCreator
     {
         /// <summary>
-        /// If Obj is not a BrimelorSTAEingabe, the cast yields null and the document still holds an
+        /// If Obj is not a MdxSTAEingabe, the cast yields null and the document still holds an
         /// empty StaEingabe element.
         /// </summary>
         public override XDocument CreateXml()
         {
             Talravo.Dortarex.Sta.V2.StaEingabe.StaEingabe_CC staCc = new Talravo.Dortarex.Sta.V2.StaEingabe.StaEingabe_CC();
-            staCc.setStaEingabe(CreateEingabe(this.Obj as BrimelorSTAEingabe));
+            staCc.setStaEingabe(CreateEingabe(this.Obj as MdxSTAEingabe));
             string xmlString = "";
             using (MemoryStream ms = new MemoryStream())
             {
@@ -63,7 +63,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
         /// <summary>
         /// A null input returns an empty StaEingabe with no child elements set.
         /// </summary>
-        private Talravo.Dortarex.Sta.V2.StaEingabe.StaEingabe CreateEingabe(BrimelorSTAEingabe stae)
+        private Talravo.Dortarex.Sta.V2.StaEingabe.StaEingabe CreateEingabe(MdxSTAEingabe stae)
         {
             Talravo.Dortarex.Sta.V2.StaEingabe.StaEingabe dortarex = new Talravo.Dortarex.Sta.V2.StaEingabe.StaEingabe();
             if (stae != null)
@@ -95,7 +95,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
         /// Art "N" marks a natural person with separate first and family names. Any other value,
         /// including null, produces a non-natural person that carries only NameLang.
         /// </summary>
-        private Talravo.Dortarex.Sta.V2.StaEingabe.EinbringerTyp CreateEinbringer(BrimelorSTABeteiligter btg, string einbringerZeichen)
+        private Talravo.Dortarex.Sta.V2.StaEingabe.EinbringerTyp CreateEinbringer(MdxSTABeteiligter btg, string einbringerZeichen)
         {
             Talravo.Dortarex.Sta.V2.StaEingabe.EinbringerTyp einbringer = new Talravo.Dortarex.Sta.V2.StaEingabe.EinbringerTyp();
 
@@ -140,17 +140,17 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
             einbringer.setAnschriftcode(btg.Anschriftcode);
 
             Talravo.Dortarex.Sta.V2.StaEingabe.AdressenTyp adr = new Talravo.Dortarex.Sta.V2.StaEingabe.AdressenTyp();
-            foreach (BrimelorDORTAREXAdresse a in btg.Adresse)
+            foreach (MdxDORTAREXAdresse a in btg.Adresse)
             {
                 adr.PostAdresse.Add(CreatePostAdresse(a));
             }
 
-            foreach (BrimelorDORTAREXInternetAdresse a in btg.InternetAdresse)
+            foreach (MdxDORTAREXInternetAdresse a in btg.InternetAdresse)
             {
                 adr.InternetAdresse.Add(CreateInternetAdresse(a));
             }
 
-            foreach (BrimelorDORTAREXTelefon a in btg.Telefon)
+            foreach (MdxDORTAREXTelefon a in btg.Telefon)
             {
                 adr.TelefonAdresse.Add(CreateTelefonAdresse(a));
             }
@@ -176,7 +176,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
         /// Always marked as a collection account (Einziehungskonto). The Konto field is sent as the
         /// IBAN, and Blz is sent as the BIC only when it is not empty.
         /// </summary>
-        private Talravo.Dortarex.Sta.V2.StaEingabe.BankverbindungTyp CreateBankverbindung(BrimelorDORTAREXKonto kto)
+        private Talravo.Dortarex.Sta.V2.StaEingabe.BankverbindungTyp CreateBankverbindung(MdxDORTAREXKonto kto)
         {
             Talravo.Dortarex.Sta.V2.StaEingabe.BankverbindungTyp bk = new Talravo.Dortarex.Sta.V2.StaEingabe.BankverbindungTyp();
             if (kto != null)
@@ -197,7 +197,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
         /// The country is written both as its ISO3 code and as the German name looked up in
         /// CountryList for that code. Postcode, street and remarks are left out when they are null.
         /// </summary>
-        private Talravo.Dortarex.Sta.V2.StaEingabe.PostAdresseTyp CreatePostAdresse(BrimelorDORTAREXAdresse ad)
+        private Talravo.Dortarex.Sta.V2.StaEingabe.PostAdresseTyp CreatePostAdresse(MdxDORTAREXAdresse ad)
         {
             Talravo.Dortarex.Sta.V2.StaEingabe.PostAdresseTyp adr = new Talravo.Dortarex.Sta.V2.StaEingabe.PostAdresseTyp();
             if (ad != null)
@@ -225,7 +225,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
             return adr;
         }
 
-        private Talravo.Dortarex.Sta.V2.StaEingabe.TelefonAdresseTyp CreateTelefonAdresse(BrimelorDORTAREXTelefon tf)
+        private Talravo.Dortarex.Sta.V2.StaEingabe.TelefonAdresseTyp CreateTelefonAdresse(MdxDORTAREXTelefon tf)
         {
             Talravo.Dortarex.Sta.V2.StaEingabe.TelefonAdresseTyp telnr = new Talravo.Dortarex.Sta.V2.StaEingabe.TelefonAdresseTyp();
             if (tf != null)
@@ -238,7 +238,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
             return telnr;
         }
 
-        private Talravo.Dortarex.Sta.V2.StaEingabe.InternetAdresseTyp CreateInternetAdresse(BrimelorDORTAREXInternetAdresse ia)
+        private Talravo.Dortarex.Sta.V2.StaEingabe.InternetAdresseTyp CreateInternetAdresse(MdxDORTAREXInternetAdresse ia)
         {
             Talravo.Dortarex.Sta.V2.StaEingabe.InternetAdresseTyp inetAdr = new Talravo.Dortarex.Sta.V2.StaEingabe.InternetAdresseTyp();
             if (ia != null)

@@ -15,7 +15,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
     {
         public override XDocument CreateXml()
         {
-            var sta = Obj as BrimelorSTAHinverkehr;
+            var sta = Obj as MdxSTAHinverkehr;
             // AnhangIdx is 1-based. Zero, a negative value, an index past the end of the list, or
             // an Obj of another type all result in null.
             var anh = (sta != null && AnhangIdx > 0 && AnhangIdx <= sta.Anhang.Count) ? sta.Anhang[AnhangIdx - 1] : null;

@@ -1,0 +1,3 @@
+// Namespaces that data files import and that hold no type.
+namespace Talravo.ObjectTransfer.MeltaNia.Deserializer { }
+namespace Talravo.ObjectTransfer.Tools { }
