@@ -400,7 +400,8 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                 deserialize_object_base(mdxObject, xDoc.Root);
 
                 mdxObject.NotifyChanges = notifyChanges;
-                mdxObject.Changed = false;
+                // A loaded object is unchanged; one without a key is not stored yet.
+                mdxObject.Changed = (key == 0);
             }
             return mdxObject;
         }
