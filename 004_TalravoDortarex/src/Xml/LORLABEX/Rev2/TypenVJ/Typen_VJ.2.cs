@@ -113,7 +113,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private XTypedList<Bankverbindung> BankverbindungField;
         
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private class ErsterNamensteilLocalType {
             
             private ErsterNamensteilLocalType() {
@@ -132,7 +131,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
                                 "[a-zA-Z0-9äöüßÄÖÜ \\.\\(\\+!\\*\\);\\-/%&_\\?:§=\"°@,#\'$\\^]*"}, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Collapse));
         }
         
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private class ZweiterNamensteilLocalType {
             
             private ZweiterNamensteilLocalType() {
@@ -200,7 +198,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
                         new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ZweiterNamensteil", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"))});
         }
         
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static void BuildElementDictionary() {
             NichtNatuerlichePersonTyp.localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Bankverbindung", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"), typeof(global::Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.Bankverbindung));
             NichtNatuerlichePersonTyp.localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ErsterNamensteil", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"), typeof(global::System.String));
@@ -212,7 +209,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
         
         #region IXMetaData Members
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             // This returns the sequence that was built in the static constructor. It is null only
             // while that constructor is still running.
@@ -226,6 +222,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
     ///<para>Sorry, no documentation available.</para>
     /// </summary>
     public class NatuerlichePersonTyp : AbstractPersonType, IXMetaData {
+        
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private XTypedList<Bankverbindung> BankverbindungField;
         
         /// <summary>
         ///Represents the local element 'ns://dortarex.justiz.gv.at/Typen_VJ/V2_3::Bankverbindung'.
@@ -370,7 +369,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         #region Private Implementation
         public NatuerlichePersonTyp() {
         }
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private class BerufLocalType {
             
             private BerufLocalType() {
@@ -436,7 +434,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
                         new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Beruf", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"))});
         }
         
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static void BuildElementDictionary() {
             NatuerlichePersonTyp.localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Bankverbindung", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"), typeof(global::Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.Bankverbindung));
             NatuerlichePersonTyp.localElementDictionary.Add(global::System.Xml.Linq.XName.Get("PersonenName", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"), typeof(global::Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ.PersonenName));
@@ -450,7 +447,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
         
         #region IXMetaData Members
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return contentModel;
         }
@@ -521,7 +517,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         #region Private Implementation
         public InternationaleBankverbindungType() {
         }
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private class IBANLocalType {
             
             private IBANLocalType() {
@@ -539,7 +534,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
                                 "[0-9A-Z]{5,34}"}, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
         
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private class BICLocalType {
             
             private BICLocalType() {
@@ -599,7 +593,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
                         new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("BIC", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"))});
         }
         
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static void BuildElementDictionary() {
             InternationaleBankverbindungType.localElementDictionary.Add(global::System.Xml.Linq.XName.Get("IBAN", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"), typeof(global::System.String));
             InternationaleBankverbindungType.localElementDictionary.Add(global::System.Xml.Linq.XName.Get("BIC", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_3"), typeof(global::System.String));
@@ -610,7 +603,6 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
         
         #region IXMetaData Members
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return contentModel;
         }

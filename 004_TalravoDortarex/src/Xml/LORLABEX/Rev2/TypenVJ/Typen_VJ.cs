@@ -9,7 +9,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
     using System.Xml.Linq;
     using System.Collections.Generic;
     using System.Xml.XPath;
-    using Xml.Schema.Linq;
+    using global::Xml.Schema.Linq;
 
     
     /// <summary>

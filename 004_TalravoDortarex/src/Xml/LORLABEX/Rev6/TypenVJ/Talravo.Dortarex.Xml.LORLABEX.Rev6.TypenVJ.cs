@@ -6,7 +6,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ {
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using Xml.Schema.Linq;
+    using global::Xml.Schema.Linq;
     
     
     /// <summary>

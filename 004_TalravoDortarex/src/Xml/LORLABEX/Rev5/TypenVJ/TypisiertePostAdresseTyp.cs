@@ -1,0 +1,228 @@
+// Missing in this revision; joined from Rev6 (Rev6/TypenVJ/Typen_VJ_2.7.cs) with the namespaces of Rev5.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using global::Xml.Schema.Linq;
+
+namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ
+{
+    public class TypisiertePostAdresseTyp : AbstractAddressType, IXMetaData
+    {
+        #region constructors
+        
+        // explict type conversion from XElement
+        public static explicit operator TypisiertePostAdresseTyp(XElement xe) 
+        {
+            // The conversion wraps the given element using the shared type manager. The element is
+            // expected to fit the TypisiertePostAdresseTyp content model.
+            return XTypedServices.ToXTypedElement<TypisiertePostAdresseTyp>(xe, (ILinqToXsdTypeManager) LinqToXsdTypeManager.Instance);
+        }
+        
+        public TypisiertePostAdresseTyp() {}
+        
+        #endregion
+        
+        #region properties
+        
+        public PostAdresse PostAdresse
+        {
+            get
+            {
+                XElement xe = GetElement(XName.Get("PostAdresse", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"));
+                return (PostAdresse) xe;
+            }
+            set
+            {
+                // The nested address is set without a facet check here. Its own fields carry their
+                // checks.
+                SetElement(XName.Get("PostAdresse", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"), value);
+            }
+        }
+        
+        /// <summary>
+        ///   String mit einer Länge<=100 bestehend aus A-Z, a-z, 0-9,
+        /// Punkt, Unterstrich, Bindestrich, Klammerauf,
+        /// Klammerzu und Leerzeichen.
+        /// 
+        ///    Typhierarchie: Token
+        /// </summary>
+        public string StrasseNummer
+        {
+            get
+            {
+                XElement xe = GetElement(XName.Get("StrasseNummer", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"));
+                // The value is read as an xs:token, which matches the collapse rule applied when
+                // it is set.
+                return XTypedServices.ParseValue<string>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Token).Datatype);
+            }
+            set
+            {
+                // The value is checked against the length and pattern facets of
+                // StrasseNummerLocalType before it is written. A value that breaks them is not
+                // stored.
+                SetElementWithValidation(XName.Get("StrasseNummer", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"), value, "StrasseNummer", StrasseNummerLocalType.TypeDefinition);
+            }
+        }
+        
+        /// <summary>
+        ///   String mit einer Länge<=50 bestehend aus A-Z, a-z, 0-9,
+        /// Punkt, Unterstrich, Bindestrich, Klammerauf,
+        /// Klammerzu und Leerzeichen.
+        /// 
+        ///    Typhierarchie: string
+        /// </summary>
+        public string Sonstiges
+        {
+            get
+            {
+                XElement xe = GetElement(XName.Get("Sonstiges", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"));
+                // The value is read as xs:string, so whitespace comes back as it was stored.
+                return XTypedServices.ParseValue<string>(xe, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+            }
+            set
+            {
+                // The value is validated against SonstigesLocalType, with at most 50 characters
+                // and spaces kept as given.
+                SetElementWithValidation(XName.Get("Sonstiges", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"), value, "Sonstiges", SonstigesLocalType.TypeDefinition);
+            }
+        }
+        
+        #endregion
+        
+        #region IXMetaData Members
+        
+        /// <summary>
+        /// Gets the mapping between XName and CLR type for child elements.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
+        {
+            get
+            {
+                return localElementDictionary;
+            }
+        }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
+        
+        /// <summary>
+        /// Gets schema type qualified name.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName
+        {
+            get
+            {
+                // This qualified name must match the schema type name exactly, including the V2_7
+                // namespace.
+                return XName.Get("TypisiertePostAdresseTyp", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6");
+            }
+        }
+        
+        /// <summary>
+        /// Gets type origin.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return SchemaOrigin.Fragment;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager
+        {
+            get
+            {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+
+        public override XTypedElement Clone() 
+        {
+            // The copy is typed as TypisiertePostAdresseTyp, so the result can be cast back to
+            // this class.
+            return XTypedServices.CloneXTypedElement<TypisiertePostAdresseTyp>(this);
+        }
+        
+        #endregion
+        
+        static TypisiertePostAdresseTyp() 
+        {
+            // The dictionary is filled once per type, here in the static constructor.
+            // Dictionary.Add throws on a repeated key, so each child name may appear only once.
+            BuildElementDictionary();
+            // This sequence fixes the schema order of the children: PostAdresse, then
+            // StrasseNummer, then Sonstiges. It must match the element names used by the
+            // properties and in the dictionary.
+            contentModel = new SequenceContentModelEntity(
+                new ContentModelEntity[] { 
+                    new NamedContentModelEntity(XName.Get("PostAdresse", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6")),
+                    new NamedContentModelEntity(XName.Get("StrasseNummer", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6")),
+                    new NamedContentModelEntity(XName.Get("Sonstiges", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"))});
+        }
+        private static void BuildElementDictionary() 
+        {
+            localElementDictionary.Add(
+                XName.Get("PostAdresse", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"),
+                typeof(PostAdresse));
+            localElementDictionary.Add(
+                XName.Get("StrasseNummer", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"),
+                typeof(string));
+            localElementDictionary.Add(
+                XName.Get("Sonstiges", "ns://dortarex.justiz.gv.at/Typen_VJ/V2_6"),
+                typeof(string));
+        }
+        
+        ContentModelEntity IXMetaData.GetContentModel() 
+        {
+            return contentModel;
+        }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        static ContentModelEntity contentModel;
+        
+        /// <summary>
+        /// AnonymousType:
+        /// String mit einer Länge<=100 bestehend aus A-Z, a-z, 0-9,
+        /// Punkt, Unterstrich, Bindestrich, Klammerauf,
+        /// Klammerzu und Leerzeichen.
+        /// 
+        ///    Typhierarchie: Token
+        /// </summary>
+        private class StrasseNummerLocalType
+        {
+            
+            private StrasseNummerLocalType() {}
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public static SimpleTypeValidator TypeDefinition = 
+                new AtomicSimpleTypeValidator(
+                    XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Token), 
+                    new RestrictionFacets(RestrictionFlags.MinLength | RestrictionFlags.MaxLength | RestrictionFlags.Pattern, null, 0, 0, null, null, 100, null, null, 0, new String[] {@"[a-zA-Z0-9äöüßÄÖÜ \.\(\+!\*\);\-/%&_\?:§=""°@,#'$\^]*"}, 0, XmlSchemaWhiteSpace.Collapse));
+        }
+        /// <summary>
+        /// AnonymousType:
+        /// String mit einer Länge<=50 bestehend aus A-Z, a-z, 0-9,
+        /// Punkt, Unterstrich, Bindestrich, Klammerauf,
+        /// Klammerzu und Leerzeichen.
+        /// 
+        ///    Typhierarchie: string
+        /// </summary>
+        private class SonstigesLocalType
+        {
+            
+            private SonstigesLocalType() {}
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public static SimpleTypeValidator TypeDefinition = 
+                new AtomicSimpleTypeValidator(
+                    XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), 
+                    new RestrictionFacets(RestrictionFlags.MinLength | RestrictionFlags.MaxLength | RestrictionFlags.Pattern, null, 0, 0, null, null, 50, null, null, 0, new String[] {@"[a-zA-Z0-9äöüßÄÖÜ \.\(\+!\*\);\-/%&_\?:§=""°@,#'$\^]*"}, 0, XmlSchemaWhiteSpace.Preserve));
+        }
+    }
+}
