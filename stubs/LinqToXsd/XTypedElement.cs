@@ -57,11 +57,6 @@ namespace Xml.Schema.Linq
             return XTypedServices.CloneXTypedElement(this);
         }
 
-        public override string ToString()
-        {
-            return Untyped.ToString();
-        }
-
         protected XElement GetElement(XName name)
         {
             return Untyped.Element(name);
