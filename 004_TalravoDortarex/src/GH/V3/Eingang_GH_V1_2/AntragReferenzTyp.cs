@@ -55,12 +55,12 @@ namespace Talravo.Dortarex.GH.V3.Eingang_GH_V1_2
 
     }
 
-    protected internal override void validateAttrs(bool[] _attrPresenceFlags)
+    protected override void validateAttrs(bool[] _attrPresenceFlags)
     {
       base.validateAttrs(_attrPresenceFlags);
     }
 
-    protected internal override bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext)
+    protected override bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext)
     {
       if (base.decodeAttr(name, ns, prefix, text, _attrPresenceFlags, xbContext)) {
         return true;
@@ -68,12 +68,12 @@ namespace Talravo.Dortarex.GH.V3.Eingang_GH_V1_2
       return false;
     }
 
-    protected internal override void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)
+    protected override void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)
     {
       base.encodeAttrs(encoder, xbContext);
     }
 
-    protected internal override bool decodeContent(XmlTextReader reader, XBContext xbContext, bool decodeAllContent)
+    protected override bool decodeContent(XmlTextReader reader, XBContext xbContext, bool decodeAllContent)
     {
       try {
         bool hasMoreElems = base.decodeContent(reader, xbContext, false);
@@ -120,7 +120,7 @@ namespace Talravo.Dortarex.GH.V3.Eingang_GH_V1_2
     /// The field has no presence flag and is always written, so it must be set before encoding. A
     /// null value fails on the Length check.
     /// </summary>
-    protected internal override void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
+    protected override void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
     {
       base.encodeContent(encoder, xbContext);
       // On encode, the length is checked before the pattern, the reverse of decode. Either failure

@@ -207,12 +207,12 @@ namespace Talravo.Dortarex.GH.V3.Eingang_GH_V1_2
 
     }
 
-    protected internal override void validateAttrs(bool[] _attrPresenceFlags)
+    protected override void validateAttrs(bool[] _attrPresenceFlags)
     {
       base.validateAttrs(_attrPresenceFlags);
     }
 
-    protected internal override bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext)
+    protected override bool decodeAttr(String name, String ns, String prefix, String text, bool[] _attrPresenceFlags, XBContext xbContext)
     {
       if (base.decodeAttr(name, ns, prefix, text, _attrPresenceFlags, xbContext)) {
         return true;
@@ -220,7 +220,7 @@ namespace Talravo.Dortarex.GH.V3.Eingang_GH_V1_2
       return false;
     }
 
-    protected internal override void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)
+    protected override void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext)
     {
       base.encodeAttrs(encoder, xbContext);
     }
@@ -230,7 +230,7 @@ namespace Talravo.Dortarex.GH.V3.Eingang_GH_V1_2
     /// optional branch runs only if the current element matches. After a match it advances the
     /// reader and refreshes the name, so the next branch tests the following element.
     /// </summary>
-    protected internal override bool decodeContent(XmlTextReader reader, XBContext xbContext, bool decodeAllContent)
+    protected override bool decodeContent(XmlTextReader reader, XBContext xbContext, bool decodeAllContent)
     {
       try {
         // False is passed so the base stops at the first element it does not own instead of
@@ -322,7 +322,7 @@ namespace Talravo.Dortarex.GH.V3.Eingang_GH_V1_2
     /// The write order must match particleInfo and the decode order, or a reader of this schema
     /// rejects the output. The base content is always written first.
     /// </summary>
-    protected internal override void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
+    protected override void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
     {
       base.encodeContent(encoder, xbContext);
       if (_set_datumAngefochtenerRechtsakt) {
