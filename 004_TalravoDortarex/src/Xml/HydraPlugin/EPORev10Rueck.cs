@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml;
 using Talravo.ObjectTransfer.MeltaNia;
 using Talravo.Logger;
-using Talravo.Logger.Interface;
 using com.objsys.xbinder.runtime;
 using System.IO;
 using Talravo.Dortarex.Eum.V10.EUPO_Message;

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using RemObjects.Hydra;
-using Talravo.Logger.Interface;
-using Talravo.Dortarex.Xml.Interface;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using Talravo.Dortarex.Eum.V11.EUM_AnhangInfo;
-using Talravo.Dortarex.Xml.Interface;
 using Talravo.ObjectTransfer.Interface;
 using Talravo.ObjectTransfer.MeltaNia;
 

@@ -6,7 +6,6 @@ using Talravo.Dortarex.Eum.V12.EUM_AnhangInfo;
 using Talravo.Logger;
 using Talravo.ObjectTransfer.MeltaNia;
 using System.Xml.Linq;
-using Talravo.Dortarex.Xml.Interface;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
 {

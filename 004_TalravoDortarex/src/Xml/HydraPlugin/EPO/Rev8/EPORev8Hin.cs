@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 
-using Talravo.Logger.Interface;
 using Talravo.ObjectTransfer.Interface;
 
 using Talravo.ObjectTransfer.MeltaNia;

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Talravo.ObjectTransfer.Interface.LoadObjects;
-using Talravo.ObjectTransfer.Interface.DortarexObjects;
-using Talravo.ObjectTransfer.Interface.MeltaNia;
 using Talravo.ObjectTransfer.Interface;
 using Talravo.ObjectTransfer.MeltaNia;
 using System.Xml;
-using Talravo.Dortarex.Xml.Interface.XmlCreator;
 using Talravo.Dortarex.Eum.V8.EUPO_Message;
 using Talravo.Dortarex.Eum.V8.Payload;
 using Payload = Talravo.Dortarex.Eum.V8.Payload;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using Talravo.XBRT.Core;
 using Talravo.ObjectTransfer.MeltaNia;
 using RemObjects.Hydra;
 

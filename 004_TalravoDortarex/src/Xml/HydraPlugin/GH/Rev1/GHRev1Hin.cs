@@ -8,7 +8,6 @@ using com.objsys.asn1;
 using com.objsys.xbinder.runtime;
 
 using Talravo.Logger;
-using Talravo.Logger.Interface;
 using Talravo.ObjectTransfer.Interface;
 using Talravo.ObjectTransfer.MeltaNia;
 

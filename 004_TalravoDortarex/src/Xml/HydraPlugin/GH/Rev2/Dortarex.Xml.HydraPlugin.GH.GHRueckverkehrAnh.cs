@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Talravo.XBRT.Core;
 using Talravo.ObjectTransfer.MeltaNia;
 using RemObjects.Hydra;
 using System.IO;

@@ -1,4 +1,3 @@
-using Talravo.ObjectTransfer.Types;
 
 using System;
 using System.IO;

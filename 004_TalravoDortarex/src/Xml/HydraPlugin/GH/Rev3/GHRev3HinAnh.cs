@@ -5,13 +5,9 @@ using Talravo.ObjectTransfer.Interface;
 using System.IO;
 using System.Text;
 using System.Xml;
-using Talravo.Logger.Interface;
 using Talravo.Logger;
-using Talravo.Dortarex.Xml.HydraPlugin.Dortarex3;
-using Talravo.ObjectTransfer.MeltaNia.Interface;
 using Talravo.Dortarex.GH.V3.HinGH_EFF_1_1;
 using Talravo.ObjectTransfer.MeltaNia;
-using Talravo.ObjectTransfer.Interface.EsiInterface;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Talravo.Dortarex.Xml.GH.Extension;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
     /// <summary>

@@ -1,13 +1,10 @@
 namespace Talravo.Dortarex.Xml.HydraPlugin.GW.Rev1
 {
-    using Gw.Validierung;
-    using Talravo.Dortarex.Xml.Interface.Model;
     using Talravo.ObjectTransfer.MeltaNia;
     using System.IO;
     using System.Text;
     using System.Xml;
     using System.Windows.Forms;
-    using Talravo.DortarexHydraPlugin.HydraHelper;
 
     /// <summary>
     /// Builds a protocol entry from a gateway reply held in DortarexXml; an empty reply yields an object

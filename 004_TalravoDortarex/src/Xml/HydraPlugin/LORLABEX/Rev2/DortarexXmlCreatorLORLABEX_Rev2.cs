@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using Talravo.ObjectTransfer.Interface;
 using Talravo.ObjectTransfer.MeltaNia;
-using Talravo.Dortarex.Xml.LORLABEXXmlParsing;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev2
 {	

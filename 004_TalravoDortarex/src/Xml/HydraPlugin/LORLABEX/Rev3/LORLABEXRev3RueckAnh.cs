@@ -1,7 +1,6 @@
 using System;
 using Talravo.ObjectTransfer.Interface;
 using Talravo.ObjectTransfer.MeltaNia;
-using Talravo.Dortarex.Xml.LORLABEXXmlParsing;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev3
 {

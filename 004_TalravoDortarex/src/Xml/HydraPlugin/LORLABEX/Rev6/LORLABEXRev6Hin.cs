@@ -1,6 +1,5 @@
 using System.Xml.Linq;
 using Talravo.ObjectTransfer.MeltaNia;
-using Talravo.Dortarex.Xml.LORLABEXXmlParsing;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev6
 { 	
