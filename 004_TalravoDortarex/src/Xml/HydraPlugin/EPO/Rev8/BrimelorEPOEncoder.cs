@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using com.objsys.xbinder.runtime;
 
-namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
+namespace Talravo.Dortarex.Xml.HydraPlugin
 {
 	/// <summary>
 	/// Every override only forwards to XBXmlEncoder, so output matches the base encoder.

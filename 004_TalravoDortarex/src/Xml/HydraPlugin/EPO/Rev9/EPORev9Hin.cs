@@ -30,7 +30,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
 				// uses, so the declared encoding and the bytes read back agree before
 				// XDocument.Parse sees the text.
 				Encoding enc = Encoding.Unicode;
-				MdxEPOEncoder encoder = new MdxEPOEncoder(ms, enc.WebName);
+				BrimelorEPOEncoder encoder = new BrimelorEPOEncoder(ms, enc.WebName);
 				ipCC.encodeDocument(encoder);
 				// Flush before rewinding, otherwise buffered output would not yet be in the
 				// MemoryStream and the read would return partial XML.

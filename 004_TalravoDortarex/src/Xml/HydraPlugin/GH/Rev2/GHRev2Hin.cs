@@ -42,7 +42,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev2
                 // with the same encoding. If the two ever differ, the string handed to
                 // XDocument.Parse is garbled.
                 Encoding enc = Encoding.Unicode; // UTF-16
-                MdxGHEncoder writer = new MdxGHEncoder(stream, enc.WebName);
+                BrimelorEPOEncoder writer = new BrimelorEPOEncoder(stream, enc.WebName);
                 xml.encodeDocument(writer);
                 writer.Flush();
 

@@ -69,7 +69,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev2
                     // otherwise the text read back would be garbled.
                     Encoding encvAnh = Encoding.Unicode;
 
-                    MdxGHEncoder mdxEncV_Anh = new MdxGHEncoder(str_anh, encvAnh.WebName);
+                    BrimelorEPOEncoder mdxEncV_Anh = new BrimelorEPOEncoder(str_anh, encvAnh.WebName);
 
                     anhangInfo_CC.encodeDocument(mdxEncV_Anh);
 

@@ -26,7 +26,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
                 Encoding enc = Encoding.Unicode;
                 // The encoder is given the WebName of the encoding used again for reading below,
                 // so the declared encoding and the decoding match.
-                BrimelorGHEncoder encoder = new BrimelorGHEncoder(ms, enc.WebName);
+                BrimelorEPOEncoder encoder = new BrimelorEPOEncoder(ms, enc.WebName);
                 inputRoot.encodeDocument(encoder);
                 // Flush before reading so that everything the encoder buffered is in the stream.
                 encoder.Flush();

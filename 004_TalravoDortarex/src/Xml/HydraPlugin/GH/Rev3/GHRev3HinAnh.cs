@@ -49,7 +49,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
 					// The encoder and the reader must share this encoding. It is UTF-16, and the
 					// encoder is told its WebName, so the declared encoding matches the bytes.
 					Encoding cuenc = System.Text.Encoding.Unicode;
-					BrimelorGHEncoder encoder = new BrimelorGHEncoder(stream, cuenc.WebName);
+					BrimelorEPOEncoder encoder = new BrimelorEPOEncoder(stream, cuenc.WebName);
 					anhangXml.encodeDocument(encoder);
 					// Flush before rewinding, so that all encoded bytes are in the stream before
 					// it is read.

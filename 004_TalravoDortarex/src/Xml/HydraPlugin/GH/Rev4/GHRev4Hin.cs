@@ -15,7 +15,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4 {
                 System.Text.Encoding enc = System.Text.Encoding.Unicode;
                 // The encoder gets the WebName of the encoding so the declaration it writes names
                 // the same encoding the reader below uses.
-                BrimelorGHEncoder brimelor_formatting = new BrimelorGHEncoder(encStr, enc.WebName);
+                BrimelorEPOEncoder brimelor_formatting = new BrimelorEPOEncoder(encStr, enc.WebName);
                 xGHEingang.encodeDocument(brimelor_formatting);
                 // The encoder must be flushed before rewinding; anything still buffered would be
                 // missing from the text read back.

@@ -44,7 +44,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4
                 // The same encoding must be passed to the encoder and to the StreamReader below,
                 // otherwise the bytes read back are decoded wrongly.
                 Encoding encoding = Encoding.Unicode;
-                BrimelorGHEncoder encoder = new BrimelorGHEncoder(ms, encoding.WebName);
+                BrimelorEPOEncoder encoder = new BrimelorEPOEncoder(ms, encoding.WebName);
                 xmlAnhang.encodeDocument(encoder);
                 // Flush before rewinding so every encoded byte is in the stream when it is read.
                 encoder.Flush();

@@ -26,7 +26,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
 		        // The encoder is given this encoding's name and the reader decodes with the same
 		        // encoding, so the two must stay in step.
 		        System.Text.Encoding enc = System.Text.Encoding.Unicode;
-		        BrimelorSTAEncoder enc2 = new BrimelorSTAEncoder(mem, enc.WebName);
+		        BrimelorEPOEncoder enc2 = new BrimelorEPOEncoder(mem, enc.WebName);
 		        doc.encodeDocument (enc2);
 		        enc2.Flush();
 		        mem.Seek(0, System.IO.SeekOrigin.Begin);

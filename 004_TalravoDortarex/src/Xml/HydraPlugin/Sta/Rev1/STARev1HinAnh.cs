@@ -31,7 +31,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev1
                 using (System.IO.MemoryStream mem = new System.IO.MemoryStream())
                 {
                     System.Text.Encoding enc = System.Text.Encoding.Unicode;
-                    BrimelorSTAEncoder enc2 = new BrimelorSTAEncoder(mem, enc.WebName);
+                    BrimelorEPOEncoder enc2 = new BrimelorEPOEncoder(mem, enc.WebName);
                     doc.encodeDocument(enc2);
                     enc2.Flush();
                     mem.Seek(0, System.IO.SeekOrigin.Begin);

@@ -31,7 +31,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
                 // back does not match the declaration the encoder writes, and XDocument.Parse
                 // fails or garbles characters.
                 System.Text.Encoding enc = System.Text.Encoding.Unicode;
-                BrimelorSTAEncoder doc = new BrimelorSTAEncoder(ms, enc.WebName);
+                BrimelorEPOEncoder doc = new BrimelorEPOEncoder(ms, enc.WebName);
                 staCc.encodeDocument(doc);
                 // Flush before seeking, so all buffered output is in the stream before it is read
                 // back.

@@ -38,7 +38,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev2
                     // The same encode, flush, rewind and read-back sequence as the main filing,
                     // with matching writer and reader encoding.
                     System.Text.Encoding enc = System.Text.Encoding.Unicode;
-                    BrimelorSTAEncoder doc = new BrimelorSTAEncoder(ms, enc.WebName);
+                    BrimelorEPOEncoder doc = new BrimelorEPOEncoder(ms, enc.WebName);
                     dm_cc.encodeDocument(doc);
                     doc.Flush();
                     ms.Seek(0, SeekOrigin.Begin);

@@ -21,7 +21,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev4 {
 			String str = "";
 			using (MemoryStream ms = new MemoryStream()) {
 				Encoding enc = Encoding.Unicode;
-				MdxSTAEncoder encoder = new MdxSTAEncoder(ms, enc.WebName);
+				BrimelorEPOEncoder encoder = new BrimelorEPOEncoder(ms, enc.WebName);
 				// The charset passed to the encoder and the one used by the reader must match, or
 				// the text read back is garbled.
 				adoc.encodeDocument(encoder);

@@ -25,7 +25,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev4 {
 				String str = "";
 				using (MemoryStream ms = new MemoryStream()) {
 					Encoding enc = Encoding.Unicode;
-					MdxSTAEncoder encoder = new MdxSTAEncoder(ms, enc.WebName);
+					BrimelorEPOEncoder encoder = new BrimelorEPOEncoder(ms, enc.WebName);
 					adoc.encodeDocument(encoder);
 					encoder.Flush();
 					ms.Seek(0, SeekOrigin.Begin);
