@@ -2098,12 +2098,17 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         }
         public virtual void encode(XBXmlEncoder encoder, XBContext xbContext)
         {
+            encode(encoder, xbContext, false);
+        }
+        public virtual void encode(XBXmlEncoder encoder, XBContext xbContext, bool encodingRoot)
+        {
             switch (_whichField)
             {
                 case Choice.national:
                 {
                     if (national == null) { throw new XBException("field national not set"); }
                     encoder.encodeStartElement("National", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
+                    if (encodingRoot) { xbContext.encodeSchemaLocationAttrs(encoder); }
                     national.encode(encoder, xbContext, null, false);
                     encoder.encodeEndElement();
                     break;
@@ -2112,6 +2117,7 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     if (international == null) { throw new XBException("field international not set"); }
                     encoder.encodeStartElement("International", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
+                    if (encodingRoot) { xbContext.encodeSchemaLocationAttrs(encoder); }
                     international.encode(encoder, xbContext, null, false);
                     encoder.encodeEndElement();
                     break;

@@ -1,5 +1,6 @@
 using System.Xml;
 using com.objsys.xbinder.runtime;
+using Talravo.Dortarex.Sta.V2.StaEingabe;
 
 namespace Talravo.Dortarex.Sta.V3.StaEingabe 
 {

@@ -1,4 +1,5 @@
 using com.objsys.xbinder.runtime;
+using Talravo.Dortarex.Sta.V2.StaEingabe;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -145,7 +146,7 @@ namespace Talravo.Dortarex.Sta.V3.StaEingabe
                             // before the value is decoded. Line breaks inside one paragraph are
                             // therefore lost.
                             __abp = XBSimpleType.whitespaceCollapse(__abp);
-                            String __item = Talravo.Dortarex.Sta.V3.StaEingabe.P.decode(__abp, xbContext);
+                            String __item = Talravo.Dortarex.Sta.V2.StaEingabe.P.decode(__abp, xbContext);
                             p.Add(__item);
                             ++__occurs;
                             __moreContent = XMLStreamHelper.moveToContentElement(reader);
@@ -216,7 +217,7 @@ namespace Talravo.Dortarex.Sta.V3.StaEingabe
                 {
                     // Each item is passed through the P simple type before writing, so its value
                     // rules apply on output as well as on input.
-                    String itemStr = Talravo.Dortarex.Sta.V3.StaEingabe.P.encode(item, xbContext);
+                    String itemStr = Talravo.Dortarex.Sta.V2.StaEingabe.P.encode(item, xbContext);
                     encoder.encodeStartElement("p", _StaEingabe.NS_URI,
                                                _StaEingabe.NS_PREFIX);
                     encoder.encodeChars(itemStr);
