@@ -198,7 +198,7 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen {
             // An unset field produces no Text element at all, rather than an empty one.
             if (_set_text) {
                 string encTmpVar = text;
-                encoder.encodeStartElement("Text", Talravo.Dortarex.GW.V1._AllgemeineDORTAREXUebermittlungTypen.NS_URI, Talravo.Dortarex.GW.V1._AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
+                encoder.encodeStartElement("Text", Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen._AllgemeineDORTAREXUebermittlungTypen.NS_URI, Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen._AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
                 encoder.encodeChars(encTmpVar);
                 encoder.encodeEndElement();
             }
@@ -394,13 +394,13 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen {
             // from this method decodes back to the same set flags.
             if (_set_fehlerCode) {
                 string encTmpVar = fehlerCode;
-                encoder.encodeStartElement("FehlerCode", Talravo.Dortarex.GW.V1._AllgemeineDORTAREXUebermittlungTypen.NS_URI, Talravo.Dortarex.GW.V1._AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
+                encoder.encodeStartElement("FehlerCode", Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen._AllgemeineDORTAREXUebermittlungTypen.NS_URI, Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen._AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
                 encoder.encodeChars(encTmpVar);
                 encoder.encodeEndElement();
             }
             if (_set_fehlerText) {
                 string encTmpVar = fehlerText;
-                encoder.encodeStartElement("FehlerText", Talravo.Dortarex.GW.V1._AllgemeineDORTAREXUebermittlungTypen.NS_URI, Talravo.Dortarex.GW.V1._AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
+                encoder.encodeStartElement("FehlerText", Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen._AllgemeineDORTAREXUebermittlungTypen.NS_URI, Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen._AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
                 encoder.encodeChars(encTmpVar);
                 encoder.encodeEndElement();
             }
