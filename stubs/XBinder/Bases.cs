@@ -3,6 +3,8 @@
 // generated classes override or hide them with their own content model.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Xml;
 
 namespace com.objsys.xbinder.runtime
@@ -100,6 +102,25 @@ namespace com.objsys.xbinder.runtime
     {
         protected XBDocumentCodec()
         {
+        }
+
+        /// <summary>
+        /// For callers that hold a codec as XBDocumentCodec (the EPO readers): runs the
+        /// decodeDocument that the generated codec declares; those hide this one.
+        /// </summary>
+        public void decodeDocument(XmlTextReader reader)
+        {
+            MethodInfo own = GetType().GetMethod("decodeDocument", new[] { typeof(XmlTextReader) });
+            if (own == null || own.DeclaringType == typeof(XBDocumentCodec))
+                throw new XBException(GetType().Name + " declares no decodeDocument");
+            try
+            {
+                own.Invoke(this, new object[] { reader });
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
         }
     }
 }

@@ -1,8 +1,6 @@
-using Talravo.Dortarex.Eum.V10.EUSP_Message;
 using System;
 using System.Xml;
 using System.Xml.Schema;
-using Xml.Schema.Linq;
 
 namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 {
@@ -116,7 +114,7 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 			 childURI, childName)) {
 		xbContext.decodeSchemaLocationAttrs(reader);
 		String text = reader.ReadString();
-		cardNumber = Talravo.Dortarex.Eum.V10.EUSP_Message.String_128_Value.decode(text, xbContext);
+		cardNumber = String_128_Value.decode(text, xbContext);
 		more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 		if (more) {
 			childName = reader.LocalName;
@@ -136,7 +134,7 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 			 childURI, childName)) {
 		xbContext.decodeSchemaLocationAttrs(reader);
 		String text = reader.ReadString();
-		creditCardCompany = Talravo.Dortarex.Eum.V10.EUSP_Message.String_128_Value.decode(text, xbContext);
+		creditCardCompany = String_128_Value.decode(text, xbContext);
 		more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 		if (more) {
 			childName = reader.LocalName;
@@ -159,7 +157,7 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 		// Only the date is whitespace-collapsed before decoding, so padding around a ValidTo value
 		// is tolerated while the two strings keep their text exactly as read.
 		text = com.objsys.xbinder.runtime.XBSimpleType.whitespaceCollapse(text);
-		validTo = Talravo.Dortarex.Eum.V10.EUSP_Message.DateValue.decode(text, xbContext);
+		validTo = DateValue.decode(text, xbContext);
 		more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 	}
 	else {
@@ -197,15 +195,15 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 	base.encodeContent(encoder,xbContext);
 	// Encoding checks nothing for null fields; what a null value produces is left to the value
 	// encoders.
-	String text = Talravo.Dortarex.Eum.V10.EUSP_Message.String_128_Value.encode(cardNumber, xbContext);
+	String text = String_128_Value.encode(cardNumber, xbContext);
 	encoder.encodeStartElement("CardNumber","","");
 	encoder.encodeChars(text);
 	encoder.encodeEndElement();
-	text = Talravo.Dortarex.Eum.V10.EUSP_Message.String_128_Value.encode(creditCardCompany, xbContext);
+	text = String_128_Value.encode(creditCardCompany, xbContext);
 	encoder.encodeStartElement("CreditCardCompany","","");
 	encoder.encodeChars(text);
 	encoder.encodeEndElement();
-	text = Talravo.Dortarex.Eum.V10.EUSP_Message.DateValue.encode(validTo, xbContext);
+	text = DateValue.encode(validTo, xbContext);
 	encoder.encodeStartElement("ValidTo","","");
 	encoder.encodeChars(text);
 	encoder.encodeEndElement();

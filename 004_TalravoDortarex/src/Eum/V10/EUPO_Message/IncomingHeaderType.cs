@@ -1,8 +1,6 @@
-using Talravo.Dortarex.Eum.V10.EUSP_Message;
 using System;
 using System.Xml;
 using System.Xml.Schema;
-using Xml.Schema.Linq;
 
 namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 {
@@ -194,7 +192,7 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 			 childURI, childName)) {
 		xbContext.decodeSchemaLocationAttrs(reader);
 		String text = reader.ReadString();
-		channelMessageId = Talravo.Dortarex.Eum.V10.EUSP_Message.String_150_Value.decode(text, xbContext);
+		channelMessageId = String_150_Value.decode(text, xbContext);
 		more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 		if (more) {
 			childName = reader.LocalName;
@@ -216,7 +214,7 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 		String text = reader.ReadString();
 		// Timestamp text is whitespace-collapsed before parsing; the id string is taken as read.
 		text = com.objsys.xbinder.runtime.XBSimpleType.whitespaceCollapse(text);
-		timeOfReceipt = Talravo.Dortarex.Eum.V10.EUSP_Message.DateTimeValue.decode(text, xbContext);
+		timeOfReceipt = DateTimeValue.decode(text, xbContext);
 		more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
 		if (more) {
 			childName = reader.LocalName;
@@ -272,7 +270,7 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 			 childURI, childName)) {
 		xbContext.decodeSchemaLocationAttrs(reader);
 		String text = reader.ReadString();
-		externalReferenceData = Talravo.Dortarex.Eum.V10.EUSP_Message.String_4096_Value.decode(text, xbContext);
+		externalReferenceData = String_4096_Value.decode(text, xbContext);
 		// The set flag is raised here so a decoded external reference is written back on encode.
 		_set_externalReferenceData = true;
 		more = com.objsys.xbinder.runtime.XMLStreamHelper.moveToContentElement(reader);
@@ -300,11 +298,11 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 	protected override void encodeContent(com.objsys.xbinder.runtime.XBXmlEncoder encoder, com.objsys.xbinder.runtime.XBContext xbContext)
 	{
 	base.encodeContent(encoder,xbContext);
-	String text = Talravo.Dortarex.Eum.V10.EUSP_Message.String_150_Value.encode(channelMessageId, xbContext);
+	String text = String_150_Value.encode(channelMessageId, xbContext);
 	encoder.encodeStartElement("ChannelMessageId","","");
 	encoder.encodeChars(text);
 	encoder.encodeEndElement();
-	text = Talravo.Dortarex.Eum.V10.EUSP_Message.DateTimeValue.encode(timeOfReceipt, xbContext);
+	text = DateTimeValue.encode(timeOfReceipt, xbContext);
 	encoder.encodeStartElement("TimeOfReceipt","","");
 	encoder.encodeChars(text);
 	encoder.encodeEndElement();
@@ -322,7 +320,7 @@ namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 	participantData.encode(encoder, xbContext, null, false);
 	encoder.encodeEndElement();
 	}	if (_set_externalReferenceData) {
-		text = Talravo.Dortarex.Eum.V10.EUSP_Message.String_4096_Value.encode(externalReferenceData, xbContext);
+		text = String_4096_Value.encode(externalReferenceData, xbContext);
 		encoder.encodeStartElement("ExternalReferenceData","","");
 		encoder.encodeChars(text);
 		encoder.encodeEndElement();

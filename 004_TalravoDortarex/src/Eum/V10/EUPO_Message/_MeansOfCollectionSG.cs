@@ -1,8 +1,6 @@
-using Talravo.Dortarex.Eum.V10.EUSP_Message;
 using System;
 using System.Xml;
 using System.Xml.Schema;
-using Xml.Schema.Linq;
 
 namespace Talravo.Dortarex.Eum.V10.EUPO_Message
 {

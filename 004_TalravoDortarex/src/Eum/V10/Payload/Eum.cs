@@ -1,5 +1,4 @@
 using System;
-using Talravo.Dortarex.Eum.V10.Interface;
 using System.Xml;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

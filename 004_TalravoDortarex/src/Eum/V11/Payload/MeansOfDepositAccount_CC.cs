@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using com.objsys.xbinder.runtime;
-using Xml.Schema.Linq;
 
 
 namespace Talravo.Dortarex.Eum.V11.Payload

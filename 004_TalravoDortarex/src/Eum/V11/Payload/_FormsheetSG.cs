@@ -3,7 +3,6 @@ using System.Text;
 using System.Xml;
 
 using com.objsys.xbinder.runtime;
-using Xml.Schema.Linq;
 
 
 namespace Talravo.Dortarex.Eum.V11.Payload

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
-using Talravo.Dortarex.Xml.Interface;
 
 namespace Talravo.Dortarex.Eum.V12.Payload {
 /// <summary>

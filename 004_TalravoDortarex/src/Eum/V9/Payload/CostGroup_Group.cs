@@ -1,6 +1,5 @@
 using com.objsys.xbinder.runtime;
 using System.Xml;
-using Xml.Schema.Linq;
 
 namespace Talravo.Dortarex.Eum.V9.Payload
 {	/// <summary>

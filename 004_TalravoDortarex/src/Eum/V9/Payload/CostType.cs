@@ -1,7 +1,6 @@
 using System;
 using com.objsys.xbinder.runtime;
 using System.Xml;
-using Xml.Schema.Linq;
 
 namespace Talravo.Dortarex.Eum.V9.Payload
 {	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using com.objsys.xbinder.runtime;
-using Xml.Schema.Linq;
 
 namespace Talravo.Dortarex.Eum.V9.Payload
 {	/// <summary>
