@@ -8,6 +8,18 @@ using com.objsys.xbinder.runtime;
 using System.IO;
 using Talravo.Dortarex.Eum.V10.EUPO_Message;
 using Talravo.Dortarex.Eum.V10.Payload;
+using PartyType_5 = Talravo.Dortarex.Eum.V10.Payload.PartyType_5;
+using PersonNameGroup_Group = Talravo.Dortarex.Eum.V10.Payload.PersonNameGroup_Group;
+using CorporationNameGroup_Group = Talravo.Dortarex.Eum.V10.Payload.CorporationNameGroup_Group;
+using AmbiguousNameGroup_Group = Talravo.Dortarex.Eum.V10.Payload.AmbiguousNameGroup_Group;
+using AddressType = Talravo.Dortarex.Eum.V10.Payload.AddressType;
+using CommunicationType = Talravo.Dortarex.Eum.V10.Payload.CommunicationType;
+using OutgoingConfirmationType = Talravo.Dortarex.Eum.V10.Payload.OutgoingConfirmationType;
+using PartyType = Talravo.Dortarex.Eum.V10.Payload.PartyType;
+using ReasonOfProposalType = Talravo.Dortarex.Eum.V10.Payload.ReasonOfProposalType;
+using ReferenceType = Talravo.Dortarex.Eum.V10.Payload.ReferenceType;
+using RelationType = Talravo.Dortarex.Eum.V10.Payload.RelationType;
+using RoleType = Talravo.Dortarex.Eum.V10.Payload.RoleType;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin
 {

@@ -26,7 +26,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
             MdxEPOHinverkehr brimelor = this.Obj as MdxEPOHinverkehr;
 
             IncomingPayload_CC incomingPayload = new IncomingPayload_CC();
-            incomingPayload.IncomingPayloadSG = CreateIncomingPayload(brimelor);
+            incomingPayload.set_IncomingPayloadSG(CreateIncomingPayload(brimelor));
             StringBuilder sb = new StringBuilder();
 
             using (MemoryStream memoryStream = new MemoryStream(65536))

@@ -7,6 +7,19 @@ using System.Xml;
 using com.objsys.xbinder.runtime;
 using Talravo.Dortarex.Eum.V11.EUPO_Message;
 using Talravo.Dortarex.Eum.V11.Payload;
+using PartyType_5 = Talravo.Dortarex.Eum.V11.Payload.PartyType_5;
+using PersonNameGroup_Group = Talravo.Dortarex.Eum.V11.Payload.PersonNameGroup_Group;
+using CorporationNameGroup_Group = Talravo.Dortarex.Eum.V11.Payload.CorporationNameGroup_Group;
+using AmbiguousNameGroup_Group = Talravo.Dortarex.Eum.V11.Payload.AmbiguousNameGroup_Group;
+using AddressType = Talravo.Dortarex.Eum.V11.Payload.AddressType;
+using CommunicationType = Talravo.Dortarex.Eum.V11.Payload.CommunicationType;
+using CourtType = Talravo.Dortarex.Eum.V11.Payload.CourtType;
+using OutgoingConfirmationType = Talravo.Dortarex.Eum.V11.Payload.OutgoingConfirmationType;
+using PartyType = Talravo.Dortarex.Eum.V11.Payload.PartyType;
+using ReasonOfProposalType = Talravo.Dortarex.Eum.V11.Payload.ReasonOfProposalType;
+using ReferenceType = Talravo.Dortarex.Eum.V11.Payload.ReferenceType;
+using RelationType = Talravo.Dortarex.Eum.V11.Payload.RelationType;
+using RoleType = Talravo.Dortarex.Eum.V11.Payload.RoleType;
 using Talravo.ObjectTransfer.MeltaNia;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11

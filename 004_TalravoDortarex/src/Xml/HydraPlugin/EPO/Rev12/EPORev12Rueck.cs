@@ -4,6 +4,20 @@ using System.Xml;
 using com.objsys.xbinder.runtime;
 using Talravo.Dortarex.Eum.V12.EUPO_Message;
 using Talravo.Dortarex.Eum.V12.Payload;
+using PartyType_5 = Talravo.Dortarex.Eum.V12.Payload.PartyType_5;
+using PersonNameGroup_Group = Talravo.Dortarex.Eum.V12.Payload.PersonNameGroup_Group;
+using CorporationNameGroup_Group = Talravo.Dortarex.Eum.V12.Payload.CorporationNameGroup_Group;
+using AmbiguousNameGroup_Group = Talravo.Dortarex.Eum.V12.Payload.AmbiguousNameGroup_Group;
+using AddressType = Talravo.Dortarex.Eum.V12.Payload.AddressType;
+using CommunicationType = Talravo.Dortarex.Eum.V12.Payload.CommunicationType;
+using CourtType = Talravo.Dortarex.Eum.V12.Payload.CourtType;
+using LanguageType = Talravo.Dortarex.Eum.V12.Payload.LanguageType;
+using PartyType = Talravo.Dortarex.Eum.V12.Payload.PartyType;
+using ReasonOfProposalType = Talravo.Dortarex.Eum.V12.Payload.ReasonOfProposalType;
+using ReasonOfRejectionType = Talravo.Dortarex.Eum.V12.Payload.ReasonOfRejectionType;
+using ReferenceType = Talravo.Dortarex.Eum.V12.Payload.ReferenceType;
+using RelationType = Talravo.Dortarex.Eum.V12.Payload.RelationType;
+using RoleType = Talravo.Dortarex.Eum.V12.Payload.RoleType;
 using Talravo.ObjectTransfer.MeltaNia;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12

@@ -17,7 +17,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 			MdxEPOAntrag brimelor_ea = Obj as MdxEPOAntrag;
 			
 			IncomingPayload_CC hpCC = new IncomingPayload_CC();
-			hpCC.IncomingPayloadSG = CreateIncomingPayload(brimelor_ea);
+			hpCC.set_IncomingPayloadSG(CreateIncomingPayload(brimelor_ea));
 			
 			string xml = "";
 			

@@ -2,12 +2,14 @@ using Talravo.ObjectTransfer.MeltaNia;
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
-using Eum = Talravo.Dortarex.Eum.V6;
 using System.IO;
 using System.Text;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
 {
+    // inside the namespace, so that it is found before the namespace Talravo.Dortarex.Eum
+    using Eum = Talravo.Dortarex.Eum.V6;
+
     /// <summary>
     /// Builds the court's XML message from the stored application held in Obj. If Obj is not a
     /// MdxEPOAntrag, the payload is empty.
@@ -26,7 +28,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6
 
             //EUM-Schriftsatz
             Eum.Payload.IncomingPayload_CC ea = new Eum.Payload.IncomingPayload_CC();
-            ea.IncomingPayloadSG = CreateIncomingPayload(brimelor_ea);
+            ea.set_IncomingPayloadSG(CreateIncomingPayload(brimelor_ea));
 
             //Xml erstellen
             string xml_str = "";

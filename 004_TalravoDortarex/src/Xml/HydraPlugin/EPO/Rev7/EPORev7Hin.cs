@@ -18,7 +18,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             // returns an empty payload group instead of throwing.
             BrimelorEPO.MdxEPOAntrag brimelor_ea_an = Obj as BrimelorEPO.MdxEPOAntrag;
             BrimelorEPOPayload.IncomingPayload_CC epo_payload = new BrimelorEPOPayload.IncomingPayload_CC();
-            epo_payload.IncomingPayloadSG = CreateIncomingPayload(brimelor_ea_an);
+            epo_payload.set_IncomingPayloadSG(CreateIncomingPayload(brimelor_ea_an));
             string xmlText = "";
             using (MemoryStream ms = new MemoryStream())
             {

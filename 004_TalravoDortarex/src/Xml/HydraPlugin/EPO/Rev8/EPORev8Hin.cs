@@ -20,7 +20,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 			MdxEPOAntrag ea = Obj as MdxEPOAntrag;
 
 			IncomingPayload_CC pl = new IncomingPayload_CC();
-			pl.IncomingPayloadSG = CreateIncomingPayload(ea);
+			pl.set_IncomingPayloadSG(CreateIncomingPayload(ea));
 
 			string xmltxt = "";
 			using (System.IO.MemoryStream ms = new System.IO.MemoryStream())

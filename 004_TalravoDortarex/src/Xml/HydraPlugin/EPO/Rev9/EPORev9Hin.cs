@@ -20,7 +20,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
 
 			IncomingPayload_CC ipCC = new IncomingPayload_CC();
 
-			ipCC.IncomingPayloadSG = CreateIncomingPayload(mdxEPOAnt);
+			ipCC.set_IncomingPayloadSG(CreateIncomingPayload(mdxEPOAnt));
 
 			string xmlString = "";
 
