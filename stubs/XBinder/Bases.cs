@@ -89,7 +89,8 @@ namespace com.objsys.xbinder.runtime
                 encoder.encodeNamespace(ns.Prefix, ns.Uri);
         }
 
-        public void addNamespace(string prefix, string uri)
+        /// <summary>The callers (004 GW Rev1) pass the namespace URI first, then its prefix.</summary>
+        public void addNamespace(string uri, string prefix)
         {
             if (namespaces == null)
                 namespaces = new List<XBXmlNamespace>();
