@@ -1,0 +1,159 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Talravo.Dortarex.Xml.HydraPlugin;
+using Talravo.ObjectTransfer.MeltaNia;
+using Talravo.ObjectTransfer.MeltaNia.Serializer;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Talravo.Dortarex.Plugin.Tests
+{
+    /// <summary>
+    /// The plug-in as the host calls it: objects are committed to the HydraHost store and taken
+    /// out of the catalog, so the plug-in loads them from their MeltaNia XML.
+    /// </summary>
+    public class DortarexPluginTests
+    {
+        private static readonly HydraHost.Host Store;
+        private readonly DortarexXmlPlugin _plugin = new DortarexXmlPlugin { Host = Store };
+
+        static DortarexPluginTests()
+        {
+            Environment.SetEnvironmentVariable("MDX_OBJSTORE", Path.Combine(Path.GetTempPath(), "dortarex-tests-" + Guid.NewGuid().ToString("N")));
+            Store = new HydraHost.Host();
+        }
+
+        private static int Put(MdxObject obj)
+        {
+            string warnings, errors;
+            Assert.True(MdxObjProSerializer.CommitObject(obj, out warnings, out errors), errors);
+            MdxObjProSerializer.RemoveObjectFromCatalog(obj.Key);
+            return obj.Key;
+        }
+
+        private XElement Create(int key, string family, int revision, int anhangIdx = 0)
+        {
+            string xml = _plugin.CreateXml(key, family, revision, anhangIdx);
+            Assert.True(xml != null, _plugin.LastErrorCode() + " " + _plugin.LastErrorMessage());
+            return XElement.Parse(xml);
+        }
+
+        /// <summary>The texts stand in the document in this order.</summary>
+        private static void InOrder(XElement doc, params string[] texts)
+        {
+            int found = 0;
+            foreach (XElement leaf in doc.DescendantsAndSelf().Where(e => !e.HasElements))
+                if (found < texts.Length && leaf.Value == texts[found])
+                    found++;
+            Assert.True(found == texts.Length, "missing " + (found < texts.Length ? texts[found] : "") + " in " + doc);
+        }
+
+        private void AssertError(int code, object answer)
+        {
+            Assert.Equal(new object[] { code, true }, new object[] { _plugin.LastErrorCode(), answer == null || answer.Equals(0) });
+        }
+
+        private static MdxEPOAntrag EpoApplication()
+        {
+            var a = new MdxEPOAntrag { IncomingType = "NewFormA", CourtId = "AT0001", CourtName = "BG Wien", AdditionalStatement = "Zusatz", CountryOfClaimant = "AT", CountryOfCourt = "AT", CountryOfDefendant = "DE", AmountOfTotalClaim = 1500m, CurrencyOfTotalClaim = "EUR" };
+            a.CourtAddress.Add(new MdxEPOAddress { Country = "AT", City = "Wien", PostalCode = "1010", Street = "Justizplatz" });
+            var claimant = new MdxEPOParty { Id = 1, Type = "01", FirstName = "Max", LastName = "Muster" };
+            claimant.Address.Add(new MdxEPOAddress { Country = "AT", City = "Linz", PostalCode = "4020", Street = "Hauptstrasse" });
+            claimant.PartyRole.Add(new MdxEPORole { Role = "01" });
+            a.Party.Add(claimant);
+            a.ApplicationConfirmation.Add(new MdxEPOConfirmation { FirstName = "Eva", LastName = "Anwalt", CityOfSignature = "Wien", DateOfSignature = new DateTime(2012, 5, 2) });
+            a.Claim.Add(new MdxEPOClaim { Amount = 1500m, BaseOfClaim = "01", Circumstance = "30", DateFrom = new DateTime(2012, 3, 1) });
+            a.Anhang.Add(new MdxEPOAnhang { OriginalFilename = "Rechnung.pdf", Bemerkung = "Rechnung 17" });
+            return a;
+        }
+
+        [Theory]
+        [InlineData(5)]
+        [InlineData(6)]
+        [InlineData(7)]
+        [InlineData(8)]
+        [InlineData(9)]
+        [InlineData(11)]
+        [InlineData(12)]
+        public void EpoPaymentOrderOfEachRevision(int revision)
+        {
+            XElement doc = Create(Put(EpoApplication()), "EPO", revision);
+
+            Assert.Equal("NewFormA", doc.Name.LocalName);
+            InOrder(doc, "AT", "Wien", "1010", "Justizplatz", "BG Wien", "AT0001", "AT", "Linz", "Max", "Muster", "01", "01",
+                "Zusatz", "AT", "AT", "DE", "1500.0", "EUR", "Eva", "Anwalt", "Wien", "2012-05-02", "1500.0", "01", "30", "2012-03-01");
+        }
+
+        [Theory]
+        [InlineData(11)]
+        [InlineData(12)]
+        public void EpoAttachmentInfo(int revision)
+        {
+            XElement doc = Create(Put(EpoApplication()), "EPO", revision, 1);
+
+            Assert.Equal("EUMAnhangInfo", doc.Name.LocalName);
+            InOrder(doc, "Rechnung 17", "application/pdf", "Rechnung.pdf");
+        }
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(4)]
+        public void StaSubmissionAndDocumentMetadata(int revision)
+        {
+            var eingabe = new MdxSTAEingabe { Empfaenger = "020", JustizAktenzeichen = "020 12 St 345/2013", EinbringerZeichen = "RA-17", Betreff = "Anzeige", Vorbringen = "Erster Absatz\r\nZweiter Absatz" };
+            var einbringer = new MdxSTABeteiligter { Art = "N", Name = "Muster", Name2 = "Max", Affix = "Dr._MSc", Anschriftcode = "R123456" };
+            einbringer.Adresse.Add(new MdxDORTAREXAdresse { Staat = "AUT", Plz = "1010", Ort = "Wien", StrasseNummer = "Ring 1" });
+            eingabe.Beteiligter.Add(einbringer);
+            eingabe.Anhang.Add(new MdxSTAAnhang { BeschreibendeBezeichnung = "Beilage A", Referenzbezeichnung = "A", Reihung = 1 });
+            int key = Put(eingabe);
+
+            InOrder(Create(key, "STA", revision), "020", "020", "012", "ST", "345", "2013", "Max", "Muster", "Dr.", "MSc", "R123456",
+                "Österreich", "1010", "Wien", "Ring 1", "RA-17", "Anzeige", "Erster Absatz", "Zweiter Absatz");
+            InOrder(Create(key, "STA", revision, 1), "Beilage A", "A", "1");
+        }
+
+        [Fact]
+        public void GwTransmissionAndAttachment()
+        {
+            var gw = new MdxGWHinverkehr { Betreff = "Mitteilung", Sonstigeinfo = "keine", Senderaktz = "S-1", empfaktz = "E-2", Absender = "R111111", Empfaenger = "R222222" };
+            gw.Beteiligtepartei.Add(new MdxGWPartei { Gwart = "S", Art = "N", Name = "Sender", Name2 = "Sabine" });
+            gw.Beteiligtepartei.Add(new MdxGWPartei { Gwart = "E", Art = "J", Name = "Empfang GmbH" });
+            gw.Anhang.Add(new MdxGWAnhang { Dateiname = "brief.pdf", Bemerkung = "Brief", Typ = "pdf" });
+            int key = Put(gw);
+
+            InOrder(Create(key, "GW", 1), "R111111", "Sabine", "Sender", "S-1", "R222222", "Empfang GmbH", "E-2", "Mitteilung", "keine");
+            InOrder(Create(key, "GW", 1, 1), "brief.pdf", "pdf", "Brief");
+        }
+
+        [Fact]
+        public void DirektzustellungIsNotSentAndCreatorsAreFoundByFamilyAndRevision()
+        {
+            int key = Put(new MdxDZSchriftsatz { Name = "Direktzustellung" });
+
+            AssertError(Constants.ERR_NOCREATORINTERFACE_CODE, _plugin.CreateXml(key, "LORLABEX", 6, 0));
+            AssertError(Constants.ERR_NOCREATORINTERFACE_CODE, _plugin.CreateXml(key, "LORLABEX", 4, 0));
+            AssertError(Constants.ERR_NOCREATORINTERFACE_CODE, _plugin.CreateXml(key, "EPO", 10, 0));
+            AssertError(Constants.ERR_NOCREATORINTERFACE_CODE, _plugin.CreateXml(key, "XYZ", 1, 0));
+        }
+
+        [Fact]
+        public void ErrorsOfTheHostAndTheObject()
+        {
+            int gh = Put(new MdxGHHinverkehr { Name = "Beschwerde" });
+
+            AssertError(Constants.ERR_WRONGOBJECTTYPE_CODE, _plugin.CreateXml(gh, "EPO", 12, 0));
+            Assert.Equal(Constants.ERR_WRONGOBJECTTYPE_MSG, _plugin.LastErrorMessage());
+            AssertError(Constants.ERR_GETOBJECTXML_CODE, _plugin.CreateXml(987654, "EPO", 12, 0));
+            AssertError(Constants.ERR_GETOBJECTXML_CODE, _plugin.ReadXml("<AnhangInfo/>", 987654));
+            AssertError(Constants.ERR_XMLPARSING_CODE, _plugin.ReadXml("kein XML", 0));
+            AssertError(Constants.ERR_NOCREATORINTERFACE_CODE, _plugin.ReadXml("<Unbekannt/>", 0));
+            _plugin.Host = new object();
+            AssertError(Constants.ERR_NOOBJECTTRANSFERITF_CODE, _plugin.CreateXml(gh, "GH", 1, 0));
+            Assert.Equal(Constants.ERR_NOOBJECTTRANSFERITF_MSG, _plugin.LastErrorMessage());
+        }
+    }
+}
