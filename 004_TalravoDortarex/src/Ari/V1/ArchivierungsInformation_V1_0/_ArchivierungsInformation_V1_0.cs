@@ -201,14 +201,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -310,14 +311,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -419,14 +421,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -652,24 +655,24 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    archiv = text;
+                    archiv = _text;
                     _set_archiv = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    dokumentId = text;
+                    dokumentId = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -680,36 +683,36 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    pruefSumme = text;
+                    pruefSumme = _text;
                     _set_pruefSumme = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 1000)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 1000)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    uRL = text;
+                    uRL = _text;
                     _set_uRL = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    dokumentTyp = text;
+                    dokumentTyp = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -720,20 +723,20 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[5], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    dokumentDatum = text;
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    dokumentDatum = _text;
                     _set_dokumentDatum = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[6], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 1000)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 1000)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    bemerkung = text;
+                    bemerkung = _text;
                     _set_bemerkung = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -757,9 +760,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(archiv.Length);
                 }
-                String text = archiv;
+                String _text = archiv;
                 encoder.encodeStartElement("Archiv", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -768,9 +771,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(dokumentId.Length);
                 }
-                String text = dokumentId;
+                String _text = dokumentId;
                 encoder.encodeStartElement("DokumentId", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_pruefSumme)
@@ -780,9 +783,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(pruefSumme.Length);
                 }
-                String text = pruefSumme;
+                String _text = pruefSumme;
                 encoder.encodeStartElement("PruefSumme", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_uRL)
@@ -792,9 +795,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(uRL.Length);
                 }
-                String text = uRL;
+                String _text = uRL;
                 encoder.encodeStartElement("URL", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -803,17 +806,17 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(dokumentTyp.Length);
                 }
-                String text = dokumentTyp;
+                String _text = dokumentTyp;
                 encoder.encodeStartElement("DokumentTyp", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_dokumentDatum)
             {
                 if (dokumentDatum == null) { throw new XBException("field dokumentDatum not set"); }
-                String text = dokumentDatum;
+                String _text = dokumentDatum;
                 encoder.encodeStartElement("DokumentDatum", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_bemerkung)
@@ -823,9 +826,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(bemerkung.Length);
                 }
-                String text = bemerkung;
+                String _text = bemerkung;
                 encoder.encodeStartElement("Bemerkung", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -833,14 +836,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1207,8 +1211,8 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    personenId = PersonenIdTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    personenId = PersonenIdTyp.decode(_text, xbContext);
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -1219,12 +1223,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    personenRolle = text;
+                    personenRolle = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -1253,12 +1257,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    vertretungsVollmacht = text;
+                    vertretungsVollmacht = _text;
                     _set_vertretungsVollmacht = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1272,24 +1276,24 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[6], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    zustellungsZusatz = text;
+                    zustellungsZusatz = _text;
                     _set_zustellungsZusatz = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[7], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 20)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 20)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    anschriftCode = text;
+                    anschriftCode = _text;
                     _set_anschriftCode = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1303,48 +1307,48 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[9], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 250)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 250)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    email = text;
+                    email = _text;
                     _set_email = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[10], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    telefonNummer = text;
+                    telefonNummer = _text;
                     _set_telefonNummer = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[11], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 1000)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 1000)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    sonstigeAngaben = text;
+                    sonstigeAngaben = _text;
                     _set_sonstigeAngaben = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[12], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    geschaeftsZahl = text;
+                    geschaeftsZahl = _text;
                     _set_geschaeftsZahl = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1363,9 +1367,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             if (personenId == null) { throw new XBException("field personenId not set"); }
             {
-                String text = PersonenIdTyp.encode(personenId, xbContext);
+                String _text = PersonenIdTyp.encode(personenId, xbContext);
                 encoder.encodeStartElement("PersonenId", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -1374,9 +1378,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(personenRolle.Length);
                 }
-                String text = personenRolle;
+                String _text = personenRolle;
                 encoder.encodeStartElement("PersonenRolle", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (personTyp_4 == null) { throw new XBException("field personTyp_4 not set"); }
@@ -1394,9 +1398,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(vertretungsVollmacht.Length);
                 }
-                String text = vertretungsVollmacht;
+                String _text = vertretungsVollmacht;
                 encoder.encodeStartElement("VertretungsVollmacht", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (adresse != null)
@@ -1412,9 +1416,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(zustellungsZusatz.Length);
                 }
-                String text = zustellungsZusatz;
+                String _text = zustellungsZusatz;
                 encoder.encodeStartElement("ZustellungsZusatz", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_anschriftCode)
@@ -1424,9 +1428,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(anschriftCode.Length);
                 }
-                String text = anschriftCode;
+                String _text = anschriftCode;
                 encoder.encodeStartElement("AnschriftCode", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (konto != null)
@@ -1442,9 +1446,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(email.Length);
                 }
-                String text = email;
+                String _text = email;
                 encoder.encodeStartElement("Email", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_telefonNummer)
@@ -1454,9 +1458,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(telefonNummer.Length);
                 }
-                String text = telefonNummer;
+                String _text = telefonNummer;
                 encoder.encodeStartElement("TelefonNummer", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_sonstigeAngaben)
@@ -1466,9 +1470,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(sonstigeAngaben.Length);
                 }
-                String text = sonstigeAngaben;
+                String _text = sonstigeAngaben;
                 encoder.encodeStartElement("SonstigeAngaben", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_geschaeftsZahl)
@@ -1478,9 +1482,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(geschaeftsZahl.Length);
                 }
-                String text = geschaeftsZahl;
+                String _text = geschaeftsZahl;
                 encoder.encodeStartElement("GeschaeftsZahl", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1488,14 +1492,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1648,12 +1653,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    strasse = text;
+                    strasse = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -1664,36 +1669,36 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 20)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 20)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    nummer = text;
+                    nummer = _text;
                     _set_nummer = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 10)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 10)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    postleitzahl = text;
+                    postleitzahl = _text;
                     _set_postleitzahl = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    ort = text;
+                    ort = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -1704,12 +1709,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 3)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 3)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    staat = text;
+                    staat = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -1736,9 +1741,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(strasse.Length);
                 }
-                String text = strasse;
+                String _text = strasse;
                 encoder.encodeStartElement("Strasse", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_nummer)
@@ -1748,9 +1753,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(nummer.Length);
                 }
-                String text = nummer;
+                String _text = nummer;
                 encoder.encodeStartElement("Nummer", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_postleitzahl)
@@ -1760,9 +1765,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(postleitzahl.Length);
                 }
-                String text = postleitzahl;
+                String _text = postleitzahl;
                 encoder.encodeStartElement("Postleitzahl", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -1771,9 +1776,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(ort.Length);
                 }
-                String text = ort;
+                String _text = ort;
                 encoder.encodeStartElement("Ort", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -1782,9 +1787,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(staat.Length);
                 }
-                String text = staat;
+                String _text = staat;
                 encoder.encodeStartElement("Staat", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1792,14 +1797,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1904,12 +1910,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 250)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 250)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    kontoWortlaut = text;
+                    kontoWortlaut = _text;
                     _set_kontoWortlaut = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1939,9 +1945,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(kontoWortlaut.Length);
                 }
-                String text = kontoWortlaut;
+                String _text = kontoWortlaut;
                 encoder.encodeStartElement("KontoWortlaut", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (kontoInformation_2 != null)
@@ -1953,14 +1959,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -2180,12 +2187,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 20)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 20)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    kontoNummer = text;
+                    kontoNummer = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -2196,12 +2203,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 20)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 20)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    bankleitzahl = text;
+                    bankleitzahl = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -2228,9 +2235,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(kontoNummer.Length);
                 }
-                String text = kontoNummer;
+                String _text = kontoNummer;
                 encoder.encodeStartElement("KontoNummer", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -2239,9 +2246,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(bankleitzahl.Length);
                 }
-                String text = bankleitzahl;
+                String _text = bankleitzahl;
                 encoder.encodeStartElement("Bankleitzahl", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -2249,14 +2256,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -2352,12 +2360,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 34)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 34)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    iBAN = text;
+                    iBAN = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -2368,12 +2376,12 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length > 11)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length > 11)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    bIC = text;
+                    bIC = _text;
                     _set_bIC = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -2396,9 +2404,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(iBAN.Length);
                 }
-                String text = iBAN;
+                String _text = iBAN;
                 encoder.encodeStartElement("IBAN", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_bIC)
@@ -2408,9 +2416,9 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 {
                     throw new XBLengthVioException(bIC.Length);
                 }
-                String text = bIC;
+                String _text = bIC;
                 encoder.encodeStartElement("BIC", _ArchivierungsInformation_V1_0.NS_URI, _ArchivierungsInformation_V1_0.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -2418,14 +2426,15 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);

@@ -131,24 +131,24 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    vorname = text;
+                    vorname = _text;
                     _set_vorname = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    familienname = text;
+                    familienname = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -159,24 +159,24 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    titelVorgestellt = text;
+                    titelVorgestellt = _text;
                     _set_titelVorgestellt = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    titelNachgestellt = text;
+                    titelNachgestellt = _text;
                     _set_titelNachgestellt = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -200,9 +200,9 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 {
                     throw new XBLengthVioException(vorname.Length);
                 }
-                String text = vorname;
+                String _text = vorname;
                 encoder.encodeStartElement("Vorname", _AllgemeineDORTAREXUebermittlungTypen.NS_URI, _AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -211,9 +211,9 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 {
                     throw new XBLengthVioException(familienname.Length);
                 }
-                String text = familienname;
+                String _text = familienname;
                 encoder.encodeStartElement("Familienname", _AllgemeineDORTAREXUebermittlungTypen.NS_URI, _AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_titelVorgestellt)
@@ -223,9 +223,9 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 {
                     throw new XBLengthVioException(titelVorgestellt.Length);
                 }
-                String text = titelVorgestellt;
+                String _text = titelVorgestellt;
                 encoder.encodeStartElement("TitelVorgestellt", _AllgemeineDORTAREXUebermittlungTypen.NS_URI, _AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_titelNachgestellt)
@@ -235,9 +235,9 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 {
                     throw new XBLengthVioException(titelNachgestellt.Length);
                 }
-                String text = titelNachgestellt;
+                String _text = titelNachgestellt;
                 encoder.encodeStartElement("TitelNachgestellt", _AllgemeineDORTAREXUebermittlungTypen.NS_URI, _AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -245,14 +245,15 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -347,14 +348,15 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -467,20 +469,20 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 3 || text.Length > 3)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 3 || _text.Length > 3)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    iSOCode3 = text;
+                    iSOCode3 = _text;
                     _whichField = Choice.iSOCode3;
                     XMLStreamHelper.moveToContentElement(reader);
                 }
                 else if (XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    status = StatusStaat.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    status = StatusStaat.decode(_text, xbContext);
                     _whichField = Choice.status;
                     XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -509,19 +511,19 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                     {
                         throw new XBLengthVioException(iSOCode3.Length);
                     }
-                    String text = iSOCode3;
+                    String _text = iSOCode3;
                     encoder.encodeStartElement("ISOCode3", _AllgemeineDORTAREXUebermittlungTypen.NS_URI, _AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
                     if (encodingRoot) { xbContext.encodeSchemaLocationAttrs(encoder); }
-                    encoder.encodeChars(text);
+                    encoder.encodeChars(_text);
                     encoder.encodeEndElement();
                     break;
                 }
                 case Choice.status:
                 {
-                    String text = StatusStaat.encode(status, xbContext);
+                    String _text = StatusStaat.encode(status, xbContext);
                     encoder.encodeStartElement("Status", _AllgemeineDORTAREXUebermittlungTypen.NS_URI, _AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
                     if (encodingRoot) { xbContext.encodeSchemaLocationAttrs(encoder); }
-                    encoder.encodeChars(text);
+                    encoder.encodeChars(_text);
                     encoder.encodeEndElement();
                     break;
                 }
@@ -633,12 +635,12 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    bezeichnung = text;
+                    bezeichnung = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -649,8 +651,8 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    wert = text;
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    wert = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -677,16 +679,16 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                 {
                     throw new XBLengthVioException(bezeichnung.Length);
                 }
-                String text = bezeichnung;
+                String _text = bezeichnung;
                 encoder.encodeStartElement("Bezeichnung", _AllgemeineDORTAREXUebermittlungTypen.NS_URI, _AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
                 if (wert == null) { throw new XBException("field wert not set"); }
-                String text = wert;
+                String _text = wert;
                 encoder.encodeStartElement("Wert", _AllgemeineDORTAREXUebermittlungTypen.NS_URI, _AllgemeineDORTAREXUebermittlungTypen.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -694,14 +696,15 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);

@@ -161,16 +161,16 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    postleitzahl = PostAdressePostleitzahlNameTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    postleitzahl = PostAdressePostleitzahlNameTyp.decode(_text, xbContext);
                     _set_postleitzahl = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    ortschaft = PostAdresseOrtschaftTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    ortschaft = PostAdresseOrtschaftTyp.decode(_text, xbContext);
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -181,20 +181,20 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    strasseNummer = PostadresseStrasseNummerTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    strasseNummer = PostadresseStrasseNummerTyp.decode(_text, xbContext);
                     _set_strasseNummer = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 255)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 255)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    anmerkung = text;
+                    anmerkung = _text;
                     _set_anmerkung = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -220,23 +220,23 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
             }
             if (_set_postleitzahl)
             {
-                String text = PostAdressePostleitzahlNameTyp.encode(postleitzahl, xbContext);
+                String _text = PostAdressePostleitzahlNameTyp.encode(postleitzahl, xbContext);
                 encoder.encodeStartElement("Postleitzahl", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (ortschaft == null) { throw new XBException("field ortschaft not set"); }
             {
-                String text = PostAdresseOrtschaftTyp.encode(ortschaft, xbContext);
+                String _text = PostAdresseOrtschaftTyp.encode(ortschaft, xbContext);
                 encoder.encodeStartElement("Ortschaft", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_strasseNummer)
             {
-                String text = PostadresseStrasseNummerTyp.encode(strasseNummer, xbContext);
+                String _text = PostadresseStrasseNummerTyp.encode(strasseNummer, xbContext);
                 encoder.encodeStartElement("StrasseNummer", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_anmerkung)
@@ -246,9 +246,9 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 {
                     throw new XBLengthVioException(anmerkung.Length);
                 }
-                String text = anmerkung;
+                String _text = anmerkung;
                 encoder.encodeStartElement("Anmerkung", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -256,14 +256,15 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -330,12 +331,12 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 255)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 255)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    adresse = text;
+                    adresse = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -363,9 +364,9 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 {
                     throw new XBLengthVioException(adresse.Length);
                 }
-                String text = adresse;
+                String _text = adresse;
                 encoder.encodeStartElement("Adresse", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -373,14 +374,15 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -447,12 +449,12 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    formatierteNummer = text;
+                    formatierteNummer = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -479,9 +481,9 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 {
                     throw new XBLengthVioException(formatierteNummer.Length);
                 }
-                String text = formatierteNummer;
+                String _text = formatierteNummer;
                 encoder.encodeStartElement("FormatierteNummer", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -489,14 +491,15 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -635,12 +638,12 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    vorname = text;
+                    vorname = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -651,12 +654,12 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    familienname = text;
+                    familienname = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -667,24 +670,24 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    titel_vor = text;
+                    titel_vor = _text;
                     _set_titel_vor = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    titel_nach = text;
+                    titel_nach = _text;
                     _set_titel_nach = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -707,9 +710,9 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 {
                     throw new XBLengthVioException(vorname.Length);
                 }
-                String text = vorname;
+                String _text = vorname;
                 encoder.encodeStartElement("Vorname", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -718,9 +721,9 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 {
                     throw new XBLengthVioException(familienname.Length);
                 }
-                String text = familienname;
+                String _text = familienname;
                 encoder.encodeStartElement("Familienname", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_titel_vor)
@@ -730,9 +733,9 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 {
                     throw new XBLengthVioException(titel_vor.Length);
                 }
-                String text = titel_vor;
+                String _text = titel_vor;
                 encoder.encodeStartElement("Titel_vor", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_titel_nach)
@@ -742,9 +745,9 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 {
                     throw new XBLengthVioException(titel_nach.Length);
                 }
-                String text = titel_nach;
+                String _text = titel_nach;
                 encoder.encodeStartElement("Titel_nach", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -752,14 +755,15 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -857,14 +861,15 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -931,12 +936,12 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 255)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 255)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    name = text;
+                    name = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -963,9 +968,9 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
                 {
                     throw new XBLengthVioException(name.Length);
                 }
-                String text = name;
+                String _text = name;
                 encoder.encodeStartElement("Name", _Typen_Sta.NS_URI, _Typen_Sta.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -973,14 +978,15 @@ namespace Talravo.Dortarex.Sta.V1.Typen_Sta
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);

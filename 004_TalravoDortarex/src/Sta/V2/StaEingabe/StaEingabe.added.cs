@@ -161,16 +161,16 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    postleitzahl = PostAdressePostleitzahlNameTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    postleitzahl = PostAdressePostleitzahlNameTyp.decode(_text, xbContext);
                     _set_postleitzahl = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    ortschaft = PostAdresseOrtschaftTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    ortschaft = PostAdresseOrtschaftTyp.decode(_text, xbContext);
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -181,16 +181,16 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    strasseNummer = PostadresseStrasseNummerTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    strasseNummer = PostadresseStrasseNummerTyp.decode(_text, xbContext);
                     _set_strasseNummer = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    anmerkung = PostadresseAnmerkungTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    anmerkung = PostadresseAnmerkungTyp.decode(_text, xbContext);
                     _set_anmerkung = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -215,30 +215,30 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
             }
             if (_set_postleitzahl)
             {
-                String text = PostAdressePostleitzahlNameTyp.encode(postleitzahl, xbContext);
+                String _text = PostAdressePostleitzahlNameTyp.encode(postleitzahl, xbContext);
                 encoder.encodeStartElement("Postleitzahl", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (ortschaft == null) { throw new XBException("field ortschaft not set"); }
             {
-                String text = PostAdresseOrtschaftTyp.encode(ortschaft, xbContext);
+                String _text = PostAdresseOrtschaftTyp.encode(ortschaft, xbContext);
                 encoder.encodeStartElement("Ortschaft", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_strasseNummer)
             {
-                String text = PostadresseStrasseNummerTyp.encode(strasseNummer, xbContext);
+                String _text = PostadresseStrasseNummerTyp.encode(strasseNummer, xbContext);
                 encoder.encodeStartElement("StrasseNummer", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_anmerkung)
             {
-                String text = PostadresseAnmerkungTyp.encode(anmerkung, xbContext);
+                String _text = PostadresseAnmerkungTyp.encode(anmerkung, xbContext);
                 encoder.encodeStartElement("Anmerkung", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -246,14 +246,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -320,12 +321,12 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 255)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 255)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    adresse = text;
+                    adresse = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -352,9 +353,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(adresse.Length);
                 }
-                String text = adresse;
+                String _text = adresse;
                 encoder.encodeStartElement("Adresse", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -362,14 +363,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -450,12 +452,12 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 20)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 20)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    typ = text;
+                    typ = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -494,9 +496,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(typ.Length);
                 }
-                String text = typ;
+                String _text = typ;
                 encoder.encodeStartElement("Typ", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (nummer == null) { throw new XBException("field nummer not set"); }
@@ -508,14 +510,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -582,12 +585,12 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    formatierteNummer = text;
+                    formatierteNummer = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -614,9 +617,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(formatierteNummer.Length);
                 }
-                String text = formatierteNummer;
+                String _text = formatierteNummer;
                 encoder.encodeStartElement("FormatierteNummer", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -624,14 +627,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -770,12 +774,12 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    vorname = text;
+                    vorname = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -786,12 +790,12 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 100)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 100)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    familienname = text;
+                    familienname = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -802,24 +806,24 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    titel_vor = text;
+                    titel_vor = _text;
                     _set_titel_vor = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    titel_nach = text;
+                    titel_nach = _text;
                     _set_titel_nach = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -842,9 +846,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(vorname.Length);
                 }
-                String text = vorname;
+                String _text = vorname;
                 encoder.encodeStartElement("Vorname", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             {
@@ -853,9 +857,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(familienname.Length);
                 }
-                String text = familienname;
+                String _text = familienname;
                 encoder.encodeStartElement("Familienname", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_titel_vor)
@@ -865,9 +869,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(titel_vor.Length);
                 }
-                String text = titel_vor;
+                String _text = titel_vor;
                 encoder.encodeStartElement("Titel_vor", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_titel_nach)
@@ -877,9 +881,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(titel_nach.Length);
                 }
-                String text = titel_nach;
+                String _text = titel_nach;
                 encoder.encodeStartElement("Titel_nach", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -887,14 +891,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -992,14 +997,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1066,12 +1072,12 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 255)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 255)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    name = text;
+                    name = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -1098,9 +1104,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(name.Length);
                 }
-                String text = name;
+                String _text = name;
                 encoder.encodeStartElement("Name", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1108,14 +1114,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1406,14 +1413,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1509,12 +1517,12 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 34)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 34)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    iBAN = text;
+                    iBAN = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -1525,12 +1533,12 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 11)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 11)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    bIC = text;
+                    bIC = _text;
                     _set_bIC = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1553,9 +1561,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(iBAN.Length);
                 }
-                String text = iBAN;
+                String _text = iBAN;
                 encoder.encodeStartElement("IBAN", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_bIC)
@@ -1565,9 +1573,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     throw new XBLengthVioException(bIC.Length);
                 }
-                String text = bIC;
+                String _text = bIC;
                 encoder.encodeStartElement("BIC", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1575,14 +1583,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1694,8 +1703,8 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 while (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    String item = Talravo.Dortarex.Sta.V2.StaEingabe.P.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    String item = Talravo.Dortarex.Sta.V2.StaEingabe.P.decode(_text, xbContext);
                     p.Add(item);
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1714,9 +1723,9 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             foreach (String item in p)
             {
-                String text = Talravo.Dortarex.Sta.V2.StaEingabe.P.encode(item, xbContext);
+                String _text = Talravo.Dortarex.Sta.V2.StaEingabe.P.encode(item, xbContext);
                 encoder.encodeStartElement("P", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1724,14 +1733,15 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);

@@ -45,14 +45,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -236,16 +237,16 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    postleitzahl = PostAdressePostleitzahlNameTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    postleitzahl = PostAdressePostleitzahlNameTyp.decode(_text, xbContext);
                     _set_postleitzahl = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[2], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    ortschaft = PostAdresseOrtschaftTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    ortschaft = PostAdresseOrtschaftTyp.decode(_text, xbContext);
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -256,16 +257,16 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[3], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    strasseNummer = PostadresseStrasseNummerTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    strasseNummer = PostadresseStrasseNummerTyp.decode(_text, xbContext);
                     _set_strasseNummer = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    anmerkung = PostadresseAnmerkungTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    anmerkung = PostadresseAnmerkungTyp.decode(_text, xbContext);
                     _set_anmerkung = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -291,30 +292,30 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
             }
             if (_set_postleitzahl)
             {
-                String text = PostAdressePostleitzahlNameTyp.encode(postleitzahl, xbContext);
+                String _text = PostAdressePostleitzahlNameTyp.encode(postleitzahl, xbContext);
                 encoder.encodeStartElement("Postleitzahl", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (ortschaft == null) { throw new XBException("field ortschaft not set"); }
             {
-                String text = PostAdresseOrtschaftTyp.encode(ortschaft, xbContext);
+                String _text = PostAdresseOrtschaftTyp.encode(ortschaft, xbContext);
                 encoder.encodeStartElement("Ortschaft", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_strasseNummer)
             {
-                String text = PostadresseStrasseNummerTyp.encode(strasseNummer, xbContext);
+                String _text = PostadresseStrasseNummerTyp.encode(strasseNummer, xbContext);
                 encoder.encodeStartElement("StrasseNummer", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_anmerkung)
             {
-                String text = PostadresseAnmerkungTyp.encode(anmerkung, xbContext);
+                String _text = PostadresseAnmerkungTyp.encode(anmerkung, xbContext);
                 encoder.encodeStartElement("Anmerkung", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -322,14 +323,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -396,12 +398,12 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 255)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 255)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    adresse = text;
+                    adresse = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -429,9 +431,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 {
                     throw new XBLengthVioException(adresse.Length);
                 }
-                String text = adresse;
+                String _text = adresse;
                 encoder.encodeStartElement("Adresse", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -439,14 +441,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -527,12 +530,12 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 20)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 20)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    typ = text;
+                    typ = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -572,9 +575,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 {
                     throw new XBLengthVioException(typ.Length);
                 }
-                String text = typ;
+                String _text = typ;
                 encoder.encodeStartElement("Typ", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (nummer == null) { throw new XBException("field nummer not set"); }
@@ -586,14 +589,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -660,12 +664,12 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 50)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 50)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    formatierteNummer = text;
+                    formatierteNummer = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -692,9 +696,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 {
                     throw new XBLengthVioException(formatierteNummer.Length);
                 }
-                String text = formatierteNummer;
+                String _text = formatierteNummer;
                 encoder.encodeStartElement("FormatierteNummer", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -702,14 +706,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -861,14 +866,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -964,12 +970,12 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 34)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 34)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    iBAN = text;
+                    iBAN = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -980,12 +986,12 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 11)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 11)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    bIC = text;
+                    bIC = _text;
                     _set_bIC = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1008,9 +1014,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 {
                     throw new XBLengthVioException(iBAN.Length);
                 }
-                String text = iBAN;
+                String _text = iBAN;
                 encoder.encodeStartElement("IBAN", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (_set_bIC)
@@ -1020,9 +1026,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 {
                     throw new XBLengthVioException(bIC.Length);
                 }
-                String text = bIC;
+                String _text = bIC;
                 encoder.encodeStartElement("BIC", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1030,14 +1036,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1149,8 +1156,8 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 while (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    String item = Talravo.Dortarex.Sta.V4.StaEingabe.P.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    String item = Talravo.Dortarex.Sta.V4.StaEingabe.P.decode(_text, xbContext);
                     p.Add(item);
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1169,9 +1176,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             foreach (String item in p)
             {
-                String text = Talravo.Dortarex.Sta.V4.StaEingabe.P.encode(item, xbContext);
+                String _text = Talravo.Dortarex.Sta.V4.StaEingabe.P.encode(item, xbContext);
                 encoder.encodeStartElement("P", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1179,14 +1186,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1253,12 +1261,12 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (text.Length < 1 || text.Length > 255)
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    if (_text.Length < 1 || _text.Length > 255)
                     {
-                        throw new XBLengthVioException(text.Length);
+                        throw new XBLengthVioException(_text.Length);
                     }
-                    name = text;
+                    name = _text;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
                 else
@@ -1286,9 +1294,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 {
                     throw new XBLengthVioException(name.Length);
                 }
-                String text = name;
+                String _text = name;
                 encoder.encodeStartElement("Name", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1296,14 +1304,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);
@@ -1476,8 +1485,8 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    anschriftcode = Talravo.Dortarex.Sta.V4.StaEingabe.Anschriftcode.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    anschriftcode = Talravo.Dortarex.Sta.V4.StaEingabe.Anschriftcode.decode(_text, xbContext);
                     _set_anschriftcode = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1503,8 +1512,8 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[4], reader.NamespaceURI, reader.LocalName))
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
-                    String text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    einbringerZeichen = EinbringerZeichenTyp.decode(text, xbContext);
+                    String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
+                    einbringerZeichen = EinbringerZeichenTyp.decode(_text, xbContext);
                     _set_einbringerZeichen = true;
                     hasNext = XMLStreamHelper.moveToContentElement(reader);
                 }
@@ -1525,9 +1534,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
             personendatenSG.encode(encoder, xbContext, false);
             if (_set_anschriftcode)
             {
-                String text = Talravo.Dortarex.Sta.V4.StaEingabe.Anschriftcode.encode(anschriftcode, xbContext);
+                String _text = Talravo.Dortarex.Sta.V4.StaEingabe.Anschriftcode.encode(anschriftcode, xbContext);
                 encoder.encodeStartElement("Anschriftcode", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
             if (adressen == null) { throw new XBException("field adressen not set"); }
@@ -1542,9 +1551,9 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
             }
             if (_set_einbringerZeichen)
             {
-                String text = EinbringerZeichenTyp.encode(einbringerZeichen, xbContext);
+                String _text = EinbringerZeichenTyp.encode(einbringerZeichen, xbContext);
                 encoder.encodeStartElement("EinbringerZeichen", _StaEingabe.NS_URI, _StaEingabe.NS_PREFIX);
-                encoder.encodeChars(text);
+                encoder.encodeChars(_text);
                 encoder.encodeEndElement();
             }
         }
@@ -1552,14 +1561,15 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         {
             base.decodeNamespaces(reader);
             elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+            bool[] _attrPresenceFlags = new bool[0];
             for (bool hasMoreAttr = reader.MoveToFirstAttribute(); hasMoreAttr; hasMoreAttr = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI.CompareTo("http://www.w3.org/2001/XMLSchema-instance") != 0 && reader.NamespaceURI.CompareTo("http://www.w3.org/2000/xmlns/") != 0)
                 {
-                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, null, xbContext);
+                    decodeAttr(reader.LocalName, reader.NamespaceURI, reader.Prefix, reader.Value, _attrPresenceFlags, xbContext);
                 }
             }
-            validateAttrs(null);
+            validateAttrs(_attrPresenceFlags);
             if (isNilled)
             {
                 XMLStreamHelper.assertEmptyElement(reader);

@@ -1,5 +1,6 @@
 using System;
 using com.objsys.xbinder.runtime;
+using Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14;
 using System.Xml;
 namespace Talravo.Dortarex.Xml.VU.Rev2.anAnwalt_DORTAREX_V14
 {
