@@ -1,11 +1,6 @@
 using Talravo.Dortarex.GH.V2.Ausgang_GH_V1_2;
 using com.objsys.xbinder.runtime;
 using Talravo.Dortarex.GH.V2.Typen_GH_V1_2;
-using Talravo.Dortarex.GH.V2.GH_V2_Eingang;
-using Talravo.Dortarex.GH.V2.Aktenstueck_GH_V1_2;
-using Talravo.Dortarex.GH.V2.VF_GH_V2_Eingang;
-using Talravo.Dortarex.GH.V2.VF_GH_V2_Ausgang;
-using Talravo.Dortarex.GH.V2.Verfahrensanordnung_GH_V1_2;
 using System.Xml;
 using System;
 

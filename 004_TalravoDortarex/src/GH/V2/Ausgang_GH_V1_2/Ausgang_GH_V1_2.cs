@@ -1,5 +1,4 @@
 using Talravo.Dortarex.GH.V2.Typen_GH_V1_2;
-using Talravo.Dortarex.GH.V2.AnhangInfo_V1_2;
 using Talravo.Dortarex.GH.V2.Ausgang_GH_V1_2;
 namespace Talravo.Dortarex.GH.V2.Ausgang_GH_V1_2 {
   /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using com.objsys.xbinder.runtime;
-using Talravo.Dortarex.GH.V3.Elemente_GH_V1_2;
 using Talravo.Dortarex.GH.V3.Typen_GH_V1_2;
 
 namespace Talravo.Dortarex.GH.V3.Eingang_GH_V1_2
