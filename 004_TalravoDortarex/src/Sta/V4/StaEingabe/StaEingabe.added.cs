@@ -1347,25 +1347,25 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
     {
         public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("ns://staeingabe.justiz.gv.at/StaEingabe/V1_3", "EinbringerTyp");
         protected static object[] particleInfo = new object[] { null, new XBQualifiedName(_StaEingabe.NS_URI, "Anschriftcode"), new XBQualifiedName(_StaEingabe.NS_URI, "Adressen"), new XBQualifiedName(_StaEingabe.NS_URI, "Bankverbindung"), new XBQualifiedName(_StaEingabe.NS_URI, "EinbringerZeichen") };
-        protected _PersonendatenSG personendatenSG;
+        protected _PersonendatenSG personendaten;
         protected String anschriftcode;
         protected bool _set_anschriftcode;
         protected AdressenTyp adressen;
         protected BankverbindungTyp bankverbindung;
         protected String einbringerZeichen;
         protected bool _set_einbringerZeichen;
-        public _PersonendatenSG get_PersonendatenSG()
+        public _PersonendatenSG getPersonendaten()
         {
-            return personendatenSG;
+            return personendaten;
         }
-        public void set_PersonendatenSG(_PersonendatenSG value)
+        public void setPersonendaten(_PersonendatenSG value)
         {
-            personendatenSG = value;
+            personendaten = value;
         }
-        public _PersonendatenSG _PersonendatenSG
+        public _PersonendatenSG Personendaten
         {
-            get { return personendatenSG; }
-            set { personendatenSG = value; }
+            get { return personendaten; }
+            set { personendaten = value; }
         }
         public String getAnschriftcode()
         {
@@ -1473,14 +1473,14 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
                 bool hasNext = !elementEmpty && XMLStreamHelper.moveToContentElement(reader);
                 if (hasNext && _PersonendatenSG.acceptsElem(reader.NamespaceURI, reader.LocalName))
                 {
-                    personendatenSG = new _PersonendatenSG();
-                    personendatenSG.decode(reader, xbContext);
+                    personendaten = new _PersonendatenSG();
+                    personendaten.decode(reader, xbContext);
                     hasNext = !XMLStreamHelper.isEndContent(reader);
                 }
                 else
                 {
                     if (hasNext) { throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName); }
-                    throw new XBOccurrencesException(0, "personendatenSG");
+                    throw new XBOccurrencesException(0, "personendaten");
                 }
                 if (hasNext && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[1], reader.NamespaceURI, reader.LocalName))
                 {
@@ -1530,8 +1530,8 @@ namespace Talravo.Dortarex.Sta.V4.StaEingabe
         }
         protected override void encodeContent(XBXmlEncoder encoder, XBContext xbContext)
         {
-            if (personendatenSG == null) { throw new XBException("field personendatenSG not set"); }
-            personendatenSG.encode(encoder, xbContext, false);
+            if (personendaten == null) { throw new XBException("field personendaten not set"); }
+            personendaten.encode(encoder, xbContext, false);
             if (_set_anschriftcode)
             {
                 String _text = Talravo.Dortarex.Sta.V4.StaEingabe.Anschriftcode.encode(anschriftcode, xbContext);
