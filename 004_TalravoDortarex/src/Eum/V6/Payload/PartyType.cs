@@ -1,1024 +1,1068 @@
 // XBinder-generated class of the schema type PartyType (http://paymentorder.justice.eu/Payload/V2_0);
-// absent in this version, taken over from Eum.V5.Payload.
+// absent in this version, taken over from Eum.V7.Payload; the V6 callers (EPORev6Hin, EPORev6Rueck)
+// also set and read the required Type code after Title, as Eum.V5.Payload.PartyType has it.
 using System;
-using System.Xml;
-using System.Collections.Generic;
 using com.objsys.xbinder.runtime;
 
 namespace Talravo.Dortarex.Eum.V6.Payload
 {
-    /// <summary>
-    /// Binds the party element of the payment order payload. Address, PartyRole, Name and Type are
-    /// required, and the id attribute is required. Every other child is optional. Children must appear
-    /// in the order of particleInfo, and decoding rejects any element out of that order.
-    /// </summary>
-    public class PartyType : XBComplexType {
-
-      /**
-       * The XML qualified name: http://paymentorder.justice.eu/Payload/V1_0:PartyType
-       */
-      public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName
-        ("http://paymentorder.justice.eu/Payload/V2_0", "PartyType");
-
-      protected string id;
-      /// <summary>
-      /// True when the element was written without an end tag. decodeContent then skips reading
-      /// children, so the required-field checks fail instead of the reader running past the element.
-      /// </summary>
-      protected bool elementEmpty;
-      /// <summary>
-      /// adres van de partij
-      /// </summary>
-      protected IList<AddressType> address;
-
-      /// <summary>
-      /// representative informatie van de partij
-      /// </summary>
-      protected IList<RelationType> asRepresentative;
-      /// <summary>
-      /// communicatiemiddelen (telefoon, email etc.) van de partij
-      /// </summary>
-      protected IList<CommunicationType> communication;
-      /// <summary>
-      /// voornaam van de partij
-      /// </summary>
-      protected string firstName;
-      /// <summary>
-      /// Optional strings carry a separate flag because null cannot mark absence here. A field set to
-      /// null still counts as set and is still encoded.
-      /// </summary>
-      protected bool _set_firstName = false;
-      /// <summary>
-      /// referentie ID van de partij
-      /// </summary>
-      protected string identifier;
-      protected bool _set_identifier = false;
-      /// <summary>
-      /// achternaam of bedrijfsnaam van de partij
-      /// </summary>
-      protected string name;
-      /// <summary>
-      /// anders informatie van de partij
-      /// </summary>
-      protected string other;
-      protected bool _set_other = false;
-      /// <summary>
-      /// de rol(len) die de partij bekleedt
-      /// </summary>
-      protected IList<RoleType> partyRole;
-
-      /// <summary>
-      /// beroepsinformatie van de partij
-      /// </summary>
-      protected string profession;
-      protected bool _set_profession = false;
-      /// <summary>
-      /// referentieInformatie van de partij
-      /// </summary>
-      protected string referenceNumber;
-      protected bool _set_referenceNumber = false;
-      /// <summary>
-      /// aanhef van de partij
-      /// </summary>
-      protected SalutationCatalogType salutation;
-
-      /// <summary>
-      /// title of degree van de partij
-      /// </summary>
-      protected string title;
-      protected bool _set_title = false;
-
-      /// <summary>
-      /// type partij (mens/organisatie)
-      /// </summary>
-      protected TypeCatalogType type;
-
-      /// <summary>
-      /// The id attribute has no presence flag. Encoding always writes it, even when it is null, so
-      /// callers must set it before encoding.
-      /// </summary>
-      public string getId() {
-        return id;
-      }
-      public void setId(string value) {
-        this.id = value;
-      }
-      public string Id {
-        get {
-          return this.id;
-        }
-        set {
-          this.id = value;
-        }
-      }
-
-
-      /// <summary>
-      /// Calling this getter creates an empty list, which makes isSetAddress true. Encoding still fails
-      /// unless at least one address is added.
-      /// </summary>
-      public IList<AddressType> getAddress() {
-        if (this.address == null)
-          this.address = new List<AddressType>();
-        return this.address;
-      }
-      public bool isSetAddress() {
-        return (this.address != null);
-      }
-      public void unsetAddress() {
-        this.address = null;
-      }
-      public IList<AddressType> Address {
-        get {
-          if (this.address == null)
-            this.address = new List<AddressType>();
-          return this.address;
-        }
-      }
-
-      public IList<RelationType> getAsRepresentative() {
-        if (this.asRepresentative == null)
-          this.asRepresentative = new List<RelationType>();
-        return this.asRepresentative;
-      }
-      public bool isSetAsRepresentative() {
-        return (this.asRepresentative != null);
-      }
-      public void unsetAsRepresentative() {
-        this.asRepresentative = null;
-      }
-      public IList<RelationType> AsRepresentative {
-        get {
-          if (this.asRepresentative == null)
-            this.asRepresentative = new List<RelationType>();
-          return this.asRepresentative;
-        }
-      }
-
-      public IList<CommunicationType> getCommunication() {
-        if (this.communication == null)
-          this.communication = new List<CommunicationType>();
-        return this.communication;
-      }
-      public bool isSetCommunication() {
-        return (this.communication != null);
-      }
-      public void unsetCommunication() {
-        this.communication = null;
-      }
-      public IList<CommunicationType> Communication {
-        get {
-          if (this.communication == null)
-            this.communication = new List<CommunicationType>();
-          return this.communication;
-        }
-      }
-
-      public string getFirstName() {
-        if (!_set_firstName)
-          throw new XBException("field firstName not set");
-        return firstName;
-      }
-      public bool isSetFirstName() {
-        return this._set_firstName;
-      }
-      public void setFirstName(string value) {
-        this.firstName = value;
-        this._set_firstName = true;
-      }
-      /// <summary>
-      /// This overload takes no value and clears the presence flag, so it acts as an unset. The stored
-      /// string is left in place but is no longer encoded.
-      /// </summary>
-      public void setFirstName() {
-        this._set_firstName = false;
-      }
-      public string FirstName {
-        get {
-          if (!_set_firstName)
-            throw new XBException("field firstName not set");
-          return this.firstName;
-        }
-        set {
-          this.firstName = value;
-          this._set_firstName = true;
-        }
-      }
-
-      public string getIdentifier() {
-        if (!_set_identifier)
-          throw new XBException("field identifier not set");
-        return identifier;
-      }
-      public bool isSetIdentifier() {
-        return this._set_identifier;
-      }
-      public void setIdentifier(string value) {
-        this.identifier = value;
-        this._set_identifier = true;
-      }
-      public void setIdentifier() {
-        this._set_identifier = false;
-      }
-      public string Identifier {
-        get {
-          if (!_set_identifier)
-            throw new XBException("field identifier not set");
-          return this.identifier;
-        }
-        set {
-          this.identifier = value;
-          this._set_identifier = true;
-        }
-      }
-
-      /// <summary>
-      /// Name has no presence flag. Encoding always writes it, so an unset name is passed as null to
-      /// the string encoder.
-      /// </summary>
-      public string getName() {
-        return name;
-      }
-      public void setName(string value) {
-        this.name = value;
-      }
-      public string Name {
-        get {
-          return this.name;
-        }
-        set {
-          this.name = value;
-        }
-      }
-
-      public string getOther() {
-        if (!_set_other)
-          throw new XBException("field other not set");
-        return other;
-      }
-      public bool isSetOther() {
-        return this._set_other;
-      }
-      public void setOther(string value) {
-        this.other = value;
-        this._set_other = true;
-      }
-      public void setOther() {
-        this._set_other = false;
-      }
-      public string Other {
-        get {
-          if (!_set_other)
-            throw new XBException("field other not set");
-          return this.other;
-        }
-        set {
-          this.other = value;
-          this._set_other = true;
-        }
-      }
-
-      /// <summary>
-      /// Like Address, PartyRole needs at least one entry. An empty list makes isSetPartyRole true but
-      /// fails in encodeContent.
-      /// </summary>
-      public IList<RoleType> getPartyRole() {
-        if (this.partyRole == null)
-          this.partyRole = new List<RoleType>();
-        return this.partyRole;
-      }
-      public bool isSetPartyRole() {
-        return (this.partyRole != null);
-      }
-      public void unsetPartyRole() {
-        this.partyRole = null;
-      }
-      public IList<RoleType> PartyRole {
-        get {
-          if (this.partyRole == null)
-            this.partyRole = new List<RoleType>();
-          return this.partyRole;
-        }
-      }
-
-      public string getProfession() {
-        if (!_set_profession)
-          throw new XBException("field profession not set");
-        return profession;
-      }
-      public bool isSetProfession() {
-        return this._set_profession;
-      }
-      public void setProfession(string value) {
-        this.profession = value;
-        this._set_profession = true;
-      }
-      public void setProfession() {
-        this._set_profession = false;
-      }
-      public string Profession {
-        get {
-          if (!_set_profession)
-            throw new XBException("field profession not set");
-          return this.profession;
-        }
-        set {
-          this.profession = value;
-          this._set_profession = true;
-        }
-      }
-
-      public string getReferenceNumber() {
-        if (!_set_referenceNumber)
-          throw new XBException("field referenceNumber not set");
-        return referenceNumber;
-      }
-      public bool isSetReferenceNumber() {
-        return this._set_referenceNumber;
-      }
-      public void setReferenceNumber(string value) {
-        this.referenceNumber = value;
-        this._set_referenceNumber = true;
-      }
-      public void setReferenceNumber() {
-        this._set_referenceNumber = false;
-      }
-      public string ReferenceNumber {
-        get {
-          if (!_set_referenceNumber)
-            throw new XBException("field referenceNumber not set");
-          return this.referenceNumber;
-        }
-        set {
-          this.referenceNumber = value;
-          this._set_referenceNumber = true;
-        }
-      }
-
-      /// <summary>
-      /// Salutation and Type use null as "not set", so assigning null unsets them.
-      /// </summary>
-      public SalutationCatalogType getSalutation() {
-        if (salutation == null)
-          throw new XBException("field salutation not set");
-        return salutation;
-      }
-      public bool isSetSalutation() {
-        return (this.salutation != null);
-      }
-      public void setSalutation(SalutationCatalogType value) {
-        this.salutation = value;
-      }
-      public SalutationCatalogType Salutation {
-        get {
-          if (salutation == null)
-            throw new XBException("field salutation not set");
-          return this.salutation;
-        }
-        set {
-          this.salutation = value;
-        }
-      }
-
-      public string getTitle() {
-        if (!_set_title)
-          throw new XBException("field title not set");
-        return title;
-      }
-      public bool isSetTitle() {
-        return this._set_title;
-      }
-      public void setTitle(string value) {
-        this.title = value;
-        this._set_title = true;
-      }
-      public void setTitle() {
-        this._set_title = false;
-      }
-      public string Title {
-        get {
-          if (!_set_title)
-            throw new XBException("field title not set");
-          return this.title;
-        }
-        set {
-          this.title = value;
-          this._set_title = true;
-        }
-      }
-
-      public TypeCatalogType getType() {
-        if (type == null)
-          throw new XBException("field type not set");
-        return type;
-      }
-      public bool isSetType() {
-        return (this.type != null);
-      }
-      public void setType(TypeCatalogType value) {
-        this.type = value;
-      }
-      public TypeCatalogType Type {
-        get {
-          if (type == null)
-            throw new XBException("field type not set");
-          return this.type;
-        }
-        set {
-          this.type = value;
-        }
-      }
-
-      /*
-       * Attribute manipulation 
-       */
-      protected virtual void validateAttrs (bool[]_attrPresenceFlags) {
-        // Slot 0 stands for the id attribute. A party without id is rejected after all attributes have
-        // been read.
-        if (!_attrPresenceFlags[0])
-          throw new XBValidationException ("missing attribute id");
-      }
-
-      protected virtual bool decodeAttr (
-        String name,
-        String ns,
-        String prefix,
-        String text,
-        bool[]_attrPresenceFlags,
-        XBContext xbContext) {
-
-        // Only an unqualified id attribute is matched. Other attributes return false and are ignored
-        // silently.
-        if (name.CompareTo ("id") == 0 &&
-            ns.CompareTo (XBQualifiedName.EMPTY_STRING) == 0) {
-          // The id value is whitespace-collapsed before it is stored, so for example "  a   b "
-          // becomes "a b".
-          text = XBSimpleType.whitespaceCollapse(text);
-          id = text;
-          _attrPresenceFlags[0] = true;
-          return true;
-        }
-
-        return false;
-      }
-
-      protected virtual void encodeAttrs (
-        XBXmlEncoder encoder,
-        XBContext xbContext) {
-
-        string encoded;
-
-        encoded = id;
-        encoder.encodeAttr("id", XBQualifiedName.EMPTY_STRING, 
-                           XBQualifiedName.EMPTY_STRING, encoded);
-      }
-
-      /*
-       * Content manipulation
-       */
-
-      protected static object[] particleInfo = {
-        /* 0: address */ new XBQualifiedName("", "Address"), 
-        /* 1: asRepresentative */ new XBQualifiedName("", "AsRepresentative"), 
-        /* 2: communication */ new XBQualifiedName("", "Communication"), 
-        /* 3: firstName */ new XBQualifiedName("", "FirstName"), 
-        /* 4: identifier */ new XBQualifiedName("", "Identifier"), 
-        /* 5: name */ new XBQualifiedName("", "Name"), 
-        /* 6: other */ new XBQualifiedName("", "Other"), 
-        /* 7: partyRole */ new XBQualifiedName("", "PartyRole"), 
-        /* 8: profession */ new XBQualifiedName("", "Profession"), 
-        /* 9: referenceNumber */ new XBQualifiedName("", "ReferenceNumber"), 
-        /* 10: salutation */ new XBQualifiedName("", "Salutation"), 
-        /* 11: title */ new XBQualifiedName("", "Title"), 
-        /* 12: type */ new XBQualifiedName("", "Type"), 
-      };
-
-      /// <summary>
-      /// Reads the children in schema order, and each step consumes at most its own run of elements.
-      /// The local variable result means "another start element is waiting". Once result is false, the
-      /// later optional fields are skipped and the required ones throw.
-      /// </summary>
-      protected virtual bool decodeContent (
-        XmlTextReader reader, 
-        XBContext xbContext,
-        bool decodeAllContent) {
-
-        try {
-          bool result;
-
-          /* If the decodeEmpty flag is set the element was empty and
-           * did not include an empty tag.  In this case all the fields
-           * will be absent and the moveToContentElement will fail.  So,
-           * the only thing we need to check here is that all minimum
-           * occurance constraints are satisfied
-           */
-          if (this.elementEmpty) {
-            result = false;
-          } else {
-            result = XMLStreamHelper.moveToContentElement(reader);
-          }
-
-          if (result) {
-            string elemName = null, elemNS = null;
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-
-      /* decode particle 0: Address */
-      int occur0 = 0;
-      // Decoding replaces any list that was set earlier, so calling decode again does not append to
-      // old content.
-      this.address = new List<AddressType> ();
-      if (result) {
-        for ( ;
-              XBQualifiedName.namesMatch
-                ((XBQualifiedName) particleInfo[0], elemNS, elemName);
-              elemName = reader.LocalName, elemNS = reader.NamespaceURI) {
-          AddressType element0_0_item = new AddressType ();
-          xbContext.decodeSchemaLocationAttrs (reader);
-          element0_0_item.decode (reader, xbContext, false, false);
-          this.address.Add (element0_0_item);
-          occur0 ++;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (!result)
-            break;
-        }
-      }
-
-      // With no Address and no further element, the error is a count error. With no Address but some
-      // other element present, it is reported as an unexpected element instead.
-      if (occur0 < 1 && !result)
-        throw new XBOccurrencesException
-                    (occur0, "address");
-      if (occur0 == 0)
-        if (result)
-          throw new XBUnexpectedElementException
-                      (elemNS, elemName);
-
-      /* decode particle 1: AsRepresentative */
-      int occur1 = 0;
-      this.asRepresentative = new List<RelationType> ();
-      if (result) {
-        for ( ;
-              XBQualifiedName.namesMatch
-                ((XBQualifiedName) particleInfo[1], elemNS, elemName);
-              elemName = reader.LocalName, elemNS = reader.NamespaceURI) {
-          RelationType element1_1_item = new RelationType ();
-          xbContext.decodeSchemaLocationAttrs (reader);
-          element1_1_item.decode (reader, xbContext, false, false);
-          this.asRepresentative.Add (element1_1_item);
-          occur1 ++;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (!result)
-            break;
-        }
-      }
-
-
-      /* decode particle 2: Communication */
-      int occur2 = 0;
-      this.communication = new List<CommunicationType> ();
-      if (result) {
-        for ( ;
-              XBQualifiedName.namesMatch
-                ((XBQualifiedName) particleInfo[2], elemNS, elemName);
-              elemName = reader.LocalName, elemNS = reader.NamespaceURI) {
-          CommunicationType element2_2_item = new CommunicationType ();
-          xbContext.decodeSchemaLocationAttrs (reader);
-          element2_2_item.decode (reader, xbContext, false, false);
-          this.communication.Add (element2_2_item);
-          occur2 ++;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (!result)
-            break;
-        }
-      }
-
-
-      /* decode particle 3: FirstName */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[3], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          // ReadString moves the reader past the text, so moveToContentElement has to be called before
-          // the next name check.
-          string element3_3 = reader.ReadString();
-          this.firstName = String_128_Value.decode
-                            (element3_3, xbContext);
-          _set_firstName = true;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (result) {
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-          }
-        }
-      }
-
-      /* decode particle 4: Identifier */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[4], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          string element4_4 = reader.ReadString();
-          this.identifier = String_128_Value.decode
-                            (element4_4, xbContext);
-          _set_identifier = true;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (result) {
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-          }
-        }
-      }
-
-      /* decode particle 5: Name */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[5], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          string element5_5 = reader.ReadString();
-          this.name = String_128_Value.decode
-                            (element5_5, xbContext);
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (result) {
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-          }
-        } else {
-          // Name is required. If another element stands in its place, for example Other right after
-          // Identifier, that element is reported instead of a count error.
-          if (result) /* read something, but wasn't Name */
-            throw new XBUnexpectedElementException (elemNS, elemName);
-          throw new XBOccurrencesException (0, "name");
-        }
-      } else {
-        throw new XBOccurrencesException (0, "name");
-      }
-
-      /* decode particle 6: Other */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[6], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          string element6_6 = reader.ReadString();
-          this.other = String_4096_Value.decode
-                            (element6_6, xbContext);
-          _set_other = true;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (result) {
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-          }
-        }
-      }
-
-      /* decode particle 7: PartyRole */
-      int occur7 = 0;
-      this.partyRole = new List<RoleType> ();
-      if (result) {
-        for ( ;
-              XBQualifiedName.namesMatch
-                ((XBQualifiedName) particleInfo[7], elemNS, elemName);
-              elemName = reader.LocalName, elemNS = reader.NamespaceURI) {
-          RoleType element7_7_item = new RoleType ();
-          xbContext.decodeSchemaLocationAttrs (reader);
-          element7_7_item.decode (reader, xbContext, false, false);
-          this.partyRole.Add (element7_7_item);
-          occur7 ++;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (!result)
-            break;
-        }
-      }
-
-      if (occur7 < 1 && !result)
-        throw new XBOccurrencesException
-                    (occur7, "partyRole");
-      // A present element that is not PartyRole means the required roles are missing or out of order.
-      if (occur7 == 0)
-        if (result)
-          throw new XBUnexpectedElementException
-                      (elemNS, elemName);
-
-      /* decode particle 8: Profession */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[8], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          string element8_8 = reader.ReadString();
-          this.profession = String_128_Value.decode
-                            (element8_8, xbContext);
-          _set_profession = true;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (result) {
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-          }
-        }
-      }
-
-      /* decode particle 9: ReferenceNumber */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[9], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          string element9_9 = reader.ReadString();
-          this.referenceNumber = String_128_Value.decode
-                            (element9_9, xbContext);
-          _set_referenceNumber = true;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (result) {
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-          }
-        }
-      }
-
-      /* decode particle 10: Salutation */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[10], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          string element10_10 = reader.ReadString();
-          // Catalog codes are whitespace-collapsed before lookup, unlike the free-text fields.
-          element10_10 = XBSimpleType.whitespaceCollapse(element10_10);
-          this.salutation = SalutationCatalogType.decode
-                            (element10_10, xbContext);
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (result) {
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-          }
-        }
-      }
-
-      /* decode particle 11: Title */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[11], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          string element11_11 = reader.ReadString();
-          this.title = String_128_Value_Alpha.decode
-                            (element11_11, xbContext);
-          _set_title = true;
-
-          result = XMLStreamHelper.moveToContentElement(reader);
-          if (result) {
-            elemName = reader.LocalName;
-            elemNS = reader.NamespaceURI;
-          }
-        }
-      }
-
-      /* decode particle 12: Type */
-      if (result) {
-        if (XBQualifiedName.namesMatch
-              ((XBQualifiedName) particleInfo[12], elemNS, elemName)) {
-          xbContext.decodeSchemaLocationAttrs (reader);
-          string element12_12 = reader.ReadString();
-          element12_12 = XBSimpleType.whitespaceCollapse(element12_12);
-          this.type = TypeCatalogType.decode
-                            (element12_12, xbContext);
-
-          // elemName is not updated after Type, because the only check left uses the reader directly.
-          result = XMLStreamHelper.moveToContentElement(reader);
-        } else {
-          if (result) /* read something, but wasn't Type */
-            throw new XBUnexpectedElementException (elemNS, elemName);
-          throw new XBOccurrencesException (0, "type");
-        }
-      } else {
-        throw new XBOccurrencesException (0, "type");
-      }
-
-          /* Next element should be end tag */
-          if (decodeAllContent) {
-             // When decodeAllContent is set, anything after Type is an error. The end tag of the party
-             // element is expected next.
-             if (result)
-                throw new XBUnexpectedElementException (reader.NamespaceURI,
-                   reader.LocalName);
-          }
-
-        } else 
-          throw new XBOccurrencesException(0);
-        return result;
-
-      } catch (XmlException e) {
-        throw new XBException (e.ToString(), e);
-      }
-      }
-
-      /// <summary>
-      /// Writes the children in the same fixed order decoding expects. Changing the order produces XML
-      /// that decodeContent rejects.
-      /// </summary>
-      protected virtual void encodeContent (
-        XBXmlEncoder encoder,
-        XBContext xbContext) {
-
-        string encoded;
-
-        // particle 0 : elt
-        if (this.address == null || this.address.Count < 1)
-          throw new XBOccurrencesException(this.address == null ? 0 : this.address.Count);
-
-        if (this.address != null) {
-          foreach (AddressType item in this.address) {
-          encoder.encodeStartElement
-             ("Address", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          item.encode (encoder, xbContext, null, false);
-          encoder.encodeEndElement ();
-          }
-        }
-
-        // particle 1 : elt
-        if (this.asRepresentative != null) {
-          foreach (RelationType item in this.asRepresentative) {
-          encoder.encodeStartElement
-             ("AsRepresentative", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          item.encode (encoder, xbContext, null, false);
-          encoder.encodeEndElement ();
-          }
-        }
-
-        // particle 2 : elt
-        if (this.communication != null) {
-          foreach (CommunicationType item in this.communication) {
-          encoder.encodeStartElement
-             ("Communication", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          item.encode (encoder, xbContext, null, false);
-          encoder.encodeEndElement ();
-          }
-        }
-
-        // particle 3 : elt
-        if (_set_firstName) {
-          encoded = String_128_Value.encode (firstName, xbContext);
-          encoder.encodeStartElement
-             ("FirstName", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          encoder.encodeChars (encoded);
-          encoder.encodeEndElement ();
-        }
-
-        // particle 4 : elt
-        if (_set_identifier) {
-          encoded = String_128_Value.encode (identifier, xbContext);
-          encoder.encodeStartElement
-             ("Identifier", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          encoder.encodeChars (encoded);
-          encoder.encodeEndElement ();
-        }
-
-        // particle 5 : elt
-        encoded = String_128_Value.encode (name, xbContext);
-        encoder.encodeStartElement
-           ("Name", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-        encoder.encodeChars (encoded);
-        encoder.encodeEndElement ();
-
-        // particle 6 : elt
-        if (_set_other) {
-          encoded = String_4096_Value.encode (other, xbContext);
-          encoder.encodeStartElement
-             ("Other", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          encoder.encodeChars (encoded);
-          encoder.encodeEndElement ();
-        }
-
-        // particle 7 : elt
-        if (this.partyRole == null || this.partyRole.Count < 1)
-          throw new XBOccurrencesException(this.partyRole == null ? 0 : this.partyRole.Count);
-
-        if (this.partyRole != null) {
-          foreach (RoleType item in this.partyRole) {
-          encoder.encodeStartElement
-             ("PartyRole", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          item.encode (encoder, xbContext, null, false);
-          encoder.encodeEndElement ();
-          }
-        }
-
-        // particle 8 : elt
-        if (_set_profession) {
-          encoded = String_128_Value.encode (profession, xbContext);
-          encoder.encodeStartElement
-             ("Profession", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          encoder.encodeChars (encoded);
-          encoder.encodeEndElement ();
-        }
-
-        // particle 9 : elt
-        if (_set_referenceNumber) {
-          encoded = String_128_Value.encode (referenceNumber, xbContext);
-          encoder.encodeStartElement
-             ("ReferenceNumber", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          encoder.encodeChars (encoded);
-          encoder.encodeEndElement ();
-        }
-
-        // particle 10 : elt
-        if (this.salutation != null) {
-          encoded = SalutationCatalogType.encode (salutation, xbContext);
-          encoder.encodeStartElement
-             ("Salutation", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          encoder.encodeChars (encoded);
-          encoder.encodeEndElement ();
-        }
-
-        // particle 11 : elt
-        if (_set_title) {
-          encoded = String_128_Value_Alpha.encode (title, xbContext);
-          encoder.encodeStartElement
-             ("Title", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          encoder.encodeChars (encoded);
-          encoder.encodeEndElement ();
-        }
-
-        // particle 12 : elt
-        if (type == null)
-          throw new XBException("field type not set");
-
-          encoded = TypeCatalogType.encode (type, xbContext);
-          encoder.encodeStartElement
-             ("Type", XBQualifiedName.EMPTY_STRING, XBQualifiedName.EMPTY_STRING);
-          encoder.encodeChars (encoded);
-          encoder.encodeEndElement ();
-      }
-
-      public virtual void decode (XmlTextReader reader,
-                          XBContext xbContext,
-                          bool isNilled,
-                          bool hasDefault) {
-      // Holds one slot, for id. The index must match the one that decodeAttr and validateAttrs use.
-      bool[] _attrPresenceFlags = new bool[1];
-      String text, ns, name, prefix;
-
-      decodeNamespaces(reader);
-      elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
-
-      // decode attributes
-
-      for (bool result = reader.MoveToFirstAttribute();
-           result;
-           result = reader.MoveToNextAttribute()) {
-
-        text = reader.Value;
-        ns = reader.NamespaceURI;
-        name = reader.LocalName;
-        prefix = reader.Prefix;
-
-        // Attributes in the xsi and xmlns namespaces are handled elsewhere and never passed to
-        // decodeAttr.
-        if (ns.CompareTo(XBQualifiedName.XSI_NAMESPACE) != 0 &&
-            ns.CompareTo(XBQualifiedName.XML_NS_NAMESPACE) != 0)
-          decodeAttr(name, ns, prefix, text, _attrPresenceFlags, xbContext);
-
-      } // attributes
-
-      // Checked before the nil test, so even a nilled party must carry an id.
-      validateAttrs(_attrPresenceFlags);
-
-      if (isNilled) {
-         XMLStreamHelper.assertEmptyElement(reader);
-         return;
-      }
-
-      decodeContent (reader, xbContext, true);
-      }
-
-      public virtual void encode (XBXmlEncoder encoder,
-                          XBContext xbContext,
-                          XBQualifiedName elemDeclType,
-                          bool ignoreContent) {
-      encodeNamespaces(encoder);
-
-      // xsi:type is written only when the declared type differs from PartyType. A null declaration
-      // writes no xsi:type.
-      if (elemDeclType != null && !XSD_TYPE.equals (elemDeclType))
-        encoder.encodeXsiType (XSD_TYPE);
-
-      encodeAttrs (encoder, xbContext);
-
-      // A nilled element still gets its id and other attributes, but no children.
-      if (ignoreContent) {
-        encoder.encodeAttr("nil", XBQualifiedName.XSI_NAMESPACE,
-                           XBQualifiedName.XSI_PREFIX,
-                           XBQualifiedName.TRUE_VALUE);
-        return;
-      }
-      encodeContent (encoder, xbContext);
-      }
-
-    }
+     public class PartyType : XBComplexType {
+
+       /////////////////////////////////////////////////////////////////
+       // Attribute <c>id</c>
+       /////////////////////////////////////////////////////////////////
+       protected String id;
+
+       /////////////////////////////////////////////////////////////////
+       // Sub-elements
+       /////////////////////////////////////////////////////////////////
+
+       protected bool elementEmpty;
+
+       /// <summary>
+       /// Minimum occurrences: 1
+       /// </summary>
+       protected System.Collections.Generic.IList<AddressType> address;
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// </summary>
+       protected System.Collections.Generic.IList<RelationType> asRepresentative;
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// </summary>
+       protected System.Collections.Generic.IList<CommunicationType> communication;
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       protected string identifier;
+       protected bool _set_identifier = false;
+
+       /// <summary>
+       /// Minimum occurrences: 1
+       /// </summary>
+       protected PartyType_5 partyType_5;
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 4096
+       /// </summary>
+       protected string other;
+       protected bool _set_other = false;
+
+       /// <summary>
+       /// Minimum occurrences: 1
+       /// </summary>
+       protected System.Collections.Generic.IList<RoleType> partyRole;
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       protected string profession;
+       protected bool _set_profession = false;
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       protected string referenceNumber;
+       protected bool _set_referenceNumber = false;
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// </summary>
+       protected SalutationCatalogType salutation;
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       protected string title;
+       protected bool _set_title = false;
+
+       protected TypeCatalogType type;
+
+       protected static object[] particleInfo = new object[] {
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "Address"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "AsRepresentative"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "Communication"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "Identifier"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "Other"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "PartyRole"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "Profession"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "ReferenceNumber"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "Salutation"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "Title"),
+         new com.objsys.xbinder.runtime.XBQualifiedName("", "Type")
+       };
+
+       public static readonly com.objsys.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.objsys.xbinder.runtime.XBQualifiedName("http://paymentorder.justice.eu/Payload/V2_0", "PartyType");
+
+       /////////////////////////////////////////////////////////////////
+       // Attr member functions
+       /////////////////////////////////////////////////////////////////
+
+       public string getId() {
+         return id;
+       }
+       public void setId(string value) {
+         this.id = value;
+       }
+       public string Id {
+         get { return id; }
+         set { this.id = value; }
+       }
+
+       /////////////////////////////////////////////////////////////////
+       // Element member functions
+       /////////////////////////////////////////////////////////////////
+
+       public System.Collections.Generic.IList<AddressType> getAddress() {
+         // Reading the list creates an empty one, so isSetAddress becomes true after any read even if
+         // nothing is added.
+         if (address == null) {
+             address = new System.Collections.Generic.List<AddressType>();
+         }
+         return address;
+       }
+
+       public bool isSetAddress() {
+         return (address != null);
+       }
+
+       /// <summary>
+       /// Clearing sets the list to null, and encoding a party then throws because Address requires at
+       /// least one entry.
+       /// </summary>
+       public void unsetAddress() {
+         address = null;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 1
+       /// </summary>
+    public System.Collections.Generic.IList<AddressType> Address {
+         get {
+           if (address == null) {
+               address = new System.Collections.Generic.List<AddressType>();
+           }
+           return address;
+         }
+       }
+
+       public System.Collections.Generic.IList<RelationType> getAsRepresentative() {
+         if (asRepresentative == null) {
+             asRepresentative = new System.Collections.Generic.List<RelationType>();
+         }
+         return asRepresentative;
+       }
+
+       public bool isSetAsRepresentative() {
+         return (asRepresentative != null);
+       }
+
+       public void unsetAsRepresentative() {
+         asRepresentative = null;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// </summary>
+    public System.Collections.Generic.IList<RelationType> AsRepresentative {
+         get {
+           if (asRepresentative == null) {
+               asRepresentative = new System.Collections.Generic.List<RelationType>();
+           }
+           return asRepresentative;
+         }
+       }
+
+       public System.Collections.Generic.IList<CommunicationType> getCommunication() {
+         if (communication == null) {
+             communication = new System.Collections.Generic.List<CommunicationType>();
+         }
+         return communication;
+       }
+
+       public bool isSetCommunication() {
+         return (communication != null);
+       }
+
+       public void unsetCommunication() {
+         communication = null;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// </summary>
+    public System.Collections.Generic.IList<CommunicationType> Communication {
+         get {
+           if (communication == null) {
+               communication = new System.Collections.Generic.List<CommunicationType>();
+           }
+           return communication;
+         }
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       public string getIdentifier() {
+         // Optional strings track presence with a flag separate from the value. setIdentifier(null)
+         // therefore counts as set, while reading before any set throws instead of returning null.
+         if (!_set_identifier) {
+             throw new XBException("field identifier not set");
+         }
+         return identifier;
+       }
+
+       public bool isSetIdentifier() {
+         return _set_identifier;
+       }
+
+       public void setIdentifier(string value) {
+         identifier = value;
+         _set_identifier = true;
+       }
+
+       /// <summary>
+       /// The overload with no argument clears the presence flag only, and the old value stays in the
+       /// field. It is not written on encode.
+       /// </summary>
+       public void setIdentifier() {
+         _set_identifier = false;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+    public string Identifier {
+         get {
+           if (!_set_identifier) {
+               throw new XBException("field identifier not set");
+           }
+           return identifier;
+         }
+         set {
+           this.identifier = value;
+           _set_identifier = true;
+         }
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 1
+       /// </summary>
+       public PartyType_5 getPartyType_5() {
+         // Reading the required partyType_5 before it is assigned throws rather than returning null.
+         if (partyType_5 == null) {
+             throw new XBException("field partyType_5 not set");
+         }
+         return partyType_5;
+       }
+
+       public bool isSetPartyType_5() {
+         return (partyType_5 != null);
+       }
+
+       public void setPartyType_5(PartyType_5 value) {
+         partyType_5 = value;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 1
+       /// </summary>
+    public PartyType_5 PartyType_5 {
+         get {
+           if (partyType_5 == null) {
+               throw new XBException("field partyType_5 not set");
+           }
+           return partyType_5;
+         }
+         set {
+           this.partyType_5 = value;
+         }
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 4096
+       /// </summary>
+       public string getOther() {
+         if (!_set_other) {
+             throw new XBException("field other not set");
+         }
+         return other;
+       }
+
+       public bool isSetOther() {
+         return _set_other;
+       }
+
+       public void setOther(string value) {
+         other = value;
+         _set_other = true;
+       }
+
+       public void setOther() {
+         _set_other = false;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 4096
+       /// </summary>
+    public string Other {
+         get {
+           if (!_set_other) {
+               throw new XBException("field other not set");
+           }
+           return other;
+         }
+         set {
+           this.other = value;
+           _set_other = true;
+         }
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 1
+       /// </summary>
+       public System.Collections.Generic.IList<RoleType> getPartyRole() {
+         if (partyRole == null) {
+             partyRole = new System.Collections.Generic.List<RoleType>();
+         }
+         return partyRole;
+       }
+
+       public bool isSetPartyRole() {
+         return (partyRole != null);
+       }
+
+       public void unsetPartyRole() {
+         partyRole = null;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 1
+       /// </summary>
+    public System.Collections.Generic.IList<RoleType> PartyRole {
+         get {
+           if (partyRole == null) {
+               partyRole = new System.Collections.Generic.List<RoleType>();
+           }
+           return partyRole;
+         }
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       public string getProfession() {
+         if (!_set_profession) {
+             throw new XBException("field profession not set");
+         }
+         return profession;
+       }
+
+       public bool isSetProfession() {
+         return _set_profession;
+       }
+
+       public void setProfession(string value) {
+         profession = value;
+         _set_profession = true;
+       }
+
+       public void setProfession() {
+         _set_profession = false;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+    public string Profession {
+         get {
+           if (!_set_profession) {
+               throw new XBException("field profession not set");
+           }
+           return profession;
+         }
+         set {
+           this.profession = value;
+           _set_profession = true;
+         }
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       public string getReferenceNumber() {
+         if (!_set_referenceNumber) {
+             throw new XBException("field referenceNumber not set");
+         }
+         return referenceNumber;
+       }
+
+       public bool isSetReferenceNumber() {
+         return _set_referenceNumber;
+       }
+
+       public void setReferenceNumber(string value) {
+         referenceNumber = value;
+         _set_referenceNumber = true;
+       }
+
+       public void setReferenceNumber() {
+         _set_referenceNumber = false;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+    public string ReferenceNumber {
+         get {
+           if (!_set_referenceNumber) {
+               throw new XBException("field referenceNumber not set");
+           }
+           return referenceNumber;
+         }
+         set {
+           this.referenceNumber = value;
+           _set_referenceNumber = true;
+         }
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// </summary>
+       public SalutationCatalogType getSalutation() {
+         if (salutation == null) {
+             throw new XBException("field salutation not set");
+         }
+         return salutation;
+       }
+
+       public bool isSetSalutation() {
+         return (salutation != null);
+       }
+
+       public void setSalutation(SalutationCatalogType value) {
+         salutation = value;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// </summary>
+    public SalutationCatalogType Salutation {
+         get {
+           if (salutation == null) {
+               throw new XBException("field salutation not set");
+           }
+           return salutation;
+         }
+         set {
+           this.salutation = value;
+         }
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       public string getTitle() {
+         if (!_set_title) {
+             throw new XBException("field title not set");
+         }
+         return title;
+       }
+
+       public bool isSetTitle() {
+         return _set_title;
+       }
+
+       public void setTitle(string value) {
+         title = value;
+         _set_title = true;
+       }
+
+       public void setTitle() {
+         _set_title = false;
+       }
+
+       /// <summary>
+       /// Minimum occurrences: 0
+       /// Maximum string length: 128
+       /// </summary>
+       public TypeCatalogType getType() {
+         if (type == null)
+           throw new XBException("field type not set");
+         return type;
+       }
+
+       public bool isSetType() {
+         return type != null;
+       }
+
+       public void setType(TypeCatalogType value) {
+         type = value;
+       }
+
+       public TypeCatalogType Type {
+         get { return getType(); }
+         set { type = value; }
+       }
+
+    public string Title {
+         get {
+           if (!_set_title) {
+               throw new XBException("field title not set");
+           }
+           return title;
+         }
+         set {
+           this.title = value;
+           _set_title = true;
+         }
+       }
+
+       /////////////////////////////////////////////////////////////////
+       // Encode and decode methods
+       /////////////////////////////////////////////////////////////////
+       protected virtual void validateAttrs(bool[] _attrPresenceFlags) {
+         // The id attribute is required, and decode fails if the element carries no id.
+         if (!_attrPresenceFlags[0]) {
+           throw new XBValidationException("missing attribute id");
+         }
+       }
+       protected virtual bool decodeAttr(String name, String ns, String prefix, 
+         String text, bool[] _attrPresenceFlags, XBContext xbContext) {
+
+         // Only an unqualified attribute named id is taken. Other attributes return false and are
+         // ignored without error.
+         if (name.CompareTo("id") == 0 && ns.CompareTo("") == 0) {
+           // The id is collapsed: runs of whitespace become single spaces, and leading and trailing
+           // whitespace is removed.
+           text = XBSimpleType.whitespaceCollapse(text);
+           this.id = text;
+           _attrPresenceFlags[0] = true;
+           return true;
+         }
+         return false;
+       }
+       protected virtual void encodeAttrs(XBXmlEncoder encoder, XBContext xbContext) {
+         String tmpStr;
+         tmpStr = id;
+         // id is written even when null. What the encoder does with a null value is up to the
+         // runtime.
+         encoder.encodeAttr("id", "", "", tmpStr);
+       }
+
+       protected virtual bool decodeContent(System.Xml.XmlTextReader reader, XBContext xbContext, bool decodeAllContent) {
+         try {
+           bool hasMoreElements;
+           if (elementEmpty) {
+             hasMoreElements = false;
+           }
+           else {
+             hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+           }
+         if (hasMoreElements) {
+
+         String localName = null;
+         String nsUri = null;
+         localName = reader.LocalName;
+         nsUri = reader.NamespaceURI;
+         int occurs = 0;
+
+
+         // The list is replaced rather than appended to, so decoding into a reused instance drops
+         // earlier addresses. The same applies to the other lists below.
+         this.address = new System.Collections.Generic.List<AddressType>();
+
+         if (hasMoreElements) {
+         // The loop consumes consecutive Address elements only. The first element with another name
+         // ends the loop, and that name is carried forward in localName and nsUri for the next
+         // particle.
+         for (;XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[0],
+           nsUri, localName); localName = reader.LocalName, 
+           nsUri = reader.NamespaceURI) {
+           AddressType tmpVar;
+           tmpVar = new AddressType();
+           xbContext.decodeSchemaLocationAttrs(reader);
+           tmpVar.decode(reader, xbContext, false, false);
+
+           this.address.Add(tmpVar);
+           occurs++;
+
+
+         // The reader is advanced after each child. When no sibling element remains, the loop stops
+         // without refreshing localName and nsUri.
+         hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+         if (!hasMoreElements) break;
+         }
+         }
+
+         // Address must occur at least once. This covers content that ends before any Address
+         // appears.
+         if (occurs < 1 && !hasMoreElements) {
+           throw new XBOccurrencesException(occurs, "address");
+         }
+
+         // This covers content that starts with some other element where the first Address was
+         // expected.
+         if (occurs == 0) {
+           if (hasMoreElements) {
+             throw new XBUnexpectedElementException(nsUri, localName);
+           }
+         }
+
+
+         occurs = 0;
+
+
+         this.asRepresentative = new System.Collections.Generic.List<RelationType>();
+
+         if (hasMoreElements) {
+         for (;XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[1],
+           nsUri, localName); localName = reader.LocalName, 
+           nsUri = reader.NamespaceURI) {
+           RelationType tmpVar17;
+           tmpVar17 = new RelationType();
+           xbContext.decodeSchemaLocationAttrs(reader);
+           tmpVar17.decode(reader, xbContext, false, false);
+
+           this.asRepresentative.Add(tmpVar17);
+           occurs++;
+
+
+         hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+         if (!hasMoreElements) break;
+         }
+         }
+
+
+         occurs = 0;
+
+
+         this.communication = new System.Collections.Generic.List<CommunicationType>();
+
+         if (hasMoreElements) {
+         for (;XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[2],
+           nsUri, localName); localName = reader.LocalName, 
+           nsUri = reader.NamespaceURI) {
+           CommunicationType tmpVar34;
+           tmpVar34 = new CommunicationType();
+           xbContext.decodeSchemaLocationAttrs(reader);
+           tmpVar34.decode(reader, xbContext, false, false);
+
+           this.communication.Add(tmpVar34);
+           occurs++;
+
+
+         hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+         if (!hasMoreElements) break;
+         }
+         }
+
+         // Optional single elements are accepted only in schema order. An element that appears out of
+         // order is left for the final unexpected-element check.
+         if (hasMoreElements && XBQualifiedName.namesMatch(
+           (XBQualifiedName) particleInfo[3], nsUri, localName)) {
+
+           xbContext.decodeSchemaLocationAttrs(reader);
+
+           // ReadString returns the text content and leaves the reader past the element. That is why
+           // the next call moves to the following content element.
+           String tmpStr49 = reader.ReadString();
+
+           this.identifier = String_128_Value.decode(tmpStr49, xbContext);
+           _set_identifier = true;
+
+           hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+           if (hasMoreElements) {
+             localName = reader.LocalName;
+             nsUri = reader.NamespaceURI;
+           }
+
+
+         }
+
+         // The partyType_5 content is required at this position. Whether it accepts the current
+         // element is decided by PartyType_5 itself, not by particleInfo.
+         if (hasMoreElements && 
+         Talravo.Dortarex.Eum.V6.Payload.PartyType_5.acceptsElem(nsUri, localName)) {
+             partyType_5 = 
+         new PartyType_5();
+             partyType_5.decode(reader, xbContext);
+
+           // After the nested decode, the reader is already on the next node, so only an
+           // end-of-content test is made here rather than another move.
+           hasMoreElements = !XMLStreamHelper.isEndContent(reader);
+           if (hasMoreElements) {
+             localName = reader.LocalName;
+             nsUri = reader.NamespaceURI;
+           }
+         }
+         else {
+           if (hasMoreElements) {
+             throw new XBUnexpectedElementException(nsUri, localName);
+           }
+           else {
+             throw new XBOccurrencesException(0, "partyType_5");
+           }
+         }
+
+         if (hasMoreElements && XBQualifiedName.namesMatch(
+           (XBQualifiedName) particleInfo[4], nsUri, localName)) {
+
+           xbContext.decodeSchemaLocationAttrs(reader);
+
+           String tmpStr52 = reader.ReadString();
+
+           this.other = String_4096_Value.decode(tmpStr52, xbContext);
+           _set_other = true;
+
+           hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+           if (hasMoreElements) {
+             localName = reader.LocalName;
+             nsUri = reader.NamespaceURI;
+           }
+
+
+         }
+
+
+         occurs = 0;
+
+
+         this.partyRole = new System.Collections.Generic.List<RoleType>();
+
+         if (hasMoreElements) {
+         for (;XBQualifiedName.namesMatch((XBQualifiedName) particleInfo[5],
+           nsUri, localName); localName = reader.LocalName, 
+           nsUri = reader.NamespaceURI) {
+           RoleType tmpVar55;
+           tmpVar55 = new RoleType();
+           xbContext.decodeSchemaLocationAttrs(reader);
+           tmpVar55.decode(reader, xbContext, false, false);
+
+           this.partyRole.Add(tmpVar55);
+           occurs++;
+
+
+         hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+         if (!hasMoreElements) break;
+         }
+         }
+
+         if (occurs < 1 && !hasMoreElements) {
+           throw new XBOccurrencesException(occurs, "partyRole");
+         }
+
+         if (occurs == 0) {
+           if (hasMoreElements) {
+             throw new XBUnexpectedElementException(nsUri, localName);
+           }
+         }
+
+         if (hasMoreElements && XBQualifiedName.namesMatch(
+           (XBQualifiedName) particleInfo[6], nsUri, localName)) {
+
+           xbContext.decodeSchemaLocationAttrs(reader);
+
+           String tmpStr62 = reader.ReadString();
+
+           this.profession = String_128_Value.decode(tmpStr62, xbContext);
+           _set_profession = true;
+
+           hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+           if (hasMoreElements) {
+             localName = reader.LocalName;
+             nsUri = reader.NamespaceURI;
+           }
+
+
+         }
+
+         if (hasMoreElements && XBQualifiedName.namesMatch(
+           (XBQualifiedName) particleInfo[7], nsUri, localName)) {
+
+           xbContext.decodeSchemaLocationAttrs(reader);
+
+           String tmpStr65 = reader.ReadString();
+
+           this.referenceNumber = String_128_Value.decode(tmpStr65, xbContext);
+           _set_referenceNumber = true;
+
+           hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+           if (hasMoreElements) {
+             localName = reader.LocalName;
+             nsUri = reader.NamespaceURI;
+           }
+
+
+         }
+
+         if (hasMoreElements && XBQualifiedName.namesMatch(
+           (XBQualifiedName) particleInfo[8], nsUri, localName)) {
+
+           xbContext.decodeSchemaLocationAttrs(reader);
+
+           String tmpStr67 = reader.ReadString();
+
+           // Salutation whitespace is collapsed before the catalog lookup, because the lookup
+           // compares the text exactly.
+           tmpStr67 = XBSimpleType.whitespaceCollapse(tmpStr67);
+           this.salutation = SalutationCatalogType.decode(tmpStr67, xbContext);
+
+           hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+           if (hasMoreElements) {
+             localName = reader.LocalName;
+             nsUri = reader.NamespaceURI;
+           }
+
+
+         }
+
+         if (hasMoreElements && XBQualifiedName.namesMatch(
+           (XBQualifiedName) particleInfo[9], nsUri, localName)) {
+
+           xbContext.decodeSchemaLocationAttrs(reader);
+
+           String tmpStr68 = reader.ReadString();
+
+           this.title = String_128_Value_Alpha.decode(tmpStr68, xbContext);
+           _set_title = true;
+
+           hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+           if (hasMoreElements) {
+             localName = reader.LocalName;
+             nsUri = reader.NamespaceURI;
+           }
+         }
+
+         if (hasMoreElements && XBQualifiedName.namesMatch(
+           (XBQualifiedName) particleInfo[10], nsUri, localName)) {
+           xbContext.decodeSchemaLocationAttrs(reader);
+           this.type = TypeCatalogType.decode(XBSimpleType.whitespaceCollapse(reader.ReadString()), xbContext);
+           hasMoreElements = XMLStreamHelper.moveToContentElement(reader);
+         } else {
+           if (hasMoreElements)
+             throw new XBUnexpectedElementException(nsUri, localName);
+           throw new XBOccurrencesException(0, "type");
+         }
+         // On a full decode, any element left after Type is rejected. A partial decode instead
+         // returns true so that an enclosing type can continue.
+         if (decodeAllContent) {
+         if (hasMoreElements) {
+           throw new XBUnexpectedElementException(reader.NamespaceURI, reader.LocalName);
+         }
+         }
+
+         } else {
+           // Content that is empty or self-closed fails here, because Address is mandatory and there
+           // is nothing to decode.
+           throw new XBOccurrencesException(0);
+         }
+         return hasMoreElements;
+         } catch (System.Xml.XmlException e) {
+           throw new XBException(e.ToString(), e);
+         }
+       }
+
+       protected virtual void encodeContent(XBXmlEncoder encoder, XBContext xbContext) {
+
+         // Encoding refuses to write a party without an address, mirroring the minimum of one
+         // enforced on decode.
+         if(address == null || address.Count < 1)
+         {
+           throw new XBOccurrencesException(address == null ? 0 : address.Count);
+         }
+         if (address != null)
+         {
+           foreach(AddressType encVar in address)
+           {
+             encoder.encodeStartElement("Address", "", "");
+             encVar.encode(encoder, xbContext, null, false);
+             encoder.encodeEndElement();
+           }
+         }
+
+         if (asRepresentative != null)
+         {
+           foreach(RelationType encVar in asRepresentative)
+           {
+             encoder.encodeStartElement("AsRepresentative", "", "");
+             encVar.encode(encoder, xbContext, null, false);
+             encoder.encodeEndElement();
+           }
+         }
+
+         if (communication != null)
+         {
+           foreach(CommunicationType encVar in communication)
+           {
+             encoder.encodeStartElement("Communication", "", "");
+             encVar.encode(encoder, xbContext, null, false);
+             encoder.encodeEndElement();
+           }
+         }
+
+         // Elements are written in the same order as the particleInfo list, which is the order
+         // decodeContent expects. Reordering these blocks would make the output unreadable by this
+         // decoder.
+         String tmpStr;
+
+         if (_set_identifier) {
+
+           tmpStr = String_128_Value.encode(identifier, xbContext);
+           encoder.encodeStartElement("Identifier", "", "");
+           encoder.encodeChars(tmpStr);
+           encoder.encodeEndElement();
+         }
+
+         // partyType_5 is mandatory, and a missing value stops encoding partway. Anything written
+         // before this point is already in the encoder.
+         if (partyType_5 == null) {
+           throw new XBException("field partyType_5 not set");
+         }
+
+         partyType_5.encode(encoder, xbContext);
+
+         if (_set_other) {
+
+           tmpStr = String_4096_Value.encode(other, xbContext);
+           encoder.encodeStartElement("Other", "", "");
+           encoder.encodeChars(tmpStr);
+           encoder.encodeEndElement();
+         }
+
+         // The PartyRole minimum of one is checked only after the earlier elements have been written,
+         // so a failure leaves partial output in the encoder.
+         if(partyRole == null || partyRole.Count < 1)
+         {
+           throw new XBOccurrencesException(partyRole == null ? 0 : partyRole.Count);
+         }
+         if (partyRole != null)
+         {
+           foreach(RoleType encVar in partyRole)
+           {
+             encoder.encodeStartElement("PartyRole", "", "");
+             encVar.encode(encoder, xbContext, null, false);
+             encoder.encodeEndElement();
+           }
+         }
+
+         if (_set_profession) {
+
+           tmpStr = String_128_Value.encode(profession, xbContext);
+           encoder.encodeStartElement("Profession", "", "");
+           encoder.encodeChars(tmpStr);
+           encoder.encodeEndElement();
+         }
+
+         if (_set_referenceNumber) {
+
+           tmpStr = String_128_Value.encode(referenceNumber, xbContext);
+           encoder.encodeStartElement("ReferenceNumber", "", "");
+           encoder.encodeChars(tmpStr);
+           encoder.encodeEndElement();
+         }
+
+         // Salutation has no separate set flag. Null means absent, so it cannot be set to an empty
+         // value that is still written.
+         if (salutation != null) {
+
+           tmpStr = SalutationCatalogType.encode(salutation, xbContext);
+           encoder.encodeStartElement("Salutation", "", "");
+           encoder.encodeChars(tmpStr);
+           encoder.encodeEndElement();
+         }
+
+         if (_set_title) {
+
+           tmpStr = String_128_Value_Alpha.encode(title, xbContext);
+           encoder.encodeStartElement("Title", "", "");
+           encoder.encodeChars(tmpStr);
+           encoder.encodeEndElement();
+         }
+
+         if (type == null)
+           throw new XBException("field type not set");
+         encoder.encodeStartElement("Type", "", "");
+         encoder.encodeChars(TypeCatalogType.encode(type, xbContext));
+         encoder.encodeEndElement();
+       }
+
+       public virtual void decode(System.Xml.XmlTextReader reader, XBContext xbContext, bool isNilled, bool hasDefault) {
+
+         bool[] _attrPresenceFlags = new bool[1];
+
+
+         base.decodeNamespaces(reader);
+
+         // The empty-element check is made before the reader moves to the attributes, while it still
+         // sits on the start tag. decodeContent relies on this flag instead of the reader position.
+         elementEmpty = XMLStreamHelper.checkEmptyElement(reader);
+         for (bool more_attrs =
+           reader.MoveToFirstAttribute(); more_attrs;
+           more_attrs = reader.MoveToNextAttribute()) {
+           String text = reader.Value;
+           String ns = reader.NamespaceURI;
+           String localName = reader.LocalName;
+           String prefix = reader.Prefix;
+           // Schema-instance and namespace declaration attributes are skipped, so xsi:type, xsi:nil
+           // and xmlns never count as a missing or unexpected attribute.
+           if (ns.CompareTo("http://www.w3.org/2001/XMLSchema-instance") == 0 ) {
+             continue;
+           }
+           if (ns.CompareTo("http://www.w3.org/2000/xmlns/") == 0 ) {
+             continue;
+           }
+           decodeAttr(localName, ns, prefix, text, _attrPresenceFlags, xbContext);
+         }
+         validateAttrs(_attrPresenceFlags);
+
+         // A nilled element must have no content. Its attributes are still decoded and validated
+         // first, so id remains required.
+         if (isNilled) {
+           XMLStreamHelper.assertEmptyElement(reader);
+           return;
+         }
+
+         decodeContent(reader, xbContext, true);
+
+       }
+       public virtual void encode(XBXmlEncoder encoder, XBContext xbContext,
+         XBQualifiedName elemDeclType, bool ignoreContent) {
+
+         base.encodeNamespaces(encoder);
+
+
+         // xsi:type is emitted only when the declared type differs from this one. Passing null
+         // suppresses it.
+         if (elemDeclType != null && ! XSD_TYPE.equals(elemDeclType)) {
+           encoder.encodeXsiType(XSD_TYPE);
+         }
+
+         encodeAttrs(encoder, xbContext);
+         // With ignoreContent set, the element is written as nil, with attributes but no children.
+         // The required-content checks are then skipped.
+         if (ignoreContent) {
+           encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
+           return;
+         }
+         encodeContent(encoder, xbContext);
+       }
+     }
 }
