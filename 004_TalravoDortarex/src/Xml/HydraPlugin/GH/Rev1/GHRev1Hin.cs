@@ -13,14 +13,12 @@ using Talravo.ObjectTransfer.MeltaNia;
 
 using Talravo.Dortarex.GH.V1.Eingang_GH_V1_1;
 using Talravo.Dortarex.GH.V1.Eingang_VfGH_V1_1;
-using Talravo.Dortarex.GH.V1.Eingang_VGH_V1_1;
 using Talravo.Dortarex.GH.V1.Typen_GH_V1_1;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev1
 {
     using GH1 = Talravo.Dortarex.GH.V1.Eingang_GH_V1_1;
     using VfGH1 = Talravo.Dortarex.GH.V1.Eingang_VfGH_V1_1;
-    using VGH1 = Talravo.Dortarex.GH.V1.Eingang_VGH_V1_1;
     using GTyp1 = Talravo.Dortarex.GH.V1.Typen_GH_V1_1;
 
     internal class GHRev1Hin : DortarexXmlCreator

@@ -18,7 +18,6 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev1
 {
     using GT1 = Talravo.Dortarex.GH.V1.Typen_GH_V1_1;
     using GH1 = Talravo.Dortarex.GH.V1.Eingang_GH_V1_1;
-    using VgH1 = Talravo.Dortarex.GH.V1.Eingang_VGH_V1_1;
     using VfGH1 = Talravo.Dortarex.GH.V1.Eingang_VfGH_V1_1;
 
     class GHRev1HinAnh : DortarexXmlCreator

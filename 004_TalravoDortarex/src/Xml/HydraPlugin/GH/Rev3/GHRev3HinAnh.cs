@@ -6,7 +6,6 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using Talravo.Logger;
-using Talravo.Dortarex.GH.V3.HinGH_EFF_1_1;
 using Talravo.ObjectTransfer.MeltaNia;
 
 namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3 {
