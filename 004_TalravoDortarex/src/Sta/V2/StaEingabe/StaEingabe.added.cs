@@ -400,7 +400,7 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         }
     }
     /// <summary>
-    /// Telephone address: kind (e.g. Telefon, Fax) and number.
+    /// Telephone address: kind (one letter, T telephone or F fax, as in Typen_Sta V1_1) and number.
     /// </summary>
     public class TelefonAdresseTyp : XBComplexType
     {
@@ -453,7 +453,7 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
                 {
                     xbContext.decodeSchemaLocationAttrs(reader);
                     String _text = XBSimpleType.whitespaceCollapse(reader.ReadString());
-                    if (_text.Length < 1 || _text.Length > 20)
+                    if (_text.Length < 1 || _text.Length > 1)
                     {
                         throw new XBLengthVioException(_text.Length);
                     }
@@ -492,7 +492,7 @@ namespace Talravo.Dortarex.Sta.V2.StaEingabe
         {
             {
                 if (typ == null) { throw new XBException("field typ not set"); }
-                if (typ.Length < 1 || typ.Length > 20)
+                if (typ.Length < 1 || typ.Length > 1)
                 {
                     throw new XBLengthVioException(typ.Length);
                 }
