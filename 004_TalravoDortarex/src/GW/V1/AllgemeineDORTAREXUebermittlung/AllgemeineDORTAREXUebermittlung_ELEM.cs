@@ -366,7 +366,7 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlung {
                       while (XBQualifiedName.namesMatch(
                       (XBQualifiedName)particleInfo[5], namespaceUri, localName)) {
                         Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.AbstractParteiTyp tmpVal = 
-                        new Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.AbstractParteiTyp();
+                        Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.AbstractParteiTyp.newInstance(reader);
                         xbContext.decodeSchemaLocationAttrs(reader);
                         tmpVal.decode(reader, xbContext, false, false);
                         beteiligtePartei.Add(tmpVal);

@@ -150,7 +150,7 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlung {
                     if (inContent && XBQualifiedName.namesMatch(
                     (XBQualifiedName)particleInfo[0], namespaceUri, localName)) {
                       partei = 
-                        new Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.AbstractParteiTyp();
+                        Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.AbstractParteiTyp.newInstance(reader);
                       xbContext.decodeSchemaLocationAttrs(reader);
                       partei.decode(reader, xbContext, false, false);
                       // After each child the cached name is refreshed, since the next match relies

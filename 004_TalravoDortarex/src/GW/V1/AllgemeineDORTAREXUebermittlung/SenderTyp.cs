@@ -156,7 +156,7 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlung {
                     if (inContent && XBQualifiedName.namesMatch(
                     (XBQualifiedName)particleInfo[0], namespaceUri, localName)) {
                       partei = 
-                        new Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.AbstractParteiTyp();
+                        Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen.AbstractParteiTyp.newInstance(reader);
                       xbContext.decodeSchemaLocationAttrs(reader);
                       partei.decode(reader, xbContext, false, false);
                       // The reader position and the cached name must be refreshed after each

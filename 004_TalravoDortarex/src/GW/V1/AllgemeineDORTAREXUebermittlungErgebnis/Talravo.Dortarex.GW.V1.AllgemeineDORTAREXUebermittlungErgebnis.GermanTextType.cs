@@ -24,7 +24,7 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungErgebnis
           patternValidator = new XBPatternValidator();
           // Allowed are ASCII letters, the German umlauts and ß, digits, space, tab, line breaks,
           // and Unicode punctuation and symbols; anything else fails validation.
-          patternValidator.addPattern("\\^[A-Za-zÄÖÜäöüß0-9 \\t\\n\\r\\p{P}\\p{S}]*\\$");
+          patternValidator.addPattern("[A-Za-zÄÖÜäöüß0-9 \\t\\n\\r\\p{P}\\p{S}]*");
       }
 
     /// <summary>

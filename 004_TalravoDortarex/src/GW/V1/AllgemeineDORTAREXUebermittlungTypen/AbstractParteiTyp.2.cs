@@ -50,6 +50,24 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen
                                    "Ordnungsbegriff")};
 
         /// <summary>
+        /// A party element names its concrete type in xsi:type; this makes the object of that
+        /// type, or of this one when the attribute is absent.
+        /// </summary>
+        public static AbstractParteiTyp newInstance(System.Xml.XmlTextReader reader)
+        {
+            string type = reader.GetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance");
+            if (type != null)
+            {
+                int colon = type.IndexOf(':');
+                string ns = reader.LookupNamespace(colon < 0 ? "" : type.Substring(0, colon)) ?? "";
+                string local = type.Substring(colon + 1);
+                if (XBQualifiedName.namesMatch(NatuerlichePersonTyp.XSD_TYPE, ns, local)) return new NatuerlichePersonTyp();
+                if (XBQualifiedName.namesMatch(NichtNatuerlichePersonTyp.XSD_TYPE, ns, local)) return new NichtNatuerlichePersonTyp();
+            }
+            return new AbstractParteiTyp();
+        }
+
+        /// <summary>
         /// The list fields use null to mean "unset". Getters create an empty list on demand, so
         /// calling a getter makes isSet return true.
         /// </summary>
