@@ -44,7 +44,8 @@ namespace Talravo.Dortarex.Eum.Tests
             }
         }
 
-        static void Decode(dynamic codec, string xml)
+        // through the base class, as the EPO readers hold their codecs
+        static void Decode(XBDocumentCodec codec, string xml)
         {
             codec.decodeDocument(new XmlTextReader(new StringReader(xml)) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null });
         }
@@ -56,7 +57,6 @@ namespace Talravo.Dortarex.Eum.Tests
             dynamic back = Activator.CreateInstance(codec.GetType());
             Decode(back, xml);
             Assert.Equal(xml, Encode(back));
-            if (Environment.GetEnvironmentVariable("EUM_SHOW") != null) Console.WriteLine(xml);
             return back;
         }
 
@@ -231,6 +231,60 @@ namespace Talravo.Dortarex.Eum.Tests
             Assert.Equal("EPO-" + v, back.ReferenceNumber);
             Assert.Same(Code(v, "Payload", "OutgoingPayloadStatus", "imported"), back.Status);
             Assert.Equal("Bemerkung <fehlt> & mehr", back.ValidationResult[0].Message);
+        }
+        [Theory]
+        [InlineData(10)] [InlineData(11)] [InlineData(12)]
+        public void AnhangInfo_RoundTrips(int v)
+        {
+            const string A = "EUM_AnhangInfo";
+            dynamic info = New(v, A, "EUMAnhangInfoType");
+            info.setOriginalFileName("Antrag \"A\" & Beilagen.pdf");
+            info.setMimeType(Code(v, A, "AttachmentMimetypeCatalogType", "application_pdf"));
+            info.setBemerkung("Beilage 1");
+            dynamic cc = New(v, A, "EUMAnhangInfo_CC");
+            cc.setEUMAnhangInfo(info);
+            dynamic back = RoundTrip(cc).EUMAnhangInfo;
+            Assert.Equal("Antrag \"A\" & Beilagen.pdf", back.OriginalFileName);
+            Assert.Equal("Beilage 1", back.Bemerkung);
+        }
+
+        // documents that break the schema give the exceptions the generated decoders throw
+        [Theory]
+        [InlineData(10)] [InlineData(12)]
+        public void AnhangInfo_SchemaViolations_Throw(int v)
+        {
+            Func<string, string> doc = content => "<?xml version=\"1.0\"?><a:EUMAnhangInfo xmlns:a=\"ns://dortarex.justiz.gv.at/EUMAnhangInfo/V1_0\">" + content + "</a:EUMAnhangInfo>";
+            const string mime = "<a:MimeType>application/pdf</a:MimeType>", name = "<a:OriginalFileName>x.pdf</a:OriginalFileName>";
+            Func<string, Exception> decode = content => Record.Exception(() => { Decode(New(v, "EUM_AnhangInfo", "EUMAnhangInfo_CC"), doc(content)); });
+
+            Assert.Null(decode(mime + name));
+            Assert.IsType<XBUnexpectedElementException>(decode(name + mime));
+            Assert.IsType<XBOccurrencesException>(decode(mime));
+            Assert.IsType<XBEnumException>(decode(mime.Replace("pdf", "rtf") + name));
+            Assert.IsType<XBLengthVioException>(decode("<a:Bemerkung>" + new string('b', 121) + "</a:Bemerkung>" + mime + name));
+        }
+
+        // EntryOfAppendix2 confirms with RejectionOfTransferType, which adds the follow-up codes
+        [Fact]
+        public void EntryOfAppendix2_RoundTripsFollowUpCodes()
+        {
+            V12.Payload.RejectionOfTransferType rejection = new V12.Payload.RejectionOfTransferType();
+            rejection.setId("C1");
+            rejection.setCityOfSignature("Graz");
+            rejection.setDateOfSignature("2024-03-01");
+            rejection.setRejectionFollowUpSmallClaims(V12.Payload.RejectionFollowUpSmallClaimsCatalogType.x02);
+            V12.Payload.EntryOfAppendix2Type entry = new V12.Payload.EntryOfAppendix2Type();
+            entry.setReferenceNumber("EPO-12");
+            entry.setConfirmation(rejection);
+            V12.Payload._IncomingPayloadSG sg = new V12.Payload._IncomingPayloadSG();
+            sg.setEntryOfAppendix2(entry);
+            V12.Payload.IncomingPayload_CC cc = new V12.Payload.IncomingPayload_CC();
+            cc.set_IncomingPayloadSG(sg);
+
+            V12.Payload.RejectionOfTransferType back = RoundTrip(cc).get_IncomingPayloadSG().EntryOfAppendix2.Confirmation;
+            Assert.False(back.isSetRejectionFollowUp());
+            Assert.Same(V12.Payload.RejectionFollowUpSmallClaimsCatalogType.x02, back.RejectionFollowUpSmallClaims);
+            Assert.Equal("Graz", back.CityOfSignature);
         }
     }
 }
