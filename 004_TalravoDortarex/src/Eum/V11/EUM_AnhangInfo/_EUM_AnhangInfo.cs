@@ -1,4 +1,4 @@
-// XBinder-generated class of the schema type _EUM_AnhangInfo (ns://dortarex.justiz.gv.at/EUMAnhangInfo/V1_0);
+// XBinder-generated holder _EUM_AnhangInfo of the schema namespace ns://dortarex.justiz.gv.at/EUMAnhangInfo/V1_0 (prefixes, number formats);
 // absent in this version, taken over from Eum.V12.EUM_AnhangInfo.
 using System;
 using com.objsys.xbinder.runtime;

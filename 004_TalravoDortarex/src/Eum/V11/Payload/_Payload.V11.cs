@@ -1,4 +1,4 @@
-// XBinder-generated class of the schema type _Payload (http://paymentorder.justice.eu/Payload/V3_0);
+// XBinder-generated holder _Payload of the schema namespace http://paymentorder.justice.eu/Payload/V3_0 (prefixes, number formats);
 // absent in this version, taken over from Eum.V12.Payload.
 using System;
 using com.objsys.xbinder.runtime;

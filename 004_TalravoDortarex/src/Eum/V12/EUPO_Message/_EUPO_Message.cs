@@ -1,4 +1,4 @@
-// XBinder-generated class of the schema type _EUPO_Message (http://paymentorder.justice.eu/Message/V3_0);
+// XBinder-generated holder _EUPO_Message of the schema namespace http://paymentorder.justice.eu/Message/V3_0 (prefixes, number formats);
 // absent in this version, taken over from Eum.V11.EUPO_Message.
 
 namespace Talravo.Dortarex.Eum.V12.EUPO_Message

@@ -1,4 +1,4 @@
-// XBinder-generated class of the schema type _Payload (http://paymentorder.justice.eu/Payload/V2_0);
+// XBinder-generated holder _Payload of the schema namespace http://paymentorder.justice.eu/Payload/V2_0 (prefixes, number formats);
 // absent in this version, taken over from Eum.V8.Payload.
 using System.Xml;
 using System.Configuration.Assemblies;
