@@ -75,7 +75,7 @@ namespace com.objsys.xbinder.runtime
             for (bool more = reader.MoveToFirstAttribute(); more; more = reader.MoveToNextAttribute())
             {
                 if (reader.NamespaceURI == XBQualifiedName.XMLNS_URI)
-                    addNamespace(reader.Prefix == "xmlns" ? reader.LocalName : "", reader.Value);
+                    addNamespace(reader.Value, reader.Prefix == "xmlns" ? reader.LocalName : "");
             }
             reader.MoveToElement();
         }

@@ -27,7 +27,7 @@ namespace Talravo.Dortarex.Eum.V5.Payload
         /// </summary>
         protected double amountOfTotalClaim;
 
-        protected CurrencyCatalogType currencyOfTotalClaim;
+        protected String currencyOfTotalClaim;
 
         /// <summary>
         /// Only the first particle is checked, since a group always starts with its amount; a
@@ -65,7 +65,7 @@ namespace Talravo.Dortarex.Eum.V5.Payload
         /// Reading the currency before it has been set throws rather than returning null; use
         /// isSetCurrencyOfTotalClaim to test first.
         /// </summary>
-        public CurrencyCatalogType getCurrencyOfTotalClaim() {
+        public String getCurrencyOfTotalClaim() {
             if (this.currencyOfTotalClaim == null) {
                 throw new XBException("field currencyOfTotalClaim not set");
             }
@@ -76,11 +76,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
             return !(currencyOfTotalClaim == null);
         }
 
-        public void setCurrencyOfTotalClaim(CurrencyCatalogType value) {
+        public void setCurrencyOfTotalClaim(String value) {
             this.currencyOfTotalClaim = value;
         }
 
-        public CurrencyCatalogType CurrencyOfTotalClaim
+        public String CurrencyOfTotalClaim
         {
             get
             {
@@ -137,7 +137,7 @@ namespace Talravo.Dortarex.Eum.V5.Payload
                     xbContext.decodeSchemaLocationAttrs(reader);
                     String _lexVal__ = reader.ReadString();
                     _lexVal__ = XBSimpleType.whitespaceCollapse(_lexVal__);
-                    this.currencyOfTotalClaim = CurrencyCatalogType.decode(_lexVal__, xbContext);
+                    this.currencyOfTotalClaim = OpenCurrencyCatalogType.decode(_lexVal__, xbContext);
                     // The return value is not used here, because the enclosing type reads the
                     // reader position itself after this group returns.
                     XMLStreamHelper.moveToContentElement(reader);
@@ -168,7 +168,7 @@ namespace Talravo.Dortarex.Eum.V5.Payload
             if (currencyOfTotalClaim == null) {
                 throw new XBException("field currencyOfTotalClaim not set");
             }
-            lexVal = CurrencyCatalogType.encode(this.currencyOfTotalClaim, xbContext);
+            lexVal = OpenCurrencyCatalogType.encode(this.currencyOfTotalClaim, xbContext);
             encoder.encodeStartElement("CurrencyOfTotalClaim", "", "");
             encoder.encodeChars(lexVal);
             encoder.encodeEndElement();

@@ -1,5 +1,5 @@
 // XBinder-generated class of the schema type Formsheet_G_Type (http://paymentorder.justice.eu/Payload/V2_0);
-// absent in this version, taken over from Eum.V9.Payload.
+// absent in this version, taken over from Eum.V9.Payload; Defendant is one reference, as EPORev8Rueck reads it.
 using System;
 using System.Xml;
 using com.objsys.xbinder.runtime;
@@ -10,7 +10,7 @@ namespace Talravo.Dortarex.Eum.V8.Payload
 {
     /// <summary>
     /// Binds the form G sheet: a required Confirmation, DateOfService and DateOfDecision, then one
-    /// or more Defendant references, in that element order after whatever the base formsheet holds.
+    /// Defendant reference, in that element order after whatever the base formsheet holds.
     /// </summary>
     public class Formsheet_G_Type : FormsheetType
     {
@@ -29,7 +29,7 @@ namespace Talravo.Dortarex.Eum.V8.Payload
     	protected OutgoingConfirmationType confirmation;
     	protected string dateOfService;
     	protected string dateOfDecision;
-    	protected System.Collections.Generic.IList<ReferenceType> defendant;
+    	protected ReferenceType defendant;
 
     	/// <summary>
     	/// Throws rather than returning null, so check isSetConfirmation first when the value may
@@ -48,14 +48,10 @@ namespace Talravo.Dortarex.Eum.V8.Payload
     	public void setDateOfDecision (string value)                 { dateOfDecision = value; }
            public string DateOfDecision { get { return dateOfDecision; } set { dateOfDecision = value; } }
 
-           /// <summary>
-           /// Creates and keeps an empty list on first read, so after this call isSetDefendant is true
-           /// even if nothing was added.
-           /// </summary>
-           public System.Collections.Generic.IList<ReferenceType> getDefendant() { if (defendant == null) defendant = new System.Collections.Generic.List<ReferenceType>(); return defendant; }
+           public ReferenceType getDefendant() { if (defendant == null) throw new XBException("field defendant not set"); return defendant; }
            public bool isSetDefendant() { return (defendant != null); }
-           public void unsetDefendant() { defendant = null; }
-           public System.Collections.Generic.IList<ReferenceType> Defendant { get { if (defendant == null) defendant = new System.Collections.Generic.List<ReferenceType>(); return defendant; } }
+           public void setDefendant(ReferenceType value) { defendant = value; }
+           public ReferenceType Defendant { get { return getDefendant(); } set { defendant = value; } }
     	protected override void validateAttrs (bool[] _attrPresenceFlags)
     	{
     		base.validateAttrs (_attrPresenceFlags);
@@ -145,39 +141,17 @@ namespace Talravo.Dortarex.Eum.V8.Payload
     				throw new XBOccurrencesException (0, "dateOfDecision");
     			}
 
-    			int count = 0;
-    			// Replaces any list built before decoding, so defendants set earlier on this
-    			// object are dropped.
-    			defendant = new System.Collections.Generic.List<ReferenceType> ();
-    			if (isPresent) {
-    				// Consumes consecutive Defendant elements; the first element with another name
-    				// ends the loop and is left for the checks below.
-    				while (XBQualifiedName.namesMatch ((XBQualifiedName)particleInfo [3], nsURI, localName)) {
-    					ReferenceType val = new ReferenceType ();
-    					xbContext.decodeSchemaLocationAttrs (reader);
-    					val.decode (reader, xbContext, false, false);
-
-    					defendant.Add (val);
-    					count++;
-    					isPresent = XMLStreamHelper.moveToContentElement (reader);
-    					if (isPresent) {
-    						localName = reader.LocalName;
-    						nsURI = reader.NamespaceURI;
-    					}
-    					else
-    						break;
-    				}
+    			if (isPresent && XBQualifiedName.namesMatch ((XBQualifiedName)particleInfo [3], nsURI, localName)) {
+    				defendant = new ReferenceType ();
+    				xbContext.decodeSchemaLocationAttrs (reader);
+    				defendant.decode (reader, xbContext, false, false);
+    				isPresent = XMLStreamHelper.moveToContentElement (reader);
     			}
-    			// With no defendants and no following element, the message reports the shortfall
-    			// against the required minimum of one.
-    			if (count < 1 && !isPresent)
-    				throw new XBOccurrencesException (count, "defendant");
-
-    			// With no defendants but another element present, that element is reported as
-    			// unexpected rather than as a missing defendant.
-    			if (count == 0) {
+    			else {
     				if (isPresent)
     					throw new XBUnexpectedElementException (nsURI, localName);
+
+    				throw new XBOccurrencesException (0, "defendant");
     			}
     			// Only the outermost call passes true; then anything left after the last defendant
     			// is an error, while a subclass call gets true back to keep reading.
@@ -212,17 +186,11 @@ namespace Talravo.Dortarex.Eum.V8.Payload
                encoder.encodeEndElement();
 
 
-               // At least one defendant is required; an unset or empty list fails here, after the
-               // earlier elements have already been written to the encoder.
-               if (defendant == null || defendant.Count < 1)
-                   throw new XBOccurrencesException(defendant == null ? 0 : defendant.Count);
-               if (defendant != null)
-                   foreach (ReferenceType cc in defendant) {
-                       encoder.encodeStartElement("Defendant", "", "");
-    	            cc.encode(encoder, xbContext, null, false);
-                       encoder.encodeEndElement();
-                   }
-
+               if (defendant == null)
+                   throw new XBException("field defendant not set");
+               encoder.encodeStartElement("Defendant", "", "");
+               defendant.encode(encoder, xbContext, null, false);
+               encoder.encodeEndElement();
     	}
 
 
