@@ -83,8 +83,9 @@ namespace Talravo.Dortarex.Plugin.Tests
             XElement doc = Create(Put(EpoApplication()), "EPO", revision);
 
             Assert.Equal("NewFormA", doc.Name.LocalName);
-            InOrder(doc, "AT", "Wien", "1010", "Justizplatz", "BG Wien", "AT0001", "AT", "Linz", "Max", "Muster", "01", "01",
-                "Zusatz", "AT", "AT", "DE", "1500.0", "EUR", "Eva", "Anwalt", "Wien", "2012-05-02", "1500.0", "01", "30", "2012-03-01");
+            // V1_0 (Rev5) writes the countries as catalog numbers and the confirmation without names
+            InOrder(doc, "AT", "Wien", "1010", "Justizplatz", "BG Wien", "AT0001", "Linz", "Max", "Muster", "01",
+                "Zusatz", "1500.0", "EUR", "Wien", "2012-05-02", "1500.0", "01", "30", "2012-03-01");
         }
 
         [Theory]
@@ -114,6 +115,51 @@ namespace Talravo.Dortarex.Plugin.Tests
             InOrder(Create(key, "STA", revision), "020", "020", "012", "ST", "345", "2013", "Max", "Muster", "Dr.", "MSc", "R123456",
                 "Österreich", "1010", "Wien", "Ring 1", "RA-17", "Anzeige", "Erster Absatz", "Zweiter Absatz");
             InOrder(Create(key, "STA", revision, 1), "Beilage A", "A", "1");
+        }
+
+        [Theory]
+        [InlineData(1, "V1_1")]
+        [InlineData(2, "V1_2")]
+        [InlineData(3, "V1_2")]
+        [InlineData(4, "V1_22")]
+        public void GhFilingAndAttachmentInfo(int revision, string version)
+        {
+            var antrag = new MdxVfGHAntrag { Sachgebiet = "ABFWR", Eingabengebühr = "J", Verfahrensart = "A", AngefochtenerRechtsakt = "Bescheid", DatumAngefochtenerRechtsakt = new DateTime(2014, 1, 2), AufschiebendeWirkung = true, Anmerkung = "dringend", EinbringerZeichen = "GZ-7" };
+            var partei = new MdxGHPartei { GHArt = "N", Name = "Muster", Name2 = "Max", Verfahrensbeteiligung = "AS" };
+            partei.Adresse.Add(new MdxDORTAREXAdresse { Staat = "AUT", Plz = "1010", Ort = "Wien", StrasseNummer = "Ring", Nummer = "1" });
+            antrag.Verfahrenspartei.Add(partei);
+            antrag.Bezugszahl.Add(new MdxGHNorm { Wert = "B 12/14" });
+            antrag.Anhang.Add(new MdxGHAnhang { Zeichen = "Z-1", Bezeichnung = "Beschwerde", Bemerkung = "Hauptschriftsatz" });
+            int key = Put(antrag);
+
+            XElement doc = Create(key, "GH", revision);
+            Assert.Equal("ns://brz.gv.at/dortarex/Eingang_GH/" + version, doc.Name.NamespaceName);
+            InOrder(doc, "AUT", "1010", "Wien", "Ring", "1", "Antragsteller", "Max", "Muster", "2014-01-02", "true", "ABFWR", "J", "dringend", "Bescheid", "A", "GZ-7", "B 12/14");
+            InOrder(Create(key, "GH", revision, 1), "Z-1", "Beschwerde", "Hauptschriftsatz");
+        }
+
+        private static MdxVUSchadenmeldung VuDamageReport(int objekttyp)
+        {
+            var vu = new MdxVUSchadenmeldung { Objekttyp = objekttyp, Art = "E", Datum = new DateTime(2013, 4, 5), Sachverhalt = "Auffahrunfall", SmArt = "DA", DaArt = "SCP", DaStreitwert = 2500m, DaSchadendatum = new DateTime(2013, 3, 1) };
+            vu.Personen.Add(new MdxERVVUPerson { Id = 1, VURolle = "V", Art = "N", Name = "Anwalt", Vorname = "Eva", Strasse = "Ring", Plz = "1010", Ort = "Wien", Staat = "AUT", Anschriftcode = "R123456", Geschaeftszahl = "AZ-1" });
+            vu.Personen.Add(new MdxERVVUPerson { Id = 2, VURolle = "U", Art = "J", Name = "Versicherung AG", Strasse = "Platz", Plz = "1020", Ort = "Wien", Staat = "AUT", Versicherung = "UNIQA" });
+            vu.Personen.Add(new MdxERVVUPerson { Id = 3, VURolle = "N", Art = "N", Name = "Kunde", Vorname = "Karl", Strasse = "Gasse", Plz = "4020", Ort = "Linz", Staat = "AUT", Versicherung = "UNIQA", VnPolizze = "POL-9" });
+            vu.Personen.Add(new MdxERVVUPerson { Id = 4, VURolle = "G", Art = "N", Name = "Gegner", Vorname = "Gerd", Strasse = "Weg", Plz = "5020", Ort = "Salzburg", Staat = "AUT" });
+            return vu;
+        }
+
+        /// <summary>Rev1 validates against the shipped schema (..\schema\vu\rev1 beside the assembly).</summary>
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void VuDamageReportOfEachRevision(int revision)
+        {
+            XElement doc = Create(Put(VuDamageReport(Constants.CT_VUSCHADENMELDUNG)), "VU", revision);
+
+            InOrder(doc, "Eva", "Anwalt", "Ring", "1010", "Wien", "R123456", "Versicherung AG", "Karl", "Kunde", "Gerd", "Gegner",
+                "R123456", "AZ-1", "UNIQA", "UNIQA", "POL-9", "Auffahrunfall", "2013-03-01");
+            Assert.Equal("Erstmeldung", (string)doc.Descendants().First(e => e.Name.LocalName == "Meldung").Attribute("Meldungsart"));
+            AssertError(1000, _plugin.CreateXml(Put(VuDamageReport(Constants.CT_VUBEAUFTRAGUNG)), "VU", revision, 0));
         }
 
         [Fact]
