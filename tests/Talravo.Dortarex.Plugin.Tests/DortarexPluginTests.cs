@@ -175,6 +175,25 @@ namespace Talravo.Dortarex.Plugin.Tests
             InOrder(Create(key, "GW", 1, 1), "brief.pdf", "pdf", "Brief");
         }
 
+        private static string Teilnehmer(string role, string code)
+        {
+            return "<dz:" + role + "><dz:Anschriftcode>" + code + "</dz:Anschriftcode><vj:PersonenDaten><vj:NichtNatuerlichePerson><vj:ErsterNamensteil>Kanzlei "
+                + code + "</vj:ErsterNamensteil></vj:NichtNatuerlichePerson></vj:PersonenDaten></dz:" + role + ">";
+        }
+
+        [Fact]
+        public void IncomingDocumentAndItsAttachmentInfoAreCommitted()
+        {
+            int key = _plugin.ReadXml("<dz:Direktzustellung xmlns:dz=\"ns://ervuest.justiz.gv.at/Direktzustellung/V1_0\" xmlns:vj=\"ns://dortarex.justiz.gv.at/Typen_VJ/V2_7\">"
+                + "<dz:SonstigeInformation>Info</dz:SonstigeInformation>" + Teilnehmer("Empfaenger", "R1") + Teilnehmer("Absender", "R2") + "</dz:Direktzustellung>", 0);
+            Assert.True(key != 0, _plugin.LastErrorMessage());
+
+            Assert.Equal(key, _plugin.ReadXml("<AnhangInfo xmlns=\"ns://dortarex.justiz.gv.at/AnhangInfo/V2_8\"><Zeichen>B-1</Zeichen><Bemerkung>Vertrag</Bemerkung></AnhangInfo>", key));
+            MdxObjProSerializer.RemoveObjectFromCatalog(key);
+            var dz = (MdxDZSchriftsatz)MdxObjProSerializer.GetObjectFromKey(key);
+            Assert.Equal(new object[] { "Info", "R2", "Kanzlei R2", "Vertrag" }, new object[] { dz.Sonstiges, dz.Absender, dz.Beteiligte[0].Name, dz.Anhang[0].Bemerkung });
+        }
+
         [Fact]
         public void DirektzustellungIsNotSentAndCreatorsAreFoundByFamilyAndRevision()
         {

@@ -101,6 +101,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                 if (creator == null)
                     return Fail<int>(Constants.ERR_NOCREATORINTERFACE_CODE, Constants.ERR_NOCREATORINTERFACE_MSG);
                 MdxObject obj = creator.CreateMdxObject();
+                // the readers of attachments and nested documents add to the owning object's lists,
+                // which does not mark it changed; CommitObject sends changed objects only
+                obj.Changed = true;
                 string warnings, errors;
                 if (!MdxObjProSerializer.CommitObject(obj, out warnings, out errors))
                     return Fail<int>(Constants.ERR_UNEXPECTED_CODE, string.Format(Constants.ERR_UNEXPECTED_MSG, errors));
