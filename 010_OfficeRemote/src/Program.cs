@@ -48,9 +48,9 @@ namespace OfficeRemote
                     throw new Exception("Falsche Anzahl Parameter!");
                 }
 
-                // CodeBase is a file URI; its unescaped path component gives the folder the
-                // plug-in DLLs are loaded from.
-                var toolsDir = Path.GetDirectoryName(new Uri(Assembly.GetEntryAssembly().CodeBase).GetComponents(UriComponents.Path, UriFormat.Unescaped));
+                // CodeBase is a file URI; its local path gives the folder the plug-in DLLs are
+                // loaded from.
+                var toolsDir = Path.GetDirectoryName(new Uri(Assembly.GetEntryAssembly().CodeBase).LocalPath);
 
                 int officeVersion = 0;
                 string officeVersionString = null;
@@ -211,10 +211,10 @@ namespace OfficeRemote
 
                 if (string.Equals(commandName, "WordOpenFile", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    // openfile-file|readonly-true/false|templateUsage-Attached/MaintainLink/Neither|template-templatefilename
+                    // openfile-file|readonly-true/false|templateUsage-NoTemplate/UseNormal/UseTemplateFile|template-templatefilename
                     string fileName = null;
                     bool isReadOnly = false;
-                    WordTemplateUsage useTemplate = WordTemplateUsage.Attached;
+                    WordTemplateUsage useTemplate = WordTemplateUsage.UseTemplateFile;
                     string templateFile = null;
                     if (IsArgumentNull(args, 2) == false)
                     {
@@ -226,7 +226,7 @@ namespace OfficeRemote
                     if (IsArgumentNull(args, 3, checkNullWord: true) == false)
                     {
                         // Unparsable values leave the defaults in place: not read-only, template
-                        // usage Attached.
+                        // usage UseTemplateFile.
                         bool.TryParse(args[3], out isReadOnly);
                     }
                     if (IsArgumentNull(args, 4, checkNullWord: true) == false)
@@ -269,7 +269,7 @@ namespace OfficeRemote
                     {
                         bool createIfMissing = false;
                         var folderName = args[2];
-                        var folderType = OutlookFolderType.Calendar;
+                        var folderType = OutlookFolderType.Appointment;
 
                         if (IsArgumentNull(args, 3) == false)
                         {
@@ -305,7 +305,7 @@ namespace OfficeRemote
                     int? duration = null;
                     string organizer = null;
                     IEnumerable<string> attachmentPaths = null;
-                    OutlookAppointmentOption send = OutlookAppointmentOption.Automatic;
+                    OutlookAppointmentOption send = OutlookAppointmentOption.SaveAndClose;
 
                     if (IsArgumentNull(args, 2) == false)
                     {
@@ -383,7 +383,7 @@ namespace OfficeRemote
                 {
                     string filePath = null;
                     string pdfFile = null;
-                    OfficeApplication officeApplicationType = OfficeApplication.None;
+                    OfficeApplication officeApplicationType = OfficeApplication.Unknown;
                     if (IsArgumentNull(args, 2) == false)
                     {
                         filePath = GetRootedPath(args[2]);
@@ -406,9 +406,9 @@ namespace OfficeRemote
                         pdfFile = Path.Combine(Path.GetTempPath(), string.Format("{0:N}.pdf", Guid.NewGuid()));
                     }
 
-                    // None means no application was given or the name did not parse, so the
+                    // Unknown means no application was given or the name did not parse, so the
                     // application is inferred from the source file name.
-                    if (officeApplicationType == OfficeApplication.None)
+                    if (officeApplicationType == OfficeApplication.Unknown)
                     {
                         officeApplicationType = OfficeApplicationHelpers.FilenameToOfficeApplication(filePath);
                     }

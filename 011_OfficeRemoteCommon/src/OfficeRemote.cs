@@ -109,6 +109,37 @@ namespace OfficeRemoteCommon
 			}
 			app = null;
 		}
+
+		/// <summary>
+		/// Opens the file in Word with the template usage asked and shows Word. With WaitForClose
+		/// the call returns only after the user has closed the document. Returns the document's
+		/// last full name, which differs from the given one after a Save As.
+		/// </summary>
+		public string WordOpenDocument(WordOpenDocumentParams openDocumentParams)
+		{
+			bool created;
+			WordOpenDocumentData data = new WordOpenDocumentData();
+			data.Word = GetWordInstance(out created);
+			data.ObservedDoc = data.Word.Documents.Open(openDocumentParams.FileName);
+			switch (openDocumentParams.TemplateUsage)
+			{
+				case WordTemplateUsage.UseNormal:
+					// An empty name attaches the Normal template.
+					data.ObservedDoc.AttachedTemplate = string.Empty;
+					break;
+				case WordTemplateUsage.UseTemplateFile:
+					if (!string.IsNullOrEmpty(openDocumentParams.TemplateFileName))
+						data.ObservedDoc.AttachedTemplate = openDocumentParams.TemplateFileName;
+					break;
+			}
+			data.DocFilename = data.ObservedDoc.FullName;
+			data.IsDocOpen = true;
+			data.Word.Visible = true;
+			data.Word.Activate();
+			if (openDocumentParams.WaitForClose)
+				data.WaitForDocumentClose();
+			return data.DocFilename;
+		}
 		
 		#endregion
 		
@@ -338,7 +369,7 @@ namespace OfficeRemoteCommon
 				
 			// Display leaves saving to the user unless the item was already filed; any other
 			// option saves it silently in the default folder.
-			if (newAppointmentParams.Option == OutlookAppointmentOption.Display)
+			if (newAppointmentParams.Option == OutlookAppointmentOption.View)
 				appointmentItem.Display(Type.Missing);
 			else if (!saved)
 			{
@@ -383,7 +414,7 @@ namespace OfficeRemoteCommon
 				foreach (Outlook.MAPIFolder folder in folders)
 				{
 					IEnumerable<OutlookFolderInfo> subFolders = GetOutlookFolderInfos(folder.Folders);
-					folderInfos.Add(new OutlookFolderInfo(folder.EntryID, folder.Name, folder.DefaultItemType, subFolders));
+					folderInfos.Add(new OutlookFolderInfo(folder.EntryID, folder.Name, (OutlookFolderType)folder.DefaultItemType, subFolders));
 				}
 			}
 			return folderInfos;

@@ -15,6 +15,45 @@ namespace OfficeRemoteCommon
     public partial class OfficeRemote : IOfficeRemote
     {
 
+        #region Word
+
+        /// <summary>
+        /// Opens the file in Word with the template usage asked and shows Word. With WaitForClose
+        /// the call returns only after the user has closed the document. Returns the document's
+        /// last full name, which differs from the given one after a Save As.
+        /// </summary>
+        public string WordOpenDocument(WordOpenDocumentParams openDocumentParams)
+        {
+            bool created;
+            var data = new WordOpenDocumentData();
+            data.Word = GetWordInstance(out created);
+            data.ObservedDoc = data.Word.Documents.Open(openDocumentParams.FileName);
+            switch (openDocumentParams.TemplateUsage)
+            {
+                case WordTemplateUsage.UseNormal:
+                    // An empty name attaches the Normal template.
+                    data.ObservedDoc.AttachedTemplate = string.Empty;
+                    break;
+                case WordTemplateUsage.UseTemplateFile:
+                    if (!string.IsNullOrEmpty(openDocumentParams.TemplateFileName))
+                    {
+                        data.ObservedDoc.AttachedTemplate = openDocumentParams.TemplateFileName;
+                    }
+                    break;
+            }
+            data.DocFilename = data.ObservedDoc.FullName;
+            data.IsDocOpen = true;
+            data.Word.Visible = true;
+            data.Word.Activate();
+            if (openDocumentParams.WaitForClose)
+            {
+                data.WaitForDocumentClose();
+            }
+            return data.DocFilename;
+        }
+
+        #endregion
+
         #region Outlook
 
         /// <summary>
@@ -109,7 +148,7 @@ namespace OfficeRemoteCommon
             // the item is saved.
             if (!string.IsNullOrEmpty(newAppointmentParams.Path))
             {
-                var id = OutlookGetFolderId(newAppointmentParams.Path, true, OutlookFolderType.Calendar);
+                var id = OutlookGetFolderId(newAppointmentParams.Path, true, OutlookFolderType.Appointment);
                 var folder = app.Session.GetFolderFromID(id);
                 if (folder != null)
                 {
@@ -119,7 +158,7 @@ namespace OfficeRemoteCommon
                     appointment.Move(folder);
                 }
             }
-            if (newAppointmentParams.Option == OutlookAppointmentOption.Display)
+            if (newAppointmentParams.Option == OutlookAppointmentOption.View)
             {
                 appointment.Display();
             }
@@ -146,7 +185,7 @@ namespace OfficeRemoteCommon
             try
             {
                 var folder = app.Session.GetDefaultFolder(DocOutlook.OlDefaultFolders.olFolderCalendar);
-                calendarFolder = new OutlookFolderInfo(folder.EntryID, folder.Name, OutlookFolderType.Calendar, null);
+                calendarFolder = new OutlookFolderInfo(folder.EntryID, folder.Name, OutlookFolderType.Appointment, null);
             }
             catch { }
             var folders = GetOutlookFolderInfos(app.Session.Folders);
@@ -177,7 +216,7 @@ namespace OfficeRemoteCommon
         /// under the default folder of defaultFolderType. Example: "Team\\Trips" resolves Calendar
         /// &gt; Team &gt; Trips. Returns null when a part is missing and create is false.
         /// </summary>
-        public string OutlookGetFolderId(string entryIdOrPath, bool create = false, OutlookFolderType defaultFolderType = OutlookFolderType.Calendar)
+        public string OutlookGetFolderId(string entryIdOrPath, bool create = false, OutlookFolderType defaultFolderType = OutlookFolderType.Appointment)
         {
             string id = null;
 
@@ -264,7 +303,7 @@ namespace OfficeRemoteCommon
             DocOutlook.OlDefaultFolders folder;
             switch (folderType)
             {
-                case OutlookFolderType.Calendar:
+                case OutlookFolderType.Appointment:
                     folder = DocOutlook.OlDefaultFolders.olFolderCalendar;
                     break;
                 case OutlookFolderType.Contact:
@@ -361,7 +400,7 @@ namespace OfficeRemoteCommon
                             }
                             break;
                         }
-                    case OfficeApplication.PowerPoint:
+                    case OfficeApplication.Powerpoint:
                         {
                             powerPointApp = GetPowerPointInstance(out powerPointCreated);
                             // Opened read-only and without a window unless Visible is set.
