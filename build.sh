@@ -16,7 +16,7 @@ set +e
 xvfb-run -a mono "$RUNNER" $TESTS -parallel none 2>&1 | tee "$LOG"
 RC=${PIPESTATUS[0]}
 set -e
-awk '/Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+/ {
+awk '/Total: +[0-9]+, Errors: +[0-9]+, Failed: +[0-9]+, Skipped: +[0-9]+/ {
        gsub(/,/, "");
        for (i = 1; i <= NF; i++) { if ($i == "Total:") t += $(i+1); if ($i == "Errors:") e += $(i+1);
                                    if ($i == "Failed:") f += $(i+1); if ($i == "Skipped:") s += $(i+1) } }
