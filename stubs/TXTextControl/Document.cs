@@ -1,0 +1,780 @@
+// Stand-in for TX Text Control (not served): the document objects of a TextControl: text parts
+// (main text, headers and footers, text frames), selection, fields, images, tables, sections,
+// paragraphs, lines and pages. Headers, footers and frames keep their text in a TextControl of
+// their own that is not shown; pages are cut from the lines by the page height.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+
+namespace TXTextControl
+{
+    /// <summary>A part of a document that holds formatted text.</summary>
+    public interface IFormattedText
+    {
+        ApplicationFieldCollection ApplicationFields { get; }
+        TextFieldCollection TextFields { get; }
+        ImageCollection Images { get; }
+        TableCollection Tables { get; }
+        TextFrameCollection TextFrames { get; }
+        Selection Selection { get; }
+        MisspelledWordCollection MisspelledWords { get; }
+        TextControl Owner { get; }
+    }
+
+    public partial class TextControl
+    {
+        public MisspelledWordCollection MisspelledWords { get; } = new MisspelledWordCollection();
+    }
+
+    /// <summary>A text part: the main text, a header or footer, or a text frame.</summary>
+    public class TextPart : IFormattedText
+    {
+        internal TextPart(TextControl body) { Body = body; }
+        internal TextControl Body { get; private set; }
+        public ApplicationFieldCollection ApplicationFields { get { return Body.ApplicationFields; } }
+        public TextFieldCollection TextFields { get { return Body.TextFields; } }
+        public ImageCollection Images { get { return Body.Images; } }
+        public TableCollection Tables { get { return Body.Tables; } }
+        public TextFrameCollection TextFrames { get { return Body.TextFrames; } }
+        public Selection Selection { get { return Body.Selection; } }
+        public MisspelledWordCollection MisspelledWords { get { return Body.MisspelledWords; } }
+        public LineCollection Lines { get { return Body.Lines; } }
+        TextControl IFormattedText.Owner { get { return Body; } }
+    }
+
+    public class MainText : TextPart
+    {
+        internal MainText(TextControl body) : base(body) { }
+    }
+
+    public class TextPartCollection : IEnumerable
+    {
+        private readonly TextControl _tx;
+        internal TextPartCollection(TextControl tx) { _tx = tx; }
+
+        /// <summary>The part the input position is in; the stand-in edits only the main text.</summary>
+        public TextPart GetItem() { return new MainText(_tx); }
+
+        public IEnumerator GetEnumerator()
+        {
+            List<TextPart> parts = new List<TextPart> { new MainText(_tx) };
+            parts.AddRange(_tx.Sections.GetItem().HeadersAndFooters.Items);
+            parts.AddRange(_tx.TextFrames.Items);
+            return parts.GetEnumerator();
+        }
+    }
+
+    public class MisspelledWord
+    {
+        public string Text { get; set; }
+        public int Start { get; set; }
+    }
+
+    /// <summary>No spell checking is done here, so the list stays empty.</summary>
+    public class MisspelledWordCollection : IEnumerable
+    {
+        public int Count { get { return 0; } }
+        public MisspelledWord GetItem() { return null; }
+        public void Remove(MisspelledWord word) { }
+        public IEnumerator GetEnumerator() { return new MisspelledWord[0].GetEnumerator(); }
+    }
+
+    public class ParagraphFormat
+    {
+        private readonly Selection _sel;
+        internal ParagraphFormat(Selection sel) { _sel = sel; }
+        private RichTextBox Box { get { return _sel.Box; } }
+
+        public HorizontalAlignment Alignment
+        {
+            get { return Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center : Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right : _justify ? HorizontalAlignment.Justify : HorizontalAlignment.Left; }
+            set
+            {
+                _justify = value == HorizontalAlignment.Justify;
+                Box.SelectionAlignment = value == HorizontalAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center : value == HorizontalAlignment.Right ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
+                _sel.Owner.RaiseParagraphFormatChanged();
+            }
+        }
+        private bool _justify;
+
+        /// <summary>Indents in twips.</summary>
+        public int LeftIndent { get { return Box.SelectionIndent * 15; } set { Box.SelectionIndent = value / 15; } }
+        public int RightIndent { get { return Box.SelectionRightIndent * 15; } set { Box.SelectionRightIndent = value / 15; } }
+        public int HangingIndent { get { return Box.SelectionHangingIndent * 15; } set { Box.SelectionHangingIndent = value / 15; } }
+        /// <summary>Line spacing in percent of single spacing (kept, not drawn by the RichTextBox).</summary>
+        public int LineSpacing { get; set; } = 100;
+        public int Frame { get; set; }
+    }
+
+    public class ListFormat
+    {
+        private readonly Selection _sel;
+        internal ListFormat(Selection sel) { _sel = sel; }
+        public ListType Type
+        {
+            get { return _sel.Box.SelectionBullet ? ListType.Bulleted : _type == ListType.Bulleted ? ListType.None : _type; }
+            set { _type = value; _sel.Box.SelectionBullet = value == ListType.Bulleted || value == ListType.Numbered || value == ListType.Structured || value == ListType.StructuredList; }
+        }
+        private ListType _type;
+        public int Level { get; set; } = 1;
+        public NumberFormat NumberFormat { get; set; }
+        public int HangingIndent { get; set; }
+        public int FirstNumber { get; set; } = 1;
+    }
+
+    /// <summary>The current selection of a text control.</summary>
+    public class Selection
+    {
+        internal Selection(TextControl owner) { Owner = owner; ParagraphFormat = new ParagraphFormat(this); ListFormat = new ListFormat(this); }
+        internal TextControl Owner { get; private set; }
+        internal RichTextBox Box { get { return Owner; } }
+
+        public int Start { get { return Box.SelectionStart; } set { Box.Select(Math.Max(0, Math.Min(Box.TextLength, value)), 0); } }
+        public int Length { get { return Box.SelectionLength; } set { Box.SelectionLength = Math.Max(0, value); } }
+        public string Text { get { return Box.SelectedText; } set { Box.SelectedText = value ?? ""; } }
+        public ParagraphFormat ParagraphFormat { get; private set; }
+        public ListFormat ListFormat { get; private set; }
+        public Color ForeColor { get { return Box.SelectionColor; } set { Box.SelectionColor = value; } }
+        public Color TextBackColor { get { return Box.SelectionBackColor; } set { Box.SelectionBackColor = value; } }
+        public int Attribute { get; set; }
+
+        private Font Current { get { return Box.SelectionFont ?? Box.Font; } }
+
+        private void Style(FontStyle style, bool on)
+        {
+            Font f = Current;
+            Box.SelectionFont = new Font(f, on ? f.Style | style : f.Style & ~style);
+        }
+
+        public bool Bold { get { return Current.Bold; } set { Style(FontStyle.Bold, value); } }
+        public bool Italic { get { return Current.Italic; } set { Style(FontStyle.Italic, value); } }
+        public bool Strikeout { get { return Current.Strikeout; } set { Style(FontStyle.Strikeout, value); } }
+        public FontUnderlineStyle Underline { get { return Current.Underline ? FontUnderlineStyle.Single : FontUnderlineStyle.None; } set { Style(FontStyle.Underline, value != FontUnderlineStyle.None); } }
+        public string FontName { get { return Current.Name; } set { if (!string.IsNullOrEmpty(value)) Box.SelectionFont = new Font(value, Current.Size, Current.Style); } }
+        /// <summary>Font size in twips.</summary>
+        public int FontSize { get { return (int)Math.Round(Current.SizeInPoints * 20); } set { if (value > 0) Box.SelectionFont = new Font(Current.FontFamily, value / 20f, Current.Style); } }
+        /// <summary>Baseline offset in twips; positive raises the text.</summary>
+        public int Baseline { get { return Box.SelectionCharOffset * 20; } set { Box.SelectionCharOffset = value / 20; } }
+
+        public void IncreaseIndent() { Box.SelectionIndent += 36; }
+        public void DecreaseIndent() { Box.SelectionIndent = Math.Max(0, Box.SelectionIndent - 36); }
+
+        /// <summary>True when the selection has one value of the given kind throughout.</summary>
+        public bool IsCommonValueSelected(int attribute) { return Box.SelectionFont != null; }
+
+        public void Load(byte[] data, BinaryStreamType type) { Owner.Insert(data, (StreamType)type, true); }
+        public void Load(string data, StringStreamType type) { Owner.Insert(System.Text.Encoding.UTF8.GetBytes(data), (StreamType)type, true); }
+        public void Save(out byte[] data, BinaryStreamType type) { data = Owner.Serialize(Start, Length, (StreamType)type, null); }
+        public void Save(out string data, StringStreamType type) { data = System.Text.Encoding.UTF8.GetString(Owner.Serialize(Start, Length, (StreamType)type, null)); }
+    }
+
+    public class InputPosition
+    {
+        private readonly TextControl _tx;
+
+        internal InputPosition(TextControl tx, int position) { _tx = tx; TextPosition = position; }
+        public InputPosition(int textPosition) { TextPosition = textPosition; }
+        public InputPosition(int textPosition, TextFieldPosition fieldPosition) { TextPosition = textPosition; }
+        public InputPosition(int page, int line, int column) { TextPosition = 0; }
+
+        public int TextPosition { get; private set; }
+        public int Page { get { return _tx == null ? 1 : Math.Max(1, _tx.GetPages().PageOf(TextPosition)); } }
+        public int Line { get { return _tx == null ? 1 : _tx.GetLineFromCharIndex(TextPosition) + 1; } }
+        public int Column { get { return _tx == null ? 0 : TextPosition - _tx.GetFirstCharIndexFromLine(Line - 1); } }
+
+        /// <summary>The caret's place in twips.</summary>
+        public Point Location
+        {
+            get { if (_tx == null) return Point.Empty; Point p = _tx.GetPositionFromCharIndex(TextPosition); return new Point(p.X * 15, p.Y * 15); }
+        }
+    }
+
+    public class TextChar
+    {
+        public Rectangle Bounds { get; internal set; }
+        public char Char { get; internal set; }
+    }
+
+    public class TextCharCollection
+    {
+        private readonly TextControl _tx;
+        internal TextCharCollection(TextControl tx) { _tx = tx; }
+        public int Count { get { return _tx.TextLength; } }
+
+        /// <summary>The character at a 1-based position, its bounds in twips.</summary>
+        public TextChar this[int position]
+        {
+            get
+            {
+                int i = Math.Max(0, Math.Min(_tx.TextLength - 1, position - 1));
+                Point p = _tx.GetPositionFromCharIndex(i);
+                int h = (_tx.Font.Height) * 15;
+                return new TextChar { Bounds = new Rectangle(p.X * 15, p.Y * 15, 8 * 15, h), Char = _tx.TextLength > 0 ? _tx.Text[i] : ' ' };
+            }
+        }
+    }
+
+    public class Paragraph
+    {
+        private readonly TextControl _tx;
+        internal Paragraph(TextControl tx, int start, string text) { _tx = tx; Start = start; Text = text; }
+        public int Start { get; private set; }
+        public int Length { get { return Text.Length; } }
+        public string Text { get; private set; }
+        public void Select() { _tx.Select(Start, Length); }
+    }
+
+    public class ParagraphCollection : IEnumerable
+    {
+        private readonly List<Paragraph> _list = new List<Paragraph>();
+
+        internal ParagraphCollection(TextControl tx)
+        {
+            string t = tx.Text;
+            int start = 0;
+            foreach (string p in t.Split('\n'))
+            {
+                _list.Add(new Paragraph(tx, start, p));
+                start += p.Length + 1;
+            }
+        }
+
+        public int Count { get { return _list.Count; } }
+        public Paragraph GetItem(int textPosition) { return _list.LastOrDefault(p => p.Start <= textPosition) ?? _list.FirstOrDefault(); }
+        public IEnumerator GetEnumerator() { return _list.GetEnumerator(); }
+    }
+
+    public class Line
+    {
+        internal Line(int number, int start, int length, Rectangle bounds) { Number = number; Start = start; Length = length; TextBounds = bounds; }
+        public int Number { get; private set; }
+        public int Start { get; private set; }
+        public int Length { get; private set; }
+        /// <summary>The line's place in twips.</summary>
+        public Rectangle TextBounds { get; private set; }
+    }
+
+    public class LineCollection : IEnumerable
+    {
+        private readonly TextControl _tx;
+        internal LineCollection(TextControl tx) { _tx = tx; }
+
+        public int Count { get { return Math.Max(1, _tx.GetLineFromCharIndex(_tx.TextLength) + 1); } }
+
+        /// <summary>The line (1-based number) with its bounds.</summary>
+        public Line this[int number]
+        {
+            get
+            {
+                int n = Math.Max(1, Math.Min(Count, number));
+                int start = Math.Max(0, _tx.GetFirstCharIndexFromLine(n - 1));
+                int next = n < Count ? _tx.GetFirstCharIndexFromLine(n) : _tx.TextLength;
+                Point p = _tx.GetPositionFromCharIndex(start);
+                int h = _tx.Font.Height * 15;
+                return new Line(n, start, Math.Max(0, next - start), new Rectangle(p.X * 15, p.Y * 15, Math.Max(1, _tx.ClientSize.Width) * 15, h));
+            }
+        }
+
+        /// <summary>The line at the input position, or at a text position.</summary>
+        public Line GetItem() { return this[_tx.GetLineFromCharIndex(_tx.SelectionStart) + 1]; }
+        public Line GetItem(int textPosition) { return this[_tx.GetLineFromCharIndex(textPosition) + 1]; }
+
+        public IEnumerator GetEnumerator() { for (int i = 1; i <= Count; i++) yield return this[i]; }
+    }
+
+    public class Page
+    {
+        public enum PageContent { All, MainText, HeadersAndFooters }
+
+        private readonly TextControl _tx;
+        private readonly List<string> _lines;
+
+        internal Page(TextControl tx, int number, int start, int length, List<string> lines)
+        {
+            _tx = tx; Number = number; Start = start; Length = length; _lines = lines;
+        }
+
+        public int Number { get; private set; }
+        /// <summary>1-based position of the page's first character.</summary>
+        public int Start { get; private set; }
+        public int Length { get; private set; }
+        public Section Section { get { return _tx.Sections.GetItem(); } }
+        internal IEnumerable<string> TextLines() { return _lines; }
+
+        /// <summary>The text area in twips.</summary>
+        public Rectangle TextBounds
+        {
+            get
+            {
+                PageSize s = _tx.PageSize;
+                PageMargins m = _tx.PageMargins;
+                int top = (int)(((Number - 1) * s.Height + m.Top) * 14.4);
+                return new Rectangle((int)(m.Left * 14.4), top, (int)((s.Width - m.Left - m.Right) * 14.4), (int)((s.Height - m.Top - m.Bottom) * 14.4));
+            }
+        }
+
+        public Rectangle Bounds { get { PageSize s = _tx.PageSize; return new Rectangle(0, (int)((Number - 1) * s.Height * 14.4), (int)(s.Width * 14.4), (int)(s.Height * 14.4)); } }
+
+        /// <summary>The page drawn as a bitmap at the given resolution: white paper and its lines.</summary>
+        public Bitmap GetImage(int dpi, PageContent content)
+        {
+            PageSize s = _tx.PageSize;
+            Bitmap bmp = new Bitmap((int)(s.Width * dpi / 100), (int)(s.Height * dpi / 100));
+            bmp.SetResolution(dpi, dpi);
+            using (Graphics g = Graphics.FromImage(bmp))
+            using (Font f = new Font(_tx.Font.FontFamily, _tx.Font.SizeInPoints, GraphicsUnit.Point))
+            {
+                g.Clear(Color.White);
+                float y = _tx.PageMargins.Top * dpi / 100;
+                foreach (string line in _lines)
+                {
+                    g.DrawString(line, f, Brushes.Black, _tx.PageMargins.Left * dpi / 100, y);
+                    y += f.GetHeight(dpi);
+                }
+            }
+            return bmp;
+        }
+    }
+
+    /// <summary>The pages: the text's lines cut by the page height (1-based index).</summary>
+    public class PageCollection : IEnumerable
+    {
+        private readonly List<Page> _pages = new List<Page>();
+
+        internal PageCollection(TextControl tx)
+        {
+            PageSize s = tx.PageSize;
+            PageMargins m = tx.PageMargins;
+            float lineHeight;
+            using (Graphics g = tx.CreateGraphics())
+                lineHeight = tx.Font.GetHeight(100f);
+            int perPage = Math.Max(1, (int)((s.Height - m.Top - m.Bottom) / Math.Max(1f, lineHeight)));
+            string[] lines = tx.Text.Split('\n');
+            int start = 0;
+            for (int i = 0; i < lines.Length || i == 0; i += perPage)
+            {
+                List<string> part = lines.Skip(i).Take(perPage).ToList();
+                int length = part.Sum(l => l.Length + 1);
+                _pages.Add(new Page(tx, _pages.Count + 1, start + 1, length, part));
+                start += length;
+            }
+        }
+
+        public int Count { get { return _pages.Count; } }
+        public Page this[int number] { get { return number >= 1 && number <= _pages.Count ? _pages[number - 1] : null; } }
+        internal int PageOf(int position) { Page p = _pages.LastOrDefault(x => x.Start - 1 <= position); return p == null ? 1 : p.Number; }
+        public IEnumerator GetEnumerator() { return _pages.GetEnumerator(); }
+    }
+
+    public class SectionFormat
+    {
+        public PageSize PageSize { get; set; } = new PageSize(827, 1169);
+        public PageMargins PageMargins { get; set; } = new PageMargins(100, 100, 100, 100);
+        public bool Landscape { get; set; }
+    }
+
+    public class Section
+    {
+        internal Section(TextControl tx, int number) { Number = number; Format = new SectionFormat(); HeadersAndFooters = new HeaderFooterCollection(tx); }
+        public int Number { get; private set; }
+        public SectionFormat Format { get; private set; }
+        public HeaderFooterCollection HeadersAndFooters { get; private set; }
+    }
+
+    /// <summary>The sections; the stand-in keeps one.</summary>
+    public class SectionCollection : IEnumerable
+    {
+        private readonly Section _section;
+        internal SectionCollection(TextControl tx) { _section = new Section(tx, 1); }
+        public int Count { get { return 1; } }
+        public Section GetItem() { return _section; }
+        public Section GetItem(int number) { return number == 1 ? _section : null; }
+        public IEnumerator GetEnumerator() { yield return _section; }
+    }
+
+    public class HeaderFooter : TextPart
+    {
+        private readonly TextControl _owner;
+        internal HeaderFooter(TextControl owner, HeaderFooterType type) : base(new TextControl()) { _owner = owner; Type = type; PageNumberFields = new PageNumberFieldCollection(Body); }
+        public HeaderFooterType Type { get; private set; }
+        public int Distance { get; set; } = 500;
+        public PageNumberFieldCollection PageNumberFields { get; private set; }
+        public bool Active { get; private set; }
+        public void Activate() { Active = true; _owner.RaiseHeaderFooter(this, true); }
+        public void Deactivate() { if (!Active) return; Active = false; _owner.RaiseHeaderFooter(this, false); }
+    }
+
+    public class HeaderFooterCollection : IEnumerable
+    {
+        private readonly TextControl _tx;
+        private readonly List<HeaderFooter> _items = new List<HeaderFooter>();
+        internal HeaderFooterCollection(TextControl tx) { _tx = tx; }
+        internal IEnumerable<HeaderFooter> Items { get { return _items.ToArray(); } }
+        internal void Reset() { _items.Clear(); }
+        public int Count { get { return _items.Count; } }
+
+        public bool Add(HeaderFooterType type)
+        {
+            foreach (HeaderFooterType t in new[] { HeaderFooterType.Header, HeaderFooterType.Footer, HeaderFooterType.FirstPageHeader, HeaderFooterType.FirstPageFooter })
+                if ((type & t) != 0 && GetItem(t) == null)
+                    _items.Add(new HeaderFooter(_tx, t));
+            return true;
+        }
+
+        public void Remove(HeaderFooterType type) { _items.RemoveAll(h => (type & h.Type) != 0); }
+        public HeaderFooter GetItem(HeaderFooterType type) { return _items.FirstOrDefault(h => h.Type == type); }
+        public HeaderFooter GetItem() { return _items.FirstOrDefault(h => h.Active); }
+        public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+    }
+
+    public class PageNumberField
+    {
+        public PageNumberField() { }
+        public PageNumberField(int startNumber, NumberFormat format) { StartNumber = startNumber; NumberFormat = format; }
+        public int StartNumber { get; set; } = 1;
+        public NumberFormat NumberFormat { get; set; }
+        public bool ShowNumberOfPages { get; set; }
+    }
+
+    public class PageNumberFieldCollection : IEnumerable
+    {
+        private readonly TextControl _tx;
+        private readonly List<PageNumberField> _items = new List<PageNumberField>();
+        internal PageNumberFieldCollection(TextControl tx) { _tx = tx; }
+        public bool Add(PageNumberField field) { _items.Add(field); _tx.SelectedText = "1"; return true; }
+        public void Remove(PageNumberField field) { _items.Remove(field); }
+        public PageNumberField GetItem() { return _items.FirstOrDefault(); }
+        public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+    }
+
+    public class FrameBase
+    {
+        public string Name { get; set; }
+        public int ID { get; set; }
+        public Size Size { get; set; }
+        public Point Location { get; set; }
+        public int TextPosition { get; set; }
+        public bool Moveable { get; set; } = true;
+        public bool Sizeable { get; set; } = true;
+    }
+
+    public class Image : FrameBase
+    {
+        public Image() { }
+        public Image(System.Drawing.Image image) { Picture = image; Size = image == null ? Size.Empty : new Size(image.Width * 15, image.Height * 15); }
+        public Image(string fileName, int filterIndex) : this(System.Drawing.Image.FromFile(fileName)) { FileName = fileName; FilterIndex = filterIndex; }
+        public System.Drawing.Image Picture { get; set; }
+        public string FileName { get; set; }
+        public int FilterIndex { get; set; }
+        public ImageSaveMode SaveMode { get; set; }
+        public int ExportFilterIndex { get; set; }
+        public int ExportCompressionQuality { get; set; }
+        public int HorizontalScaling { get; set; } = 100;
+        public int VerticalScaling { get; set; } = 100;
+        public ImageInsertionMode InsertionMode { get; set; }
+    }
+
+    /// <summary>The images; kept as objects at text positions (the RichTextBox does not draw them).</summary>
+    public class ImageCollection : IEnumerable
+    {
+        private readonly TextControl _tx;
+        private readonly List<Image> _items = new List<Image>();
+        internal ImageCollection(TextControl tx) { _tx = tx; }
+        internal void Reset() { _items.Clear(); }
+        public int Count { get { return _items.Count; } }
+        public bool Add(Image image) { return Add(image, _tx.SelectionStart); }
+        public bool Add(Image image, int textPosition) { image.TextPosition = textPosition; _items.Add(image); _tx.RaiseImageCreated(image); return true; }
+        public bool Add(Image image, HorizontalAlignment alignment, int textPosition, ImageInsertionMode mode) { image.InsertionMode = mode; return Add(image, textPosition < 0 ? _tx.SelectionStart : textPosition); }
+        public bool Add(Image image, Point location, ImageInsertionMode mode) { image.Location = location; image.InsertionMode = mode; return Add(image, _tx.SelectionStart); }
+        public bool Add(Image image, int page, Point location, ImageInsertionMode mode) { image.Location = location; image.InsertionMode = mode; return Add(image, _tx.SelectionStart); }
+        public bool Remove(Image image) { bool r = _items.Remove(image); if (r) _tx.RaiseImageDeleted(image); return r; }
+        public Image GetItem() { return _selected; }
+        public Image GetItem(string name) { return _items.FirstOrDefault(i => i.Name == name); }
+        public Image GetItem(int id) { return _items.FirstOrDefault(i => i.ID == id); }
+        internal Image _selected;
+        public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+    }
+
+    public class TextFrame : TextPart
+    {
+        public TextFrame(Size size) : base(new TextControl()) { Size = size; }
+        public Size Size { get; set; }
+        public int BorderWidth { get; set; }
+        public string Name { get; set; }
+        public int ID { get; set; }
+        public Point Location { get; set; }
+        public int TextPosition { get; set; }
+    }
+
+    public class TextFrameCollection : IEnumerable
+    {
+        private readonly TextControl _tx;
+        private readonly List<TextFrame> _items = new List<TextFrame>();
+        internal TextFrameCollection(TextControl tx) { _tx = tx; }
+        internal IEnumerable<TextFrame> Items { get { return _items.ToArray(); } }
+        public int Count { get { return _items.Count; } }
+        public bool Add(TextFrame frame, HorizontalAlignment alignment, int textPosition, TextFrameInsertionMode mode) { frame.TextPosition = textPosition < 0 ? _tx.SelectionStart : textPosition; _items.Add(frame); return true; }
+        public bool Add(TextFrame frame, int textPosition) { frame.TextPosition = textPosition; _items.Add(frame); return true; }
+        public bool Remove(TextFrame frame) { return _items.Remove(frame); }
+        public TextFrame GetItem() { return null; }
+        public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+    }
+
+    public class TableCellFormat
+    {
+        public Color BackColor { get; set; } = Color.Transparent;
+        public int TopBorderWidth { get; set; }
+        public int BottomBorderWidth { get; set; }
+        public int LeftBorderWidth { get; set; }
+        public int RightBorderWidth { get; set; }
+        public VerticalAlignment VerticalAlignment { get; set; }
+    }
+
+    public class TableCell
+    {
+        private readonly Table _table;
+        internal TableCell(Table table, int row, int column) { _table = table; Row = row; Column = column; CellFormat = new TableCellFormat(); }
+        public int Row { get; internal set; }
+        public int Column { get; internal set; }
+        /// <summary>Cell width in twips.</summary>
+        public int Width { get; set; } = 1440;
+        public int Position { get; set; }
+        public TableCellFormat CellFormat { get; set; }
+        /// <summary>1-based text position of the cell's text.</summary>
+        public int Start { get { return _table.CellStart(Row, Column); } }
+        public int Length { get { return _table.CellText(Row, Column).Length; } }
+        public string Text { get { return _table.CellText(Row, Column); } }
+        public void Select() { _table.Owner.Select(Start - 1, Length); }
+    }
+
+    public class TableRow { internal TableRow(int row) { Row = row; } public int Row { get; private set; } }
+    public class TableColumn { internal TableColumn(int column) { Column = column; } public int Column { get; private set; } public int Position { get; set; } }
+
+    /// <summary>A table written into the text as rows of tab-separated cells.</summary>
+    public class Table
+    {
+        internal Table(TextControl owner, int id, int start, int rows, int columns)
+        {
+            Owner = owner; ID = id; StartPosition = start;
+            Grid = new List<List<TableCell>>();
+            for (int r = 1; r <= rows; r++) AddRow(Grid.Count);
+            for (int c = 1; c < columns; c++) AddColumn(Grid[0].Count);
+            Cells = new TableCellCollection(this);
+            Rows = new TableRowCollection(this);
+            Columns = new TableColumnCollection(this);
+        }
+
+        internal TextControl Owner { get; private set; }
+        internal int StartPosition { get; set; }
+        internal List<List<TableCell>> Grid { get; private set; }
+        public int ID { get; private set; }
+        public TableCellCollection Cells { get; private set; }
+        public TableRowCollection Rows { get; private set; }
+        public TableColumnCollection Columns { get; private set; }
+        internal int RowCount { get { return Grid.Count; } }
+        internal int ColumnCount { get { return Grid.Count == 0 ? 0 : Grid[0].Count; } }
+
+        internal void AddRow(int at) { List<TableCell> row = new List<TableCell>(); int cols = Grid.Count == 0 ? 1 : Grid[0].Count; for (int c = 1; c <= cols; c++) row.Add(new TableCell(this, at + 1, c)); Grid.Insert(at, row); Renumber(); }
+        internal void AddColumn(int at) { foreach (List<TableCell> row in Grid) row.Insert(at, new TableCell(this, 0, at + 1)); Renumber(); }
+        internal void Renumber() { for (int r = 0; r < Grid.Count; r++) for (int c = 0; c < Grid[r].Count; c++) { Grid[r][c].Row = r + 1; Grid[r][c].Column = c + 1; } }
+
+        /// <summary>The table's text: a line a row, cells separated by tabs.</summary>
+        internal string[] RowTexts()
+        {
+            string text = Owner.Text;
+            List<string> rows = new List<string>();
+            int p = Math.Min(StartPosition, text.Length);
+            for (int r = 0; r < RowCount; r++)
+            {
+                int end = text.IndexOf('\n', p);
+                if (end < 0) end = text.Length;
+                rows.Add(text.Substring(p, end - p));
+                p = Math.Min(text.Length, end + 1);
+            }
+            return rows.ToArray();
+        }
+
+        internal string CellText(int row, int column)
+        {
+            string[] rows = RowTexts();
+            if (row < 1 || row > rows.Length) return "";
+            string[] cells = rows[row - 1].Split('\t');
+            return column >= 1 && column <= cells.Length ? cells[column - 1] : "";
+        }
+
+        internal int CellStart(int row, int column)
+        {
+            string[] rows = RowTexts();
+            int p = StartPosition;
+            for (int r = 0; r < row - 1 && r < rows.Length; r++) p += rows[r].Length + 1;
+            if (row >= 1 && row <= rows.Length)
+            {
+                string[] cells = rows[row - 1].Split('\t');
+                for (int c = 0; c < column - 1 && c < cells.Length; c++) p += cells[c].Length + 1;
+            }
+            return p + 1;
+        }
+
+        internal int TextLength { get { return RowTexts().Sum(r => r.Length + 1); } }
+
+        internal void Rewrite(string[] rows)
+        {
+            int len = TextLength;
+            Owner.Select(StartPosition, Math.Min(len, Owner.TextLength - StartPosition));
+            Owner.SelectedText = string.Join("\n", rows) + "\n";
+        }
+
+        internal TableCell CurrentCell()
+        {
+            int pos = Owner.SelectionStart;
+            for (int r = 1; r <= RowCount; r++)
+                for (int c = 1; c <= ColumnCount; c++)
+                {
+                    int s = CellStart(r, c) - 1;
+                    if (pos >= s && pos <= s + CellText(r, c).Length)
+                        return Grid[r - 1][c - 1];
+                }
+            return null;
+        }
+
+        public void Select() { Owner.Select(StartPosition, TextLength); }
+
+        public bool Split(TableAddPosition position) { return false; }
+    }
+
+    public class TableCellCollection : IEnumerable
+    {
+        private readonly Table _t;
+        internal TableCellCollection(Table t) { _t = t; }
+        public TableCell GetItem() { return _t.CurrentCell(); }
+        public TableCell GetItem(int row, int column) { return row >= 1 && row <= _t.RowCount && column >= 1 && column <= _t.ColumnCount ? _t.Grid[row - 1][column - 1] : null; }
+        public IEnumerator GetEnumerator() { return _t.Grid.SelectMany(r => r).ToList().GetEnumerator(); }
+    }
+
+    public class TableRowCollection
+    {
+        private readonly Table _t;
+        internal TableRowCollection(Table t) { _t = t; }
+        public int Count { get { return _t.RowCount; } }
+        public TableRow GetItem() { TableCell c = _t.CurrentCell(); return c == null ? null : new TableRow(c.Row); }
+        public TableRow GetItem(int row) { return row >= 1 && row <= Count ? new TableRow(row) : null; }
+
+        public bool Add(TableAddPosition position, int count)
+        {
+            TableCell c = _t.CurrentCell();
+            int at = c == null ? Count : position == TableAddPosition.Before ? c.Row - 1 : c.Row;
+            List<string> rows = _t.RowTexts().ToList();
+            for (int i = 0; i < count; i++) { _t.AddRow(at); rows.Insert(at, new string('\t', Math.Max(0, _t.ColumnCount - 1))); }
+            _t.Rewrite(rows.ToArray());
+            return true;
+        }
+
+        public bool Remove()
+        {
+            TableCell c = _t.CurrentCell();
+            if (c == null || Count < 2) return false;
+            List<string> rows = _t.RowTexts().ToList();
+            rows.RemoveAt(c.Row - 1);
+            _t.Grid.RemoveAt(c.Row - 1);
+            _t.Renumber();
+            _t.Rewrite(rows.ToArray());
+            return true;
+        }
+    }
+
+    public class TableColumnCollection
+    {
+        private readonly Table _t;
+        internal TableColumnCollection(Table t) { _t = t; }
+        public int Count { get { return _t.ColumnCount; } }
+        public TableColumn GetItem() { TableCell c = _t.CurrentCell(); return c == null ? null : new TableColumn(c.Column); }
+        public TableColumn GetItem(int column) { return column >= 1 && column <= Count ? new TableColumn(column) : null; }
+
+        public bool Add(TableAddPosition position)
+        {
+            TableCell c = _t.CurrentCell();
+            int at = c == null ? Count : position == TableAddPosition.Before ? c.Column - 1 : c.Column;
+            string[] rows = _t.RowTexts().Select(r => { List<string> cells = r.Split('\t').ToList(); cells.Insert(Math.Min(at, cells.Count), ""); return string.Join("\t", cells); }).ToArray();
+            _t.AddColumn(at);
+            _t.Rewrite(rows);
+            return true;
+        }
+
+        public bool Remove()
+        {
+            TableCell c = _t.CurrentCell();
+            if (c == null || Count < 2) return false;
+            string[] rows = _t.RowTexts().Select(r => { List<string> cells = r.Split('\t').ToList(); if (c.Column - 1 < cells.Count) cells.RemoveAt(c.Column - 1); return string.Join("\t", cells); }).ToArray();
+            foreach (List<TableCell> row in _t.Grid) row.RemoveAt(c.Column - 1);
+            _t.Renumber();
+            _t.Rewrite(rows);
+            return true;
+        }
+    }
+
+    public class TableCollection : IEnumerable
+    {
+        private readonly TextControl _tx;
+        private readonly List<Table> _items = new List<Table>();
+        internal TableCollection(TextControl tx) { _tx = tx; }
+        internal void Reset() { _items.Clear(); }
+        public int Count { get { return _items.Count; } }
+        public bool GridLines { get; set; } = true;
+
+        /// <summary>Writes a table of empty cells at the input position.</summary>
+        public bool Add(int rows, int columns, int id)
+        {
+            if (rows < 1 || columns < 1 || _items.Any(t => t.ID == id))
+                return false;
+            int start = _tx.SelectionStart;
+            string text = string.Join("\n", Enumerable.Repeat(new string('\t', columns - 1), rows)) + "\n";
+            _tx.SelectedText = text;
+            _items.Add(new Table(_tx, id, start, rows, columns));
+            _tx.RaiseTableFormatChanged();
+            return true;
+        }
+
+        public bool Add(int rows, int columns) { return Add(rows, columns, _items.Count == 0 ? 10 : _items.Max(t => t.ID) + 1); }
+
+        /// <summary>The table at the input position.</summary>
+        public Table GetItem() { return _items.FirstOrDefault(t => t.CurrentCell() != null); }
+        public Table GetItem(int id) { return _items.FirstOrDefault(t => t.ID == id); }
+
+        public bool Remove()
+        {
+            Table t = GetItem();
+            if (t == null) return false;
+            t.Select();
+            _tx.SelectedText = "";
+            _items.Remove(t);
+            return true;
+        }
+
+        public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+    }
+
+    /// <summary>A ruler beside the text: a strip with a mark every centimetre.</summary>
+    public class RulerBar : Control
+    {
+        public RulerBar() { DoubleBuffered = true; BackColor = SystemColors.Control; Height = 25; }
+        public RulerBarAlignment Alignment { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            bool vertical = Alignment == RulerBarAlignment.Left || Alignment == RulerBarAlignment.Right;
+            float cm = e.Graphics.DpiX / 2.54f;
+            int length = vertical ? Height : Width;
+            for (int i = 0; i * cm < length; i++)
+            {
+                float p = i * cm;
+                if (vertical) e.Graphics.DrawLine(Pens.Gray, Width - 6, p, Width, p);
+                else e.Graphics.DrawLine(Pens.Gray, p, Height - 6, p, Height);
+            }
+        }
+    }
+}
