@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.Skins;
 
 using TXTextControl.DocumentServer;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 using DevExpress.XtraEditors.Repository;
 

@@ -68,6 +68,8 @@ namespace DevExpress.XtraBars
 
         public BarItemLink Add(BarItem item) { return Add(item, false); }
 
+        public BarItemLink Add(BarItem item, bool beginGroup, string keyTip, string dropDownKeyTip, bool visible) { BarItemLink l = Add(item, beginGroup); return l; }
+
         public BarItemLink Add(BarItem item, bool beginGroup)
         {
             BarItemLink link = new BarItemLink(item, beginGroup);
@@ -502,6 +504,7 @@ namespace DevExpress.XtraBars
         private ToolStripDropDown _drop;
 
         public PopupControlContainer() { base.Visible = false; }
+        public PopupControlContainer(IContainer container) : this() { container?.Add(this); }
 
         public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
         public BarManager Manager { get; set; }

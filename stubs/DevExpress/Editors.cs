@@ -147,6 +147,12 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A font picker.</summary>
+    public class FontEdit : ComboBoxEdit
+    {
+        public FontEdit(RepositoryItem properties) : base(properties) { }
+    }
+
     public class HyperLinkEdit : TextEdit
     {
     }

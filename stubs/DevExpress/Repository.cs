@@ -178,6 +178,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemFontEdit : RepositoryItemComboBox
     {
         public bool Sorted { get; set; }
+        public override BaseEdit CreateEditor() { return new FontEdit(this); }
 
         protected internal override IEnumerable ListItems()
         {

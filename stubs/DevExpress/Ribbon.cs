@@ -128,7 +128,7 @@ namespace DevExpress.XtraBars.Ribbon
         public int MaxItemId { get; set; }
         public bool TransparentEditors { get; set; }
         public bool ShowCategoryInCaption { get; set; }
-        public bool ShowExpandCollapseButton { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowExpandCollapseButton { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
 
@@ -221,7 +221,11 @@ namespace DevExpress.XtraBars.Ribbon
     public class GalleryItem
     {
         public string Caption { get; set; }
+        public string Description { get; set; }
+        public string Hint { get; set; }
         public Image Image { get; set; }
+        public Image HoverImage { get; set; }
+        public object Tag { get; set; }
     }
 
     public class GalleryItemGroup

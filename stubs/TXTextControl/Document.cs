@@ -140,7 +140,8 @@ namespace TXTextControl
         public ListFormat ListFormat { get; private set; }
         public Color ForeColor { get { return Box.SelectionColor; } set { Box.SelectionColor = value; } }
         public Color TextBackColor { get { return Box.SelectionBackColor; } set { Box.SelectionBackColor = value; } }
-        public int Attribute { get; set; }
+        /// <summary>The kinds of value IsCommonValueSelected can test.</summary>
+        public enum Attribute { All, FontName, FontSize, Bold, Italic, Underline, ForeColor }
 
         private Font Current { get { return Box.SelectionFont ?? Box.Font; } }
 
@@ -164,7 +165,7 @@ namespace TXTextControl
         public void DecreaseIndent() { Box.SelectionIndent = Math.Max(0, Box.SelectionIndent - 36); }
 
         /// <summary>True when the selection has one value of the given kind throughout.</summary>
-        public bool IsCommonValueSelected(int attribute) { return Box.SelectionFont != null; }
+        public bool IsCommonValueSelected(Attribute attribute) { return Box.SelectionFont != null; }
 
         public void Load(byte[] data, BinaryStreamType type) { Owner.Insert(data, (StreamType)type, true); }
         public void Load(string data, StringStreamType type) { Owner.Insert(System.Text.Encoding.UTF8.GetBytes(data), (StreamType)type, true); }
@@ -244,6 +245,8 @@ namespace TXTextControl
         }
 
         public int Count { get { return _list.Count; } }
+        /// <summary>The paragraph of the given number (1-based).</summary>
+        public Paragraph this[int number] { get { return number >= 1 && number <= _list.Count ? _list[number - 1] : null; } }
         public Paragraph GetItem(int textPosition) { return _list.LastOrDefault(p => p.Start <= textPosition) ?? _list.FirstOrDefault(); }
         public IEnumerator GetEnumerator() { return _list.GetEnumerator(); }
     }
@@ -302,7 +305,8 @@ namespace TXTextControl
         /// <summary>1-based position of the page's first character.</summary>
         public int Start { get; private set; }
         public int Length { get; private set; }
-        public Section Section { get { return _tx.Sections.GetItem(); } }
+        /// <summary>The number of the page's section.</summary>
+        public int Section { get { return 1; } }
         internal IEnumerable<string> TextLines() { return _lines; }
 
         /// <summary>The text area in twips.</summary>
@@ -329,10 +333,10 @@ namespace TXTextControl
             using (Font f = new Font(_tx.Font.FontFamily, _tx.Font.SizeInPoints, GraphicsUnit.Point))
             {
                 g.Clear(Color.White);
-                float y = _tx.PageMargins.Top * dpi / 100;
+                float y = (float)_tx.PageMargins.Top * dpi / 100;
                 foreach (string line in _lines)
                 {
-                    g.DrawString(line, f, Brushes.Black, _tx.PageMargins.Left * dpi / 100, y);
+                    g.DrawString(line, f, Brushes.Black, (float)_tx.PageMargins.Left * dpi / 100, y);
                     y += f.GetHeight(dpi);
                 }
             }
@@ -372,8 +376,8 @@ namespace TXTextControl
 
     public class SectionFormat
     {
-        public PageSize PageSize { get; set; } = new PageSize(827, 1169);
-        public PageMargins PageMargins { get; set; } = new PageMargins(100, 100, 100, 100);
+        public SectionPageSize PageSize { get; set; } = new SectionPageSize();
+        public SectionPageMargins PageMargins { get; set; } = new SectionPageMargins();
         public bool Landscape { get; set; }
     }
 
@@ -393,6 +397,7 @@ namespace TXTextControl
         public int Count { get { return 1; } }
         public Section GetItem() { return _section; }
         public Section GetItem(int number) { return number == 1 ? _section : null; }
+        public Section this[int number] { get { return GetItem(number); } }
         public IEnumerator GetEnumerator() { yield return _section; }
     }
 
@@ -431,7 +436,7 @@ namespace TXTextControl
         public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
     }
 
-    public class PageNumberField
+    public class PageNumberField : TextField
     {
         public PageNumberField() { }
         public PageNumberField(int startNumber, NumberFormat format) { StartNumber = startNumber; NumberFormat = format; }
@@ -449,6 +454,12 @@ namespace TXTextControl
         public void Remove(PageNumberField field) { _items.Remove(field); }
         public PageNumberField GetItem() { return _items.FirstOrDefault(); }
         public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+    }
+
+    /// <summary>Images and text frames.</summary>
+    public abstract class FrameBaseCollection : IEnumerable
+    {
+        public abstract IEnumerator GetEnumerator();
     }
 
     public class FrameBase
@@ -479,7 +490,7 @@ namespace TXTextControl
     }
 
     /// <summary>The images; kept as objects at text positions (the RichTextBox does not draw them).</summary>
-    public class ImageCollection : IEnumerable
+    public class ImageCollection : FrameBaseCollection
     {
         private readonly TextControl _tx;
         private readonly List<Image> _items = new List<Image>();
@@ -496,7 +507,7 @@ namespace TXTextControl
         public Image GetItem(string name) { return _items.FirstOrDefault(i => i.Name == name); }
         public Image GetItem(int id) { return _items.FirstOrDefault(i => i.ID == id); }
         internal Image _selected;
-        public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+        public override IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
     }
 
     public class TextFrame : TextPart
@@ -510,7 +521,7 @@ namespace TXTextControl
         public int TextPosition { get; set; }
     }
 
-    public class TextFrameCollection : IEnumerable
+    public class TextFrameCollection : FrameBaseCollection
     {
         private readonly TextControl _tx;
         private readonly List<TextFrame> _items = new List<TextFrame>();
@@ -521,7 +532,7 @@ namespace TXTextControl
         public bool Add(TextFrame frame, int textPosition) { frame.TextPosition = textPosition; _items.Add(frame); return true; }
         public bool Remove(TextFrame frame) { return _items.Remove(frame); }
         public TextFrame GetItem() { return null; }
-        public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+        public override IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
     }
 
     public class TableCellFormat

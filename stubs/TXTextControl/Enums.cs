@@ -31,7 +31,8 @@ namespace TXTextControl
     [Flags]
     public enum FontUnderlineStyle { None = 0, Single = 1, Words = 2, Dot = 4, Doubled = 8 }
 
-    public enum Underline { None, Single }
+    /// <summary>The underline values Selection.Underline is compared with.</summary>
+    public static class Underline { public const FontUnderlineStyle None = FontUnderlineStyle.None; public const FontUnderlineStyle Single = FontUnderlineStyle.Single; }
     public enum TextFieldPosition { Before, InsideTextField, OutsideTextField, Start, StartAfterFieldScope }
     public enum TableAddPosition { Before, After }
     public enum RulerBarAlignment { Top, Left, Right, Bottom }
@@ -47,19 +48,35 @@ namespace TXTextControl
     /// <summary>A page size in hundredths of an inch.</summary>
     public class PageSize
     {
-        public PageSize(double width, double height) { Width = (float)width; Height = (float)height; }
-        public float Width { get; set; }
-        public float Height { get; set; }
+        public PageSize(double width, double height) { Width = width; Height = height; }
+        public double Width { get; set; }
+        public double Height { get; set; }
     }
 
     /// <summary>Page margins in hundredths of an inch.</summary>
     public class PageMargins
     {
-        public PageMargins(double left, double top, double right, double bottom) { Left = (float)left; Top = (float)top; Right = (float)right; Bottom = (float)bottom; }
-        public float Left { get; set; }
-        public float Top { get; set; }
-        public float Right { get; set; }
-        public float Bottom { get; set; }
+        public PageMargins(double left, double top, double right, double bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
+        public double Left { get; set; }
+        public double Top { get; set; }
+        public double Right { get; set; }
+        public double Bottom { get; set; }
+    }
+
+    /// <summary>A section's page size in hundredths of an inch (A4).</summary>
+    public class SectionPageSize
+    {
+        public float Width { get; set; } = 827;
+        public float Height { get; set; } = 1169;
+    }
+
+    /// <summary>A section's page margins in hundredths of an inch.</summary>
+    public class SectionPageMargins
+    {
+        public float Left { get; set; } = 100;
+        public float Top { get; set; } = 100;
+        public float Right { get; set; } = 100;
+        public float Bottom { get; set; } = 100;
     }
 
     public class DisplayColors

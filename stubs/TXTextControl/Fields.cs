@@ -108,7 +108,7 @@ namespace TXTextControl
         }
     }
 
-    public class TextFieldCollection : IEnumerable
+    public class TextFieldCollection : IEnumerable<TextField>
     {
         private readonly TextControl _tx;
         private readonly List<TextField> _items = new List<TextField>();
@@ -118,7 +118,8 @@ namespace TXTextControl
         public void Remove(TextField field) { if (_items.Remove(field)) Cut(_tx, field, false); }
         public TextField GetItem() { return At(_items, _tx.SelectionStart) ?? _tx.ApplicationFields.GetItem(); }
         public TextField GetItem(int id) { return _items.FirstOrDefault(f => f.ID == id); }
-        public IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
+        public IEnumerator<TextField> GetEnumerator() { return _items.ToList().GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 
         internal static T At<T>(List<T> items, int pos) where T : TextField
         {
@@ -354,8 +355,14 @@ namespace TXTextControl.DocumentServer.Fields
     {
         public IfField() : base("IF", "", 5) { }
         public IfField(ApplicationField field) : base(field) { }
+        public enum RelationalOperator { EqualTo, NotEqualTo, GreaterThan, LessThan, GreaterThanOrEqualTo, LessThanOrEqualTo }
+        private static readonly string[] Operators = { "=", "<>", ">", "<", ">=", "<=" };
         public string Expression1 { get { return Parameter(0); } set { Parameter(0, value); } }
-        public string Operator { get { return Parameter(1); } set { Parameter(1, value); } }
+        public RelationalOperator Operator
+        {
+            get { int i = Array.IndexOf(Operators, Parameter(1)); return i < 0 ? RelationalOperator.EqualTo : (RelationalOperator)i; }
+            set { Parameter(1, Operators[(int)value]); }
+        }
         public string Expression2 { get { return Parameter(2); } set { Parameter(2, value); } }
         public string TrueText { get { return Parameter(3); } set { Parameter(3, value); } }
         public string FalseText { get { return Parameter(4); } set { Parameter(4, value); } }

@@ -37,9 +37,9 @@ namespace TXTextControl
         /// <summary>Writes the lines as pages of 11-point Helvetica; sizes are in hundredths of an inch.</summary>
         public static byte[] Write(string[] lines, PageSize size, PageMargins margins)
         {
-            float w = size.Width * 0.72f, h = size.Height * 0.72f, left = margins.Left * 0.72f, top = margins.Top * 0.72f;
+            float w = (float)size.Width * 0.72f, h = (float)size.Height * 0.72f, left = (float)margins.Left * 0.72f, top = (float)margins.Top * 0.72f;
             const float lead = 13f;
-            int perPage = Math.Max(1, (int)((h - top - margins.Bottom * 0.72f) / lead));
+            int perPage = Math.Max(1, (int)((h - top - (float)margins.Bottom * 0.72f) / lead));
             List<string> pages = new List<string>();
             for (int i = 0; i < lines.Length || i == 0; i += perPage)
             {

@@ -29,6 +29,7 @@ namespace TXTextControl
     public partial class TextControl : RichTextBox, IFormattedText
     {
         private int _zoom = 100;
+        private PageSize _pageSize = new PageSize(827, 1169);
         private int _lastLength;
         private EditMode _editMode = EditMode.Edit;
         private bool _loading;
@@ -81,7 +82,7 @@ namespace TXTextControl
         public PageMargins PageMargins { get; set; }
         public bool Landscape { get; set; }
         public new BorderStyle BorderStyle { get; set; }
-        public TextCharCollection TextChars { get { return new TextCharCollection(this); } }
+                public TextCharCollection TextChars { get { return new TextCharCollection(this); } }
         public bool CanCopy { get { return SelectionLength > 0; } }
         public new bool CanPaste { get { return Clipboard.ContainsText() || Clipboard.ContainsImage(); } }
         TextControl IFormattedText.Owner { get { return this; } }
@@ -89,8 +90,8 @@ namespace TXTextControl
         /// <summary>A4 in hundredths of an inch; Landscape swaps the sides.</summary>
         public PageSize PageSize
         {
-            get { PageSize s = Sections.GetItem().Format.PageSize; return Landscape ? new PageSize(s.Height, s.Width) : s; }
-            set { Sections.GetItem().Format.PageSize = value; }
+            get { return Landscape ? new PageSize(_pageSize.Height, _pageSize.Width) : _pageSize; }
+            set { _pageSize = value; }
         }
 
         public EditMode EditMode
@@ -130,7 +131,7 @@ namespace TXTextControl
         public event EventHandler PageChanged;
         public event EventHandler ParagraphFormatChanged;
         public event EventHandler Zoomed;
-        public event EventHandler TableFormatChanged;
+        public event TableEventHandler TableFormatChanged;
         public event HeaderFooterEventHandler HeaderFooterActivated;
         public event HeaderFooterEventHandler HeaderFooterDeactivated;
         public event ImageEventHandler ImageClicked;
@@ -157,7 +158,7 @@ namespace TXTextControl
         internal void RaiseHeaderFooter(HeaderFooter h, bool activated) { (activated ? HeaderFooterActivated : HeaderFooterDeactivated)?.Invoke(this, new HeaderFooterEventArgs(h)); }
         internal void RaiseImageCreated(Image i) { ImageCreated?.Invoke(this, new ImageEventArgs(i)); }
         internal void RaiseImageDeleted(Image i) { ImageDeleted?.Invoke(this, new ImageEventArgs(i)); }
-        internal void RaiseTableFormatChanged() { TableFormatChanged?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseTableFormatChanged() { TableFormatChanged?.Invoke(this, new TableEventArgs(Tables.GetItem())); }
         internal void RaiseParagraphFormatChanged() { ParagraphFormatChanged?.Invoke(this, EventArgs.Empty); }
         internal bool Loading { get { return _loading; } }
 
@@ -242,6 +243,8 @@ namespace TXTextControl
         {
             AppendData(Encoding.UTF8.GetBytes(data ?? ""), (StreamType)type, append);
         }
+
+        public void Append(string data, StringStreamType type, AppendSettings append) { Append(data, type, null, append); }
 
         public void Append(byte[] data, BinaryStreamType type, LoadSettings settings, AppendSettings append)
         {
@@ -441,6 +444,7 @@ namespace TXTextControl
         public DialogResult TabDialog() { return DialogResult.Cancel; }
         public DialogResult TableFormatDialog() { return DialogResult.Cancel; }
         public DialogResult SectionFormatDialog() { return DialogResult.Cancel; }
+        public DialogResult SectionFormatDialog(int tab) { return DialogResult.Cancel; }
         public DialogResult ImageAttributesDialog() { return DialogResult.Cancel; }
         public DialogResult TextFrameAttributesDialog() { return DialogResult.Cancel; }
 

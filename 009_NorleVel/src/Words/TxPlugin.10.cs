@@ -8,7 +8,6 @@ using RemObjects.Hydra;
 using txt = TXTextControl;
 using TXTextControl.DocumentServer.Fields;
 using NorleVel.TxTools;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

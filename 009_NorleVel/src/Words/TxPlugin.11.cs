@@ -15,10 +15,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using NorleVel.TxTools;
 using DevExpress.XtraGrid.Columns;
-using general.tools;
-using hydra.logger;
 using DevExpress.XtraEditors.Controls;
-using TXTextControl.RapidSpell;
 using DevExpress.XtraEditors.Repository;
 
 namespace NorleVel.Words

@@ -22,8 +22,6 @@ using System.Xml.Linq;
 using RemObjects.Hydra.CrossPlatform;
 
 namespace NorleVel.Words {
-	[RemObjects.Hydra.PluginAttribute()]
-	[RemObjects.Hydra.VisualPluginAttribute()]
 	public partial class TxPlugin : RemObjects.Hydra.VisualPlugin, IHYTxWordsControl, IHYCrossPlatformVisualPlugin {
 		#region Public Methods
 

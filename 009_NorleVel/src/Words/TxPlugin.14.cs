@@ -13,12 +13,10 @@ using System.Linq;
 using RemObjects.Hydra;
 
 using TXTextControl;
-using TXTextControl.Windows.Forms;
 using TXTextControl.DocumentServer.Fields;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
@@ -27,12 +25,8 @@ using DevExpress.XtraTab;
 using DevExpress.Data;
 
 
-using PluginAdapters;
 
-using NorleVel.Words.Properties;
-using NorleVel.Words.Dialogs;
 
-using NorleVel.Srv.Talravo;
 using TXTextControl.DocumentServer;
 
 namespace NorleVel.Words

@@ -6,23 +6,16 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Drawing.Imaging;
 using RemObjects.Hydra;
-using RemObjects.Hydra.System;
 using NorleVel.Properties;
 
 using TXTextControl;
 using TXTextControl.DocumentServer.PDF;
-using TXTextControl.DocumentServer.PDF.Signatures;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Data.Filtering;
 
-using NorleVel.GridEditors;
-using NorleVel.DataUtils;
-using NorleVel.ParameterNodes;
 using System.Linq.Expressions;
 
 namespace NorleVel.Words
@@ -411,7 +404,7 @@ namespace NorleVel.Words
                     Label lb1 = new Label();
                     lb1.Width = 16;
                     lb1.Height = 16;
-                    lb1.BorderStyle = BorderStyle.FixedSingle;
+                    lb1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
                     lb1.BackColor = Color.White;
                     lb1.Location = new Point(hpos, vpos);
                     // The name joins the 0-based row and column digits, for example "37" for row

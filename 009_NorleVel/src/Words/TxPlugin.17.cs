@@ -19,8 +19,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 
 
 using System.Drawing.Text;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using RemObjects.Hydra;
-using RemObjects.Hydra.CodeGen;
 using Microsoft.Win32;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
@@ -13,16 +12,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using NorleVel.BLL;
-using NorleVel.Words.Properties;
-using com.dokuworks.txrapidspell;
 using TXTextControl;
-using NorleVel.Words.Report;
 
 namespace NorleVel.Words
 {
 	using NorleVel.Properties;
-	using TXTextControl.ServerTextControl;
 
 	public partial class TxPlugin : VisualPlugin,IHYTxWordsControl
 	{

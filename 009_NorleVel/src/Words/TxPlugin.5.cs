@@ -7,7 +7,6 @@ namespace NorleVel.Words
     using System.Drawing;
     using System.Windows.Forms;
 
-    using MXException;
 
     using TXTextControl;
     using TXTextControl.DocumentServer.PDF;
@@ -15,25 +14,17 @@ namespace NorleVel.Words
     using RemObjects.Hydra;
     using RemObjects.Hydra.CrossPlatform;
     using RemObjects.Hydra.Actions;
-    using RemObjects.Hydra.Components;
 
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.Skins;
     using DevExpress.LookAndFeel;
     using DevExpress.Data;
     using DevExpress.XtraEditors;
     using DevExpress.XtraBars;
     using DevExpress.XtraGrid.Columns;
 
-    using NorleVel.Common;
-    using NorleVel.Common.Controls;
-    using NorleVel.Common.Controls.BasePopupControl;
-    using NorleVel.Common.Objects;
-    using NorleVel.Common.Enums;
 
     using Keyoti.RapidSpell;
-    using Keyoti.RapidSpell.TXTextControl;
 
     #endregion
 

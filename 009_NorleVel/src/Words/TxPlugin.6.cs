@@ -14,13 +14,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RemObjects.Hydra;
 using RemObjects.Hydra.CrossPlatform;
-using NorleVel.Template;
 
 namespace NorleVel.Words
 {
     public partial class TxPlugin : RemObjects.Hydra.VisualPlugin, IHYTxWordsControl, RemObjects.Hydra.CrossPlatform.IHYCrossPlatformVisualPlugin
     {
-        private int tableID = 10;
 
         FieldDisplayMode curFieldDisplayMode = FieldDisplayMode.Value;
 

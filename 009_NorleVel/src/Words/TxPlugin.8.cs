@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using RemObjects.Hydra;
 using TXTextControl;
 using TXTextControl.DocumentServer.Fields;
+using DocumentServer = TXTextControl.DocumentServer;
 
 
 namespace NorleVel.Words
@@ -400,7 +401,7 @@ namespace NorleVel.Words
 		}
         struct LoadActionFeld
         {
-            public string Buffer; public Action<string> Action;
+            public string Buffer; public Action<string> Action; public LoadActionFeldMode mode;
         }
 
         public void ClearBuffer()

@@ -8,12 +8,9 @@ using TXTextControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Controls;
 using TXTextControl.DocumentServer;
 using TXTextControl.DocumentServer.Fields;
 

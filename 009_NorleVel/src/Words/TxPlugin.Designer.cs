@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using RemObjects.Hydra;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraTab;
 
 using System.Xml.Serialization;
@@ -21,8 +20,6 @@ using Keyoti.RapidSpell.TX;
 
 namespace NorleVel.Words
 {
-    [Plugin]
-    [VisualPlugin]
     public partial class TxPlugin : VisualPlugin, IHYTxWordsControl
     {
         #region InitializeComponent

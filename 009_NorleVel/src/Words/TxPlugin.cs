@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Xml.Schema;
 using System.Resources;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars;
 using Keyoti.RapidSpell.TX;
 using DevExpress.XtraEditors.Controls;
@@ -514,7 +513,6 @@ namespace NorleVel.Words
         /// While set, code that repositions the context button bar should leave it where it is.
         /// </summary>
         private bool keepContextButtonBarPos = false;
-        private Panel _pnTablePopup;
         /// <summary>
         /// Tracks whether the table popup is currently shown, so it is not opened twice or closed
         /// when not open.

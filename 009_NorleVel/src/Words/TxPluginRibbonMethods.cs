@@ -621,7 +621,7 @@ namespace NorleVel.Words
                         // A rotation of 360 degrees leaves the orientation unchanged; the call
                         // draws the picture again onto the text background colour of the
                         // selection.
-                        System.Drawing.Bitmap rotateImg = this.rotateImage(Bitmap, 360, txControl.Selection.TextBackColor);
+                        System.Drawing.Bitmap rotateImg = rotateImage(Bitmap, 360, txControl.Selection.TextBackColor);
                         imgToInsert = new TXTextControl.Image(rotateImg);
                         this.txControl.Images.Add(imgToInsert, TXTextControl.HorizontalAlignment.Center, -1, TXTextControl.ImageInsertionMode.AsCharacter);
                     }
