@@ -348,8 +348,11 @@ namespace DevExpress.XtraBars
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; private set; }
     }
 
-    public class BarManager : Component
+    public class BarManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private readonly BarAndDockingController _controller = new BarAndDockingController();
         private Control _form;
 
@@ -464,8 +467,11 @@ namespace DevExpress.XtraBars
         void HidePopup();
     }
 
-    public class PopupMenu : Component, IDXDropDownControl
+    public class PopupMenu : Component, IDXDropDownControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private ContextMenuStrip _menu;
 
         public PopupMenu() : this(null) { }

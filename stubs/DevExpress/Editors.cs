@@ -36,8 +36,11 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public PanelControl()
         {
             Appearance = new AppearanceObject();
@@ -67,8 +70,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>An editor: one WinForms control and its value.</summary>
-    public class BaseEdit : BaseControl
+    public class BaseEdit : BaseControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private object _value;
         private RepositoryItem _properties;
 
@@ -309,13 +315,19 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public new object SelectedValue { get { return SelectedItem; } }
     }
 
-    public class ImageListBoxControl : ListBox
+    public class ImageListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public ImageListBoxControl() { Items = new ImageListBoxItemCollection(this); }
         public ImageList ImageList { get; set; }
         public SortOrder SortOrder { get { return Sorted ? SortOrder.Ascending : SortOrder.None; } set { Sorted = value != SortOrder.None; } }

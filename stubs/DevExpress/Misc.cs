@@ -100,8 +100,11 @@ namespace DevExpress.XtraTab
         public void AddRange(XtraTabPage[] pages) { _owner.TabPages.AddRange(pages); }
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private XtraTabPage _last;
 
         public XtraTabControl()
@@ -126,8 +129,11 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component
+    public class BaseView : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public string Name { get; set; }
         public DevExpress.XtraGrid.GridControl GridControl { get; set; }
     }

@@ -101,8 +101,11 @@ namespace DevExpress.XtraEditors.Repository
 {
     public enum ScrollThumbStyle { Rectangle, ArrowDownRight }
 
-    public abstract class RepositoryItem : Component
+    public abstract class RepositoryItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         protected RepositoryItem()
         {
             Appearance = new AppearanceObject();

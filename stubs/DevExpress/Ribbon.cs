@@ -93,8 +93,11 @@ namespace DevExpress.XtraBars.Ribbon
         internal RibbonControl Ribbon { get; set; }
     }
 
-    public class RibbonControl : Control
+    public class RibbonControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private readonly ToolStrip _headers = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
         private readonly ToolStrip _content = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Fill, LayoutStyle = ToolStripLayoutStyle.Flow };
         private readonly BarManager _manager = new BarManager();
