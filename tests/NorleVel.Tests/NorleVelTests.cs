@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using NorleVel;
+using NorleVel.Words;
+using Xunit;
+
+namespace NorleVel.Tests
+{
+    /// <summary>The editor and viewer plug-ins as the host drives them (needs an X display).</summary>
+    public class NorleVelTests
+    {
+        /// <summary>Runs the work with the plug-in shown in a window, as the host does.</summary>
+        private static void Shown(Control plugin, Action work)
+        {
+            Exception failure = null;
+            using (Form form = new Form())
+            {
+                plugin.Dock = DockStyle.Fill;
+                form.Controls.Add(plugin);
+                form.Shown += (o, e) =>
+                {
+                    try { work(); } catch (Exception ex) { failure = ex; }
+                    form.BeginInvoke(new Action(form.Close));
+                };
+                Application.Run(form);
+            }
+            if (failure != null) throw new Exception("im Fenster", failure);
+        }
+
+        [Fact]
+        public void BothPluginsAreCreatedWithTheirInterfaces()
+        {
+            using (NorleVel.Viewer.TxPlugin viewer = new NorleVel.Viewer.TxPlugin())
+                Assert.IsAssignableFrom<IHYTxViewerControl>(viewer);
+            using (TxPlugin editor = new TxPlugin())
+                Assert.IsAssignableFrom<IHYTxWordsControl>(editor);
+        }
+
+        [Fact]
+        public void EditorLoadsAFileAndReturnsItsText()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "norlevel-test.rtf");
+            File.WriteAllText(file, @"{\rtf1\ansi Sehr geehrte Damen und Herren,\par {\b Huber} gegen Maier\par }");
+            TxPlugin editor = new TxPlugin();
+            string text = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                words.FocusTxControl();
+                Assert.True(words.LoadFile(file));
+                text = words.SaveTXT();
+            });
+            Assert.Contains("Sehr geehrte Damen und Herren,", text);
+            Assert.Contains("Huber gegen Maier", text);
+        }
+
+        [Fact]
+        public void FieldDefinitionsFromTheHostAreListedByNameOrId()
+        {
+            TxPlugin editor = new TxPlugin();
+            string felder = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                words.SetFeldDefinitionen("<ArrayOfTalravoProFeld>"
+                    + "<TalravoProFeld><id>7</id><name>Akt.Zahl</name><update>Speichern</update><value>12 C 34/15</value></TalravoProFeld>"
+                    + "<TalravoProFeld><id>9</id><update>Öffnen</update><value>Wien</value></TalravoProFeld>"
+                    + "</ArrayOfTalravoProFeld>");
+                felder = words.GetFelder();
+            });
+            Assert.Contains("Akt.Zahl=12 C 34/15", felder);
+            Assert.Contains("9=Wien", felder);
+        }
+
+        [Fact]
+        public void DragDropTakesExactlyOneDocumentFile()
+        {
+            string doc = Path.GetTempFileName() + ".rtf", other = Path.GetTempFileName() + ".exe";
+            File.WriteAllText(doc, "{\\rtf1 x}");
+            File.WriteAllText(other, "");
+            DragDropHandler handler = new DragDropHandler();
+            handler.CheckDraggedFiles(new[] { doc });
+            Assert.True(handler.CanDrop);
+            Assert.Equal(doc, handler.FileName);
+            handler.CheckDraggedFiles(new[] { doc, doc });
+            Assert.False(handler.CanDrop);
+            handler.CheckDraggedFiles(new[] { other });
+            Assert.False(handler.CanDrop);
+            handler.CheckDraggedFiles(new[] { doc + ".missing.rtf" });
+            Assert.False(handler.CanDrop);
+        }
+    }
+}
