@@ -220,7 +220,8 @@ namespace NorleVel.Words
                 // ist die linke Maustaste gedrückt?
                 short keyState;
                 // Virtual key 1 is the left mouse button.
-                keyState = GetAsyncKeyState(1);
+                try { keyState = GetAsyncKeyState(1); }
+                catch (EntryPointNotFoundException) { return (Control.MouseButtons & MouseButtons.Left) != 0; } // no user32 entry point (Mono)
                 return ((keyState >= 0 ? keyState >> 16 : keyState >> 16 & 1) == 1);
             }
         }
