@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using RemObjects.Hydra;
 using TXTextControl;
 using TXTextControl.DocumentServer.Fields;
+using DocumentServer = TXTextControl.DocumentServer;
 
 
 namespace NorleVel.Words
@@ -219,7 +220,8 @@ namespace NorleVel.Words
                 // ist die linke Maustaste gedrückt?
                 short keyState;
                 // Virtual key 1 is the left mouse button.
-                keyState = GetAsyncKeyState(1);
+                try { keyState = GetAsyncKeyState(1); }
+                catch (EntryPointNotFoundException) { return (Control.MouseButtons & MouseButtons.Left) != 0; } // no user32 entry point (Mono)
                 return ((keyState >= 0 ? keyState >> 16 : keyState >> 16 & 1) == 1);
             }
         }
@@ -400,7 +402,7 @@ namespace NorleVel.Words
 		}
         struct LoadActionFeld
         {
-            public string Buffer; public Action<string> Action;
+            public string Buffer; public Action<string> Action; public LoadActionFeldMode mode;
         }
 
         public void ClearBuffer()
