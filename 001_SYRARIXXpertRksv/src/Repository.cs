@@ -968,7 +968,7 @@ namespace SYRARIX.Xpert.Rksv
 								{
 									// Only register ids the existing uid does not already have are
 									// merged, and only their files are copied.
-									rids = ud.registerIds.Where(s => !eud.registerIds.Contains(s));
+									rids = ud.registerIds.Where(s => !eud.registerIds.Contains(s)).ToArray();
 
 									eud.registerIds = eud.registerIds.Union(rids).ToArray();
 								}

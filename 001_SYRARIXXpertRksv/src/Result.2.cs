@@ -110,6 +110,8 @@ namespace SYRARIX.Xpert.Rksv
 			return new Result<T>(default(T), code, String.Format(msgFmt, msgParams));
 		}
 
+		internal static Result<T> Fail(Exception exception) => new Result<T>(default(T), 2, exception.Message, exception);
+
 		/// <summary>
 		/// Creates an Exception that a client caller can Throw.
 		/// </summary>

@@ -94,7 +94,7 @@ namespace SYRARIX.Xpert.Rksv
 
         public static Result<T> Fail<T>(Exception exception)
         {
-            return Fail<T>(2, exception.Message, exception);
+            return Result<T>.Fail(exception);
         }
 
         public static Result UnspecifiedFail() { return Fail(4, "Unbekannter Fehler."); }
@@ -102,7 +102,7 @@ namespace SYRARIX.Xpert.Rksv
 
         public static Result Make(bool condition, int code, string msgFmt, params object[] msgParams)
         {
-            return condition ? Succeed() : Fail(code, string.Format(msgFmt, msgParams));
+            return condition ? Succeed() : Fail(code, msgFmt, msgParams);
         }
 
         public static Result<T> SucceedIfNotNull<T>(T data, int code, string msgFmt, params object[] msgParams)
@@ -112,12 +112,12 @@ namespace SYRARIX.Xpert.Rksv
 
         public static Result<T> Make<T>(bool condition, T data, int code, string msgFmt, params object[] msgParams)
         {
-            return condition ? Succeed(data) : Fail<T>(code, string.Format(msgFmt, msgParams));
+            return condition ? Succeed(data) : Fail<T>(code, msgFmt, msgParams);
         }
 
         public static Result<T> Make<T>(bool condition, Func<T> getData, int code, string msgFmt, params object[] msgParams)
         {
-            return condition ? Succeed<T>(getData()) : Fail<T>(code, string.Format(msgFmt, msgParams));
+            return condition ? Succeed<T>(getData()) : Fail<T>(code, msgFmt, msgParams);
         }
 
         public static Result Make(Exception e)
@@ -169,6 +169,8 @@ namespace SYRARIX.Xpert.Rksv
         }
 
         public Result<bool> ToBoolResult() { return Pass(r => r.Success); }
+
+        public static bool True(Result r) { return r.Success; }
 
         /// <summary>
         /// Returns the first failure, or b when a succeeds. Together with operator false, a

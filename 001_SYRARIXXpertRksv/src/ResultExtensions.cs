@@ -58,7 +58,7 @@ namespace SYRARIX.Xpert.Rksv
 		{
 			return result.Bind(
 				() => selector(result.Success).Bind(
-					() => Result<R>.Unit(projector(result.Success, selector(result.Success).Success))
+					() => Result<R>.Unit(projector(result.Success, true))
 				)
 			);
 		}

@@ -227,6 +227,8 @@ namespace SYRARIX.Xpert.Rksv.Console
           // Splits only at the first '=' or ':', so "-log=C:\x.log" keeps its drive colon in the
           // value.
           string[] pair = opt.Split(new char[] { '=', ':' }, 2).Select(s => s.Trim()).ToArray();
+          if (pair.Length == 1 && pair[0].TrimStart('-', '/', ' ').ToLower() == "log")
+            pair = new string[] { pair[0], "" };
 
           if (pair.Length == 2)
           {
@@ -318,7 +320,7 @@ namespace SYRARIX.Xpert.Rksv.Console
         // message are returned.
         return Result.Make(args.Length >= 3, 6,
             "Format: {0} <Operation> <Input path> <Output path> [-dd=<DataDirectory>] [-log=<LogFile>]", AppDomain.CurrentDomain.FriendlyName)
-          .SelectMany(okArgs => Result.SucceedIfNotNull(GetOperationType(args[0]), 6, "Ungültiger Operations-Typ: {0}", args[0]),
+          .SelectMany(okArgs => Result.Make(GetOperationType(args[0]) != OperationType.Null, GetOperationType(args[0]), 6, "Ungültiger Operations-Typ: {0}", args[0]),
                       (okArgs, op) => new { okArgs, op })
           .SelectMany(s => CheckPath(args[1], true, false).Convert<bool>(),
                       (s, okInput) => new { s, okInput })
@@ -424,7 +426,7 @@ namespace SYRARIX.Xpert.Rksv.Console
     {
       try
       {
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
         using (var file = File.Create(path))
         {
         }
@@ -549,7 +551,7 @@ namespace SYRARIX.Xpert.Rksv.Console
         case "U":
           return OperationType.UndoSign;
 
-        // Null is what makes Make reject the name via SucceedIfNotNull.
+        // Null is what makes Make reject the name.
         default: return OperationType.Null;
       }
     }

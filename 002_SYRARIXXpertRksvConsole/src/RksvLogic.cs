@@ -122,6 +122,7 @@ namespace SYRARIX.Xpert.Rksv.Console
                     data.Save();
                 }
 
+                Log(data, "{0}: {1}", data.ArgumentString, test);
                 return test;
             }
             catch (Exception ex)
@@ -335,7 +336,7 @@ namespace SYRARIX.Xpert.Rksv.Console
                 result = register;
             }
 
-            return Serialize(data, result.ToBoolResult());
+            return Serialize(data, result as Result<bool> ?? result.ToBoolResult());
         }
 
         static Result GetRegisterData(ConsoleData data)
@@ -653,6 +654,7 @@ namespace SYRARIX.Xpert.Rksv.Console
             // Logging is skipped when no log file is set, and it always returns success.
             if (data.LogFile != null)
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(data.LogFile)));
                 using (StreamWriter sw = File.AppendText(data.LogFile))
                 {
                     // The timestamp is put in front of the format string itself, so any braces

@@ -25,7 +25,7 @@ namespace SYRARIX.Xpert.Rksv.JsonClasses
             this.AesKey = aesKey;
         }
 
-        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore), DefaultValue(true)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.IgnoreAndPopulate), DefaultValue(true)]
         public bool active { get; set; }
 
         [JsonProperty]
