@@ -28,7 +28,7 @@ namespace Talravo.Dortarex.Linq.Tests
         [InlineData("V2_7", "Rev6")]
         public void DocumentOfEachVersionReadsBack(string version, string rev)
         {
-            Type type = typeof(DirektzustellungTests).Assembly.GetType("Talravo.Dortarex.Xml.LORLABEX." + rev + ".Direktzustellung.Direktzustellung");
+            Type type = typeof(Direktzustellung).Assembly.GetType("Talravo.Dortarex.Xml.LORLABEX." + rev + ".Direktzustellung.Direktzustellung");
             dynamic dz = type.GetMethod("Parse").Invoke(null, new object[] { Sample(version) });
             bool national = version == "V2_1", affix = version == "V2_1" || version == "V2_2";
             dynamic az = dz.Aktenzeichen;
