@@ -464,9 +464,8 @@ namespace Words {
             txControl.Save(out bytFile, BinaryStreamType.AdobePDF, saveSettings);
 
             tools.ApplicationFieldsShowActivated(txControl, true);
-            // The PDF bytes are returned as an ASCII string. Bytes above 127 do not survive this
-            // conversion.
-            Result = Encoding.ASCII.GetString(bytFile);
+            // The PDF bytes are returned as Base64, like SaveTx returns the document.
+            Result = Convert.ToBase64String(bytFile);
             UpdateFields(Backupi);
 
             return Result;

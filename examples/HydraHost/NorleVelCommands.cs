@@ -89,6 +89,10 @@ namespace HydraHost
                 {
                     if (editor != null)
                     {
+                        // The plug-in covers the document from its creation on (load bracket of the
+                        // constructor) until the host names the letter's status: a created letter
+                        // ("neu", see ribDruckansichtStatusComboBox) is uncovered on focus.
+                        editor.SetBriefStatus("neu");
                         editor.FocusTxControl();
                         if (file != null) editor.LoadFile(file);
                     }

@@ -2,6 +2,7 @@
 // with a button for each visible page and one that shows the groups of the selected page.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -199,6 +200,8 @@ namespace DevExpress.XtraBars.Ribbon
                 }
                 _headers.Visible = ShowPageHeadersMode != ShowPageHeadersMode.Hide;
                 PageHeaderItemLinks.Fill(_headers.Items, false);
+                // The previous page's items (and the editors they host) are freed, not left to the finalizer.
+                foreach (ToolStripItem old in _content.Items.Cast<ToolStripItem>().ToList()) old.Dispose();
                 _content.Items.Clear();
                 if (_selected != null)
                 {

@@ -316,7 +316,8 @@ namespace TXTextControl.DocumentServer.Fields
         public MergeField() : base("MERGEFIELD", "«»", 1) { }
         public MergeField(ApplicationField field) : base(field) { }
         public string Name { get { return Parameter(0); } set { Parameter(0, value); } }
-        public bool Mapped { get; set; }
+        /// <summary>Kept in the field (Word's \m switch), so every MergeField over the same field sees it.</summary>
+        public bool Mapped { get { return Parameter(1) == "\\m"; } set { Parameter(1, value ? "\\m" : ""); } }
     }
 
     public class FormCheckBox : FieldAdapter

@@ -116,7 +116,12 @@ namespace TXTextControl
         public InputPosition InputPosition
         {
             get { return new InputPosition(this, SelectionStart); }
-            set { Select(Math.Max(0, Math.Min(TextLength, value.TextPosition)), 0); }
+            set
+            {
+                // Moving to where the caret already is changes nothing and raises no event.
+                int at = Math.Max(0, Math.Min(TextLength, value.TextPosition));
+                if (at != SelectionStart || SelectionLength != 0) Select(at, 0);
+            }
         }
 
         /// <summary>The scroll position in twips.</summary>

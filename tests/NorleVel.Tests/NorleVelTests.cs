@@ -28,6 +28,21 @@ namespace NorleVel.Tests
             if (failure != null) throw new Exception("im Fenster", failure);
         }
 
+        /// <summary>Focuses the editor as a host does for a created letter; the focus comes with a timer.</summary>
+        private static void Focus(IHYTxWordsControl words)
+        {
+            words.SetBriefStatus("neu");
+            words.FocusTxControl();
+            Pump(300);
+        }
+
+        /// <summary>Lets the window handle its messages for the given time.</summary>
+        private static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
         [Fact]
         public void BothPluginsAreCreatedWithTheirInterfaces()
         {
@@ -71,6 +86,74 @@ namespace NorleVel.Tests
             });
             Assert.Contains("Akt.Zahl=12 C 34/15", felder);
             Assert.Contains("9=Wien", felder);
+        }
+
+        [Fact]
+        public void FontSizeDecreaseActionMakesTheFontSmaller()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "norlevel-size.rtf");
+            File.WriteAllText(file, @"{\rtf1\ansi\fs24 Brief\par }");
+            TxPlugin editor = new TxPlugin();
+            string rtf = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.LoadFile(file);
+                Pump(500);   // the ribbon takes the size of the selection
+                editor.ExecuteAction("ribBearbeitenSchriftArtSchriftgroesseDecrease");
+                rtf = words.SaveRTF();
+            });
+            Assert.Contains(@"\fs22", rtf);
+        }
+
+        [Fact]
+        public void SetFieldValueFromTheHostReachesTheFieldWithThatId()
+        {
+            TxPlugin editor = new TxPlugin();
+            string text = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.SetFeldDefinitionen("<ArrayOfTalravoProFeld><TalravoProFeld><id>7</id><name>Ort</name>"
+                    + "<update>Erstellen</update><value>Akt.Ort</value></TalravoProFeld></ArrayOfTalravoProFeld>");
+                words.HTMBuffer("<p>Ort: «id=7»</p><p>Grüße</p>");
+                int i; string s;
+                words.CallChildMethod((int)ChildMethodID.SetFieldValue, 0, 0, 0, "7", "Wien", "", out i, out s);
+                words.CallChildMethod((int)ChildMethodID.UpdateFields, 0, 0, 0, "", "", "", out i, out s);
+                text = words.SaveTXT();
+            });
+            Assert.Contains("Ort: Wien", text);
+        }
+
+        [Fact]
+        public void BinaryResultsAreBase64()
+        {
+            TxPlugin editor = new TxPlugin();
+            byte[] pdf = null;
+            string text = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.SetFeldDefinitionen("<ArrayOfTalravoProFeld>"   // the time stamps that SaveTx stores
+                    + "<TalravoProFeld><id>61</id></TalravoProFeld><TalravoProFeld><id>62</id></TalravoProFeld>"
+                    + "<TalravoProFeld><id>63</id></TalravoProFeld><TalravoProFeld><id>64</id></TalravoProFeld></ArrayOfTalravoProFeld>");
+                words.TXTBuffer("Sehr geehrte Frau Huber");
+                pdf = Convert.FromBase64String(words.SavePDF());
+                string tx;
+                using (NorleVel.Viewer.TxPlugin viewer = new NorleVel.Viewer.TxPlugin())
+                {
+                    viewer.setTX(words.SaveTx());
+                    tx = viewer.getTX();
+                }
+                Convert.FromBase64String(tx);
+                words.TxBuffer(tx);
+                text = words.SaveTXT();
+            });
+            Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(pdf, 0, 4));
+            Assert.Contains("Sehr geehrte Frau Huber", text);
         }
 
         [Fact]

@@ -388,9 +388,8 @@ namespace NorleVel.Viewer
 
                 try
                 {
-                    // The buffer is taken as Base64 first; any text that fails to decode is
-                    // treated as raw UTF-16 of the internal format, which matches what getTX
-                    // returns.
+                    // The buffer is taken as Base64 first (as getTX returns it); any text that
+                    // fails to decode is treated as raw UTF-16 of the internal format.
                     b = Convert.FromBase64String(Buffer);
                 }
                 catch
@@ -458,9 +457,8 @@ namespace NorleVel.Viewer
             // round trip through getTX and setTX keeps the content.
             txControl.Save(out b, BinaryStreamType.InternalUnicodeFormat, ss);
             
-            // The result is raw UTF-16 text, not Base64; setTX falls back to this path when Base64
-            // decoding fails.
-            retstr = Encoding.Unicode.GetString(b);
+            // The result is Base64, which setTX decodes first.
+            retstr = Convert.ToBase64String(b);
             
             return retstr;
         }

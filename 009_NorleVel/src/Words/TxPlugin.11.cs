@@ -467,7 +467,7 @@ namespace NorleVel.Words
                 lf.Action = (x) => SetBriefStatus(x);
                 lf.Buffer = Value;
                 lf.mode = LoadActionFeldMode.config;
-                for (int i = 0; i < LoadActionsList.Count; i++) {
+                for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
                     // The queued entry is recognised by the compiler-generated lambda method name
                     // starting with "Void <SetBriefStatus>".
                     if (LoadActionsList[i].Action.Method.ToString().StartsWith("Void <SetBriefStatus>"))

@@ -526,9 +526,8 @@ namespace NorleVel.Words
             #region TxControlFocused
             if (!this.TxControlFocused) {
 				int zaehler;
-				// Removing while counting up skips the element that slides into the freed slot, so
-				// two adjacent matching entries are not both removed.
-				for (zaehler = 0; zaehler < this.LoadActionsList.Count; zaehler++) {
+				// Counting down, so removing an entry skips none.
+				for (zaehler = this.LoadActionsList.Count - 1; zaehler >= 0; zaehler--) {
 					// Queued entries are found by the compiler-generated name of the anonymous
 					// method, so this test depends on the lambda staying inside SetAkt.
 					if (this.LoadActionsList[zaehler].Action.Method.ToString().StartsWith("Void <SetAkt>")) {
@@ -574,7 +573,7 @@ namespace NorleVel.Words
             #region TxControlFocused
             if (!this.TxControlFocused) {
 				int zaehler;
-				for (zaehler = 0; zaehler < this.LoadActionsList.Count; zaehler++) {
+				for (zaehler = this.LoadActionsList.Count - 1; zaehler >= 0; zaehler--) {
 					if (this.LoadActionsList[zaehler].Action.Method.ToString().StartsWith("Void <SetAktenListe>")) {
 						this.LoadActionsList.RemoveAt(zaehler);
 					}

@@ -33,11 +33,10 @@ namespace NorleVel.Words {
 		public void SetEmpfaenger(string EmpfaengerArray) {
 			if (!TxControlFocused) {// Focus der Klasse auf diese Methode legen
 				// Evtl gepufferten ActionCall dieser Methode aus der Liste entfernen
-				for (int i = 0; i < LoadActionsList.Count; i++) {
+				for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
 					// The compiler-generated method of the lambda below carries "<SetEmpfaenger>"
 					// in its name, so a previously buffered call of this method is found this way
-					// and only the latest value stays queued. After RemoveAt the loop index still
-					// advances, so two adjacent matches would leave the second one in the list.
+					// and only the latest value stays queued.
 					if (LoadActionsList[i].Action.Method.ToString().StartsWith("Void <SetEmpfaenger>")) {
 						LoadActionsList.RemoveAt(i);
 					}
@@ -128,7 +127,7 @@ namespace NorleVel.Words {
 		public void SetVorlage(string VorlagenArray) {
 			if (!TxControlFocused) {// Focus der Klasse auf diese Methode legen
 				// Evtl gepufferten ActionCall dieser Methode aus der Liste entfernen
-				for (int i = 0; i < LoadActionsList.Count; i++) {
+				for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
 					if (LoadActionsList[i].Action.Method.ToString().StartsWith("Void <SetVorlage>")) {
 						LoadActionsList.RemoveAt(i);
 					}
@@ -222,7 +221,7 @@ namespace NorleVel.Words {
 		public void SetBriefAlsLeistungErfassen(bool Value) {
 			if (!TxControlFocused) {// Focus der Klasse auf diese Methode legen
 				// Evtl gepufferten ActionCall dieser Methode aus der Liste entfernen
-				for (int i = 0; i < LoadActionsList.Count; i++) {
+				for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
 					if (LoadActionsList[i].Action.Method.ToString().StartsWith("Void <SetBriefAlsLeistungErfassen>")) {
 						LoadActionsList.RemoveAt(i);
 					}
@@ -250,7 +249,7 @@ namespace NorleVel.Words {
 		public void SetBriefLeistungAktualisieren(bool Value) {
 			if (!TxControlFocused) {// Focus der Klasse auf diese Methode legen
 				// Evtl gepufferten ActionCall dieser Methode aus der Liste entfernen
-				for (int i = 0; i < LoadActionsList.Count; i++) {
+				for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
 					if (LoadActionsList[i].Action.Method.ToString().StartsWith("Void <SetBriefLeistungAktualisieren>")) {
 						LoadActionsList.RemoveAt(i);
 					}
@@ -285,7 +284,7 @@ namespace NorleVel.Words {
 		public void SetBriefLeistungBeimSpeichernBearbeiten(bool Visible, bool Value) {
 			if (!TxControlFocused) {// Focus der Klasse auf diese Methode legen
 				// Evtl gepufferten ActionCall dieser Methode aus der Liste entfernen
-				for (int i = 0; i < LoadActionsList.Count; i++) {
+				for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
 					if (LoadActionsList[i].Action.Method.ToString().StartsWith("Void <SetBriefLeistungBeimSpeichernBearbeiten>")) {
 						LoadActionsList.RemoveAt(i);
 					}
@@ -313,7 +312,7 @@ namespace NorleVel.Words {
 		public void SetBriefLeistungBearbeitenBtn(bool Visible) {
 			if (!TxControlFocused) {// Focus der Klasse auf diese Methode legen
 				// Evtl gepufferten ActionCall dieser Methode aus der Liste entfernen
-				for (int i = 0; i < LoadActionsList.Count; i++) {
+				for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
 					if (LoadActionsList[i].Action.Method.ToString().StartsWith("Void <SetBriefLeistungBearbeitenBtn>")) {
 						LoadActionsList.RemoveAt(i);
 					}

@@ -410,7 +410,7 @@ namespace NorleVel.Words
             // Until the text control has focus, the call is queued in LoadActionsList and replayed
             // later with the same buffer.
             if (!TxControlFocused) {
-                for (int i = 0; i < LoadActionsList.Count; i++) {
+                for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
                     // Lambdas queued by this method have a method name starting with this prefix.
                     // Earlier queued calls are removed so that only the latest buffer is applied
                     // once the control gets focus.
@@ -449,8 +449,8 @@ namespace NorleVel.Words
                 TalravoFieldDialog.tbValue.Text = FeldValue;
             }
             foreach (var mpField in TalravoProFeldList) {
-                // Entries are matched by value, not by id, and every match gets the surface.
-                if (mpField.value == FeldId) {
+                // Entries are matched by id, and every match gets the surface.
+                if (mpField.id.ToString() == FeldId) {
                     mpField.surface = FeldValue;
                 }
             }
@@ -534,7 +534,7 @@ namespace NorleVel.Words
         public void SetAbsender(string AbsenderArray) {
             LoadActionFeld action;
             if (!TxControlFocused) {
-                for (int i = 0; i < LoadActionsList.Count; i++) {
+                for (int i = LoadActionsList.Count - 1; i >= 0; i--) {
                     // As in SpellerDict, the call is queued while the control has no focus. It is
                     // tagged as config mode, and the latest sender list replaces any earlier
                     // queued one.

@@ -81,7 +81,7 @@ namespace NorleVel.Words
             if (e.Action.Name == "ribBearbeitenZwischFormatUebertragen") { this.ribBearbeitenZwischFormatUebertragen.PerformClick(); return; }
             if (e.Action.Name == "ribHelpButton") { this.ribHelpButton.PerformClick(); return; }
             if (e.Action.Name == "ribBearbeitenSchriftArtSchriftgroesseIncrease") { this.ribBearbeitenSchriftArtSchriftgroesseIncrease.PerformClick(); return; }
-            if (e.Action.Name == "ribBearbeitenSchriftArtSchriftgroesseDecrease") { this.ribBearbeitenSchriftArtSchriftgroesseIncrease.PerformClick(); return; }
+            if (e.Action.Name == "ribBearbeitenSchriftArtSchriftgroesseDecrease") { this.ribBearbeitenSchriftArtSchriftgroesseDecrease.PerformClick(); return; }
             if (e.Action.Name == "ribBearbeitenSchriftArtFett") { this.ribBearbeitenSchriftArtFett.PerformClick(); return; }
             if (e.Action.Name == "ribBearbeitenSchriftArtKursiv") { this.ribBearbeitenSchriftArtKursiv.PerformClick(); return; }
             if (e.Action.Name == "ribBearbeitenSchriftArtUnterstreichen") { this.ribBearbeitenSchriftArtUnterstreichen.PerformClick(); return; }
