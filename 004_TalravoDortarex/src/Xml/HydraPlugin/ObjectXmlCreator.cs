@@ -51,24 +51,24 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                 // Rev0.
                 if (string.IsNullOrEmpty(v)) v = "V2_1";
                 
-                // Ordinal string comparison works while versions keep the form V2_n with a single
-                // digit; "V2_10" would sort below "V2_2".
-                if (v.CompareTo("V2_7") >= 0)
+                // compared as numbers, so that V2_10 stands above V2_2
+                Version ver = new Version(v.Substring(1).Replace('_', '.'));
+                if (ver >= new Version(2, 7))
                     retval = new LORLABEX.Rev6.LORLABEXRev6Rueck();
                 else
-                if (v.CompareTo("V2_6") >= 0)
+                if (ver >= new Version(2, 6))
                     retval = new LORLABEX.Rev5.LORLABEXRev5Rueck();
                 else
-                if (v.CompareTo("V2_5") >= 0)
+                if (ver >= new Version(2, 5))
                     retval = new LORLABEX.Rev4.LORLABEXRev4Rueck();
                 else
-                if (v.CompareTo("V2_4") >= 0)
+                if (ver >= new Version(2, 4))
                     retval = new LORLABEX.Rev3.LORLABEXRev3Rueck();
                 else
-                if (v.CompareTo("V2_3") >= 0)
+                if (ver >= new Version(2, 3))
                     retval = new LORLABEX.Rev2.LORLABEXRev2Rueck();
                 else
-                if (v.CompareTo("V2_2") >= 0)
+                if (ver >= new Version(2, 2))
                     retval = new LORLABEX.Rev1.LORLABEXRev1Rueck();
                 else
                     retval = new LORLABEX.Rev0.LORLABEXRev0Rueck();
@@ -77,9 +77,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
             // test if we are EPO document
             if (elem.Name.NamespaceName.StartsWith("http://paymentorder.justice.eu/Message/") && elem.Name.LocalName == "OutgoingMessage")
             {
-                // The EPO envelope is unwrapped to its first child whose name ends in Payload. If
-                // there is none, elem becomes null and the next check throws.
-                elem = elem.Elements().FirstOrDefault(e => e.Name.LocalName.EndsWith("Payload"));
+                // The EPO envelope is unwrapped to its first child whose name ends in Payload; an
+                // envelope without one stays as it is and matches no reader.
+                elem = elem.Elements().FirstOrDefault(e => e.Name.LocalName.EndsWith("Payload")) ?? elem;
             }
 
             if (elem.Name.NamespaceName.StartsWith("http://paymentorder.justice.eu/Payload/"))
@@ -286,6 +286,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                     if (elem.Name.NamespaceName.EndsWith("V2_8"))
                         retval = new LORLABEX.Rev6.LORLABEXRev6RueckAnh();
                     else
+                    if (elem.Name.NamespaceName.EndsWith("V2_7"))
+                        retval = new LORLABEX.Rev5.LORLABEXRev5RueckAnh();
+                    else
                     if (elem.Name.NamespaceName.EndsWith("V2_6"))
                         retval = new LORLABEX.Rev4.LORLABEXRev4RueckAnh();
                     else
@@ -294,6 +297,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                     else
                     if (elem.Name.NamespaceName.EndsWith("V2_4"))
                         retval = new LORLABEX.Rev2.LORLABEXRev2RueckAnh();
+                    else
+                    if (elem.Name.NamespaceName.EndsWith("V2_3"))
+                        retval = new LORLABEX.Rev1.LORLABEXRev1RueckAnh();
                     else
                     if (elem.Name.NamespaceName.EndsWith("V2_1"))
                         retval = new LORLABEX.Rev0.LORLABEXRev0RueckAnh();

@@ -8,7 +8,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.LORLABEX.Rev5
 	/// Reads one attachment-info message and appends it as an attachment to the filing already held
 	/// in _obj, which is returned rather than a new object.
 	/// </summary>
-	public class LORLABEXRev4RueckAnh : ObjectXmlCreator
+	public class LORLABEXRev5RueckAnh : ObjectXmlCreator
 	{
 		public override MdxObject CreateMdxObject()
 		{
