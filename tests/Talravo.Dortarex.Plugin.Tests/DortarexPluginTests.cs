@@ -194,6 +194,127 @@ namespace Talravo.Dortarex.Plugin.Tests
             Assert.Equal(new object[] { "Info", "R2", "Kanzlei R2", "Vertrag" }, new object[] { dz.Sonstiges, dz.Absender, dz.Beteiligte[0].Name, dz.Anhang[0].Bemerkung });
         }
 
+        /// <summary>Reads the document through the plug-in and loads the object it committed from the store.</summary>
+        private T Read<T>(string xml, int objKey = 0) where T : MdxObject
+        {
+            int key = _plugin.ReadXml(xml, objKey);
+            Assert.True(key != 0, _plugin.LastErrorCode() + " " + _plugin.LastErrorMessage());
+            MdxObjProSerializer.RemoveObjectFromCatalog(key);
+            return (T)MdxObjProSerializer.GetObjectFromKey(key);
+        }
+
+        [Fact]
+        public void EpoReplyItsAttachmentInfoAndValidationAnswer()
+        {
+            // V2_0 without Court (Rev7), in the text a file holds: with a declaration of UTF-8
+            var letter = Read<MdxEPOLetter>("<?xml version=\"1.0\" encoding=\"UTF-8\"?><p:OutgoingLetterPayload xmlns:p=\"http://paymentorder.justice.eu/Payload/V2_0\">"
+                + "<ReferenceNumber>EPO-7</ReferenceNumber><Receiver id=\"P1\"><Address id=\"A1\"><Country>AT</Country><City>Wien</City><PostalCode>1010</PostalCode>"
+                + "<Street>Ring</Street><StreetNumber>1</StreetNumber></Address><FirstName>Eva</FirstName><Name>Huber</Name><Type>01</Type><PartyRole id=\"R1\"><Role>01</Role></PartyRole></Receiver>"
+                + "<Letter><Confirmation id=\"C1\"><CityOfSignature>Wien</CityOfSignature><DateOfSignature>2024-03-01</DateOfSignature><Official>Mag. Berger</Official></Confirmation></Letter></p:OutgoingLetterPayload>");
+            letter = Read<MdxEPOLetter>("<a:EUMAnhangInfo xmlns:a=\"ns://dortarex.justiz.gv.at/EUMAnhangInfo/V1_0\"><a:MimeType>application/pdf</a:MimeType><a:OriginalFileName>ZB.pdf</a:OriginalFileName></a:EUMAnhangInfo>", letter.Key);
+            Assert.Equal(new object[] { "EPO-7", "Huber", "Mag. Berger", "ZB.pdf" }, new object[] { letter.ReferenceNumber, letter.Party[0].LastName, letter.Confirmation[0].Official, letter.Anhang[0].OriginalFilename });
+
+            var answer = Read<MdxEPOHinverkehr>("<p:ResponsePayload xmlns:p=\"http://paymentorder.justice.eu/Payload/V2_0\"><Status>rejected</Status><ReferenceNumber>EPO-9</ReferenceNumber>"
+                + "<ValidationResult><Severity>error</Severity><Id>E9</Id><Message>Betrag fehlt</Message></ValidationResult></p:ResponsePayload>");
+            MdxDORTAREXProtokolleintrag entry = answer.Protokoll[0];
+            Assert.Equal(new object[] { "EPO-9", "ZG", "VFL", "E", "E9", "Betrag fehlt" }, new object[] { answer.ConfirmedReferenceNumber, answer.Status, entry.Status, entry.Fehler[0].Kategorie, entry.Fehler[0].Code, entry.Fehler[0].Message });
+        }
+
+        [Fact]
+        public void GhReplyItsAttachmentInfoAndValidationResult()
+        {
+            var reply = Read<MdxGHZustellstueckdaten>("<ZustellstueckdatenVwgh xmlns=\"ns://brz.gv.at/dortarex/Ausgang_GH/V1_2\" xmlns:t=\"ns://brz.gv.at/dortarex/Typen_GH/V1_2\"><DokId>D1</DokId><Abfertigungsart>RSA</Abfertigungsart>"
+                + "<Aktenzeichen><t:Aktenzahlgericht>Ra 2020/01/0001</t:Aktenzahlgericht></Aktenzeichen><Absender><Bezeichnung>VwGH</Bezeichnung><Ort>Wien</Ort><Strasse>Judenplatz 11</Strasse><Postleitzahl>1010</Postleitzahl><Telefon>01</Telefon></Absender>"
+                + "<Empfaenger><t:NichtNatuerlichePerson ID=\"\"><t:Verfahrensbeteiligung>Antragsgegner</t:Verfahrensbeteiligung>"
+                + "<t:ErsterNamensteil>Firma GmbH</t:ErsterNamensteil></t:NichtNatuerlichePerson></Empfaenger></ZustellstueckdatenVwgh>");
+            reply = Read<MdxGHZustellstueckdaten>("<AnhangInfo xmlns=\"ns://brz.gv.at/dortarex/AnhangInfo/V1_2\"><Datum>2020-01-05</Datum><Bezeichnung>Erkenntnis</Bezeichnung><Groesse>1234</Groesse></AnhangInfo>", reply.Key);
+            Assert.Equal(new object[] { "D1", "Ra 2020/01/0001", "Firma GmbH", "Erkenntnis", 1234 }, new object[] { reply.DokId, reply.Aktenzahl, reply.EmpfängerVec[0].Name, reply.Anhang[0].Bezeichnung, reply.Anhang[0].Größe });
+
+            var result = Read<MdxGHHinverkehr>("<Ergebnis xmlns=\"ns://brz.gv.at/dortarex/Ausgang_GH/V1_1\"><Meldung><Id>W1</Id><Text>Hinweis</Text><Kategorie>W</Kategorie></Meldung></Ergebnis>");
+            Assert.Equal(new object[] { "VOK", "W", "W1", "Hinweis" }, new object[] { result.Protokoll[0].Status, result.Protokoll[0].Fehler[0].Kategorie, result.Protokoll[0].Fehler[0].Code, result.Protokoll[0].Fehler[0].Message });
+        }
+
+        [Fact]
+        public void StaResult()
+        {
+            var erledigung = Read<MdxSTAErledigung>("<SonstigeErledigungElias xmlns=\"ns://staausgang.justiz.gv.at/StaAusgang/V1_1\" xmlns:t=\"ns://sta.justiz.gv.at/Typen_Sta/V1_1\"><Betreff>Einstellung</Betreff>"
+                + "<EmpfaengerAktenzeichen>RA-17</EmpfaengerAktenzeichen><AbsenderAktenzeichen><t:Dienststelle>020</t:Dienststelle><t:Geschaeftsabteilung>012</t:Geschaeftsabteilung>"
+                + "<t:Gattung>ST</t:Gattung><t:Aktenzahl>345</t:Aktenzahl><t:Jahr>2013</t:Jahr></AbsenderAktenzeichen></SonstigeErledigungElias>");
+            Assert.Equal(new object[] { "Einstellung", "RA-17", "020 012 ST 345/2013" }, new object[] { erledigung.Betreff, erledigung.EinbringerZeichen, erledigung.JustizAktenzeichen });
+        }
+
+        /// <summary>ARI and VU make objects of their own; EEG fills the filing it belongs to.</summary>
+        [Fact]
+        public void SubDocumentsOfADirektzustellung()
+        {
+            int dz = Put(new MdxDZSchriftsatz { Name = "Direktzustellung" });
+
+            var ari = Read<MdxArchivInformation>("<ArchivierungsInformation xmlns=\"ns://ervuest.justiz.gv.at/ArchivierungsInformation/V1_0\"><ArchivReferenzen><Referenz>"
+                + "<Archiv>BAIK-Archiv</Archiv><DokumentId>D1</DokumentId><DokumentTyp>Urkunde</DokumentTyp></Referenz></ArchivReferenzen></ArchivierungsInformation>", dz);
+            Assert.Equal(new object[] { "BAIK", "D1" }, new object[] { ari.Archivreferenzen[0].Archiv, ari.Archivreferenzen[0].ArchivID });
+
+            var filing = Read<MdxDZSchriftsatz>("<EEGNotification xmlns=\"ns://eeg.bundesdienste.at/EEGInfo/V1_0\"><EdIdSender>S1</EdIdSender><Subject>Klage</Subject>"
+                + "<EEGStatusCode>200</EEGStatusCode><EEGStatusMessage>zugestellt</EEGStatusMessage></EEGNotification>", dz);
+            Assert.Equal(new object[] { dz, "S1", null, "Klage", "200", "zugestellt" }, new object[] { filing.Key, filing.Absender, filing.Empfaenger, filing.Name, filing.Status, filing.Kommentar });
+
+            var vu = Read<MdxVUDeckungsinformation>("<AnwDORTAREXPayload xmlns=\"anAnwalt_DORTAREX\" xmlns:t=\"TIS_Basis_DORTAREX\" Type=\"Beauftragung\"><Personen>"
+                + "<t:Person PersonenId=\"1\"><t:NatuerlichePerson><t:Vorname>Eva</t:Vorname><t:Familienname>Anwalt</t:Familienname></t:NatuerlichePerson></t:Person>"
+                + "<t:Person PersonenId=\"2\"><t:JuristischePerson><t:Bezeichnung>Versicherung AG</t:Bezeichnung></t:JuristischePerson></t:Person></Personen>"
+                + "<Allgemeine_Daten><Versicherungsunternehmen t:PersonenRef=\"2\"><VU>UNIQA</VU></Versicherungsunternehmen><Anwalt t:PersonenRef=\"1\"><Anschriftcode>R123456</Anschriftcode>"
+                + "<Aktenzeichen>AZ-1</Aktenzeichen><MandantVertretung>passiv</MandantVertretung></Anwalt></Allgemeine_Daten><Meldung Meldungsart=\"Erstmeldung dringend\" Meldungsdatum=\"2013-04-20\">"
+                + "<Beauftragung><Schadengegner><t:Unbekannt>true</t:Unbekannt></Schadengegner><Sachverhalt>Auffahrunfall</Sachverhalt><Deckungsinformation_Text>bis 5000 EUR</Deckungsinformation_Text>"
+                + "</Beauftragung></Meldung></AnwDORTAREXPayload>", dz);
+            Assert.Equal(new object[] { Constants.CT_VUBEAUFTRAGUNG, "ED", new DateTime(2013, 4, 20), "Auffahrunfall", "bis 5000 EUR" }, new object[] { vu.Objekttyp, vu.Art, vu.Datum, vu.Sachverhalt, vu.DeckungsinformationText });
+            Assert.Equal(new[] { "V Anwalt AZ-1 B", "U Versicherung AG UNIQA", "G  True" },
+                vu.Personen.Select(p => p.VURolle + " " + p.Name + " " + (p.Geschaeftszahl ?? p.Versicherung ?? p.GegnerUnbekannt.ToString()) + (p.AnwaltVertritt == null ? "" : " " + p.AnwaltVertritt)));
+        }
+
+        private static string Reader(IMdxObjectCreator creator)
+        {
+            return creator == null ? null : creator.GetType().FullName.Replace("Talravo.Dortarex.Xml.HydraPlugin.", "");
+        }
+
+        [Fact]
+        public void FactoriesPickTheReaderByRootAndVersion()
+        {
+            const string Dz = "<Direktzustellung xmlns='ns://ervuest.justiz.gv.at/Direktzustellung/V1_0' xmlns:vj='ns://dortarex.justiz.gv.at/Typen_VJ/V2_{0}'/>";
+            const string Epo = "<p:{0} xmlns:p='http://paymentorder.justice.eu/Payload/V{1}'>{2}</p:{0}>";
+            Assert.Equal(new[] { "Rev0", "Rev0", "Rev1", "Rev2", "Rev3", "Rev4", "Rev5", "Rev6", "Rev6" },
+                new[] { "<Direktzustellung xmlns='ns://ervuest.justiz.gv.at/Direktzustellung/V1_0'/>" }.Concat(new[] { 1, 2, 3, 4, 5, 6, 7, 10 }.Select(v => string.Format(Dz, v)))
+                    .Select(x => Reader(ObjectXmlCreator.GetCreator(x)).Substring(9, 4)));
+            Assert.Equal(new[] { "EPO.Rev5.EPORev5Validierung", "EPO.Rev9.EPORev9Validierung", "EPO.Rev12.EPORev12Validierung", "EPO.Rev6.EPORev6Rueck", "EPO.Rev7.EPORev7Rueck",
+                    "EPO.Rev9.EPORev9Rueck", "EPO.Rev12.EPORev12Rueck", "EPO.Rev9.EPORev9Rueck", null,
+                    "GH.Rev1.GHRev1Validierung", "GH.Rev1.GHRev1Rueck", "GH.Rev3.GHRev3Validierung", "GH.Rev3.GHRev3Rueck", "GH.Rev4.GHRev4Validierung", "GH.Rev4.GHRev4Rueck",
+                    "Sta.Rev1.STARev1Validierung", "Sta.Rev3.STARev3Validierung", "Sta.Rev1.STARev1Rueck", "Sta.Rev3.STARev3Rueck", null },
+                new[] { string.Format(Epo, "ResponsePayload", "1_0", ""), string.Format(Epo, "ResponsePayload", "2_0", ""), string.Format(Epo, "ResponsePayload", "3_0", ""),
+                    string.Format(Epo, "OutgoingBusinessPayload", "2_0", ""), string.Format(Epo, "OutgoingLetterPayload", "2_0", ""), string.Format(Epo, "OutgoingFormBPayload", "2_0", "<Court/>"),
+                    string.Format(Epo, "OutgoingLetterPayload", "3_0", ""),
+                    "<m:OutgoingMessage xmlns:m='http://paymentorder.justice.eu/Message/V2_0'><Header/>" + string.Format(Epo, "OutgoingLetterPayload", "2_0", "<Court/>") + "</m:OutgoingMessage>",
+                    "<m:OutgoingMessage xmlns:m='http://paymentorder.justice.eu/Message/V2_0'><Header/></m:OutgoingMessage>",
+                    "<Ergebnis xmlns='ns://brz.gv.at/dortarex/Ausgang_GH/V1_1'/>", "<Zustellstueckdaten xmlns='ns://brz.gv.at/dortarex/Ausgang_GH/V1_1'/>",
+                    "<Ergebnis xmlns='ns://brz.gv.at/dortarex/Ausgang_GH/V1_2'/>", "<Zustellstueckdaten xmlns='ns://brz.gv.at/dortarex/Ausgang_GH/V1_2'/>",
+                    "<Ergebnis xmlns='ns://brz.gv.at/dortarex/Ausgang_GH/V1_3'/>", "<Zustellstueckdaten xmlns='ns://brz.gv.at/dortarex/Ausgang_GH/V1_22'/>",
+                    "<StaErgebnis xmlns='ns://staergebnis.justiz.gv.at/StaErgebnis/V1_1'/>", "<StaErgebnis xmlns='ns://staergebnis.justiz.gv.at/StaErgebnis/V1_2'/>",
+                    "<SonstigeErledigungElias xmlns='ns://staausgang.justiz.gv.at/StaAusgang/V1_1'/>", "<SonstigeErledigungElias xmlns='ns://staausgang.justiz.gv.at/StaAusgang/V1_2'/>", "<Unbekannt/>" }
+                    .Select(x => Reader(ObjectXmlCreator.GetCreator(x))));
+
+            string dz = MdxObjProSerializer.Serialize(new MdxDZSchriftsatz()), gh = MdxObjProSerializer.Serialize(new MdxGHHinverkehr());
+            string sta = MdxObjProSerializer.Serialize(new MdxSTAHinverkehr()), epo = MdxObjProSerializer.Serialize(new MdxEPOHinverkehr());
+            Assert.Equal(new[] { "Rev0", "LowL", "Rev1", "Rev2", "Rev3", "Rev4", "Rev5", "Rev6" }, new[] { 1, 2, 3, 4, 5, 6, 7, 8 }
+                .Select(v => Reader(ObjectXmlCreator.GetAnhangCreator("<AnhangInfo xmlns='ns://dortarex.justiz.gv.at/AnhangInfo/V2_" + v + "'/>", dz)).Substring(9, 4)));
+            Assert.Equal(new[] { "GH.Rev1.GHRev1RueckAnh", "GH.Rev3.GHRev3RueckAnh", "GH.Rev4.GHRev4RueckAnh", "Sta.Rev1.STARev1RueckAnh", "Sta.Rev2.STARev2RueckAnh", "EPO.Rev12.EPORev12RueckAnh",
+                    "VU_Rev1.VURev1Rueck", "ARI_Rev1.ARIRev1Rueck", "EEG.Rev1.EEGRev1Rueck", null },
+                new[] { ObjectXmlCreator.GetAnhangCreator("<AnhangInfo xmlns='ns://brz.gv.at/dortarex/AnhangInfo/V1_1'/>", gh), ObjectXmlCreator.GetAnhangCreator("<AnhangInfo xmlns='ns://brz.gv.at/dortarex/AnhangInfo/V1_2'/>", gh),
+                    ObjectXmlCreator.GetAnhangCreator("<AnhangInfo xmlns='ns://brz.gv.at/dortarex/AnhangInfo/V1_22'/>", gh),
+                    ObjectXmlCreator.GetAnhangCreator("<DokumentMetadaten xmlns='ns://staeingabe.justiz.gv.at/DokumentMetadaten/V1_1'/>", sta),
+                    ObjectXmlCreator.GetAnhangCreator("<DokumentMetadaten xmlns='ns://staeingabe.justiz.gv.at/DokumentMetadaten/V1_2'/>", sta),
+                    ObjectXmlCreator.GetAnhangCreator("<EUMAnhangInfo xmlns='ns://dortarex.justiz.gv.at/EUMAnhangInfo/V1_0'/>", epo),
+                    ObjectXmlCreator.GetSubCreator("<AnwDORTAREXPayload xmlns='anAnwalt_DORTAREX'/>", dz),
+                    ObjectXmlCreator.GetSubCreator("<ArchivierungsInformation xmlns='ns://ervuest.justiz.gv.at/ArchivierungsInformation/V1_0'/>", dz),
+                    ObjectXmlCreator.GetSubCreator("<EEGInfo xmlns='ns://eeg.bundesdienste.at/EEGInfo/V1_0'/>", dz),
+                    ObjectXmlCreator.GetSubCreator("<EEGInfo xmlns='ns://eeg.bundesdienste.at/EEGInfo/V1_0'/>", gh) }.Select(Reader));
+        }
+
         [Fact]
         public void DirektzustellungIsNotSentAndCreatorsAreFoundByFamilyAndRevision()
         {

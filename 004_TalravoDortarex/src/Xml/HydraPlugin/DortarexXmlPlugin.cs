@@ -86,6 +86,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
         {
             return Run(() =>
             {
+                // the readers decode the text from a file they write as UTF-16, so it goes to them
+                // without an XML declaration that names another encoding
+                xml = XDocument.Parse(xml).ToString(SaveOptions.DisableFormatting);
                 IMdxObjectCreator creator;
                 if (objKey == 0)
                 {
@@ -101,6 +104,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                 if (creator == null)
                     return Fail<int>(Constants.ERR_NOCREATORINTERFACE_CODE, Constants.ERR_NOCREATORINTERFACE_MSG);
                 MdxObject obj = creator.CreateMdxObject();
+                // a reader answers null for a document of its kind that holds nothing it reads
+                if (obj == null)
+                    return Fail<int>(Constants.ERR_NOCREATORINTERFACE_CODE, Constants.ERR_NOCREATORINTERFACE_MSG);
                 // the readers of attachments and nested documents add to the owning object's lists,
                 // which does not mark it changed; CommitObject sends changed objects only
                 obj.Changed = true;

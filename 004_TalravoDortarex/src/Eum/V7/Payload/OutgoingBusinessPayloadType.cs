@@ -22,8 +22,7 @@ namespace Talravo.Dortarex.Eum.V7.Payload
         protected string referenceNumber;
 
         /// <summary>
-        /// Required element; null signals absence and both the getter and encodeContent throw on
-        /// it.
+        /// Optional element; null signals absence and the getter throws on it.
         /// </summary>
         protected CourtType court;
 
@@ -153,7 +152,8 @@ namespace Talravo.Dortarex.Eum.V7.Payload
                         }
                         throw new XBOccurrencesException(0, "referenceNumber");
                     }
-                    // Court is also required and must follow ReferenceNumber directly.
+                    // Court is optional in V7 (the factory reads V2_0 payloads without Court as Rev7)
+                    // and follows ReferenceNumber directly.
                     if (isActualElement && XBQualifiedName.namesMatch(particleInfo[1], actualNamespace, actualName)) {
                         // A fresh CourtType is created on every decode, so values from an earlier
                         // decode are not merged.
@@ -163,11 +163,6 @@ namespace Talravo.Dortarex.Eum.V7.Payload
 
                         // Move to the next element.
                         isActualElement = XMLStreamHelper.moveToContentElement(reader);
-                    } else {
-                        if (isActualElement) {
-                            throw new XBUnexpectedElementException(actualNamespace, actualName);
-                        }
-                        throw new XBOccurrencesException(0, "court");
                     }
 
                     // At top level nothing may follow Court; derived types call with false to
@@ -200,14 +195,11 @@ namespace Talravo.Dortarex.Eum.V7.Payload
                 encoder.encodeChars(elementString);
                 encoder.encodeEndElement();
             }
-            // Checked after ReferenceNumber has been written, so a failure leaves partial output.
-            if (court == null) {
-                throw new XBException("field court not set");
+            if (court != null) {
+                encoder.encodeStartElement("Court", "", "");
+                court.encode(encoder, xbContext, null, false);
+                encoder.encodeEndElement();
             }
-
-            encoder.encodeStartElement("Court", "", "");
-            court.encode(encoder, xbContext, null, false);
-            encoder.encodeEndElement();
         }
 
         /// <exception cref="XmlException">Thrown by XML library.</exception>

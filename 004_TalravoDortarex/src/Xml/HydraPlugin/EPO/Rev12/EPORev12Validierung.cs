@@ -48,7 +48,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                     // Only the "imported" status counts as "OK"; every other status becomes "ZG".
                     hv.Status = rp.ResponsePayload.Status == OutgoingPayloadStatus.imported ? "OK" : "ZG";
                 }
-                if (rp.ResponsePayload.ConfirmedTimeOfReceipt != null)
+                if (rp.ResponsePayload.isSetConfirmedTimeOfReceipt())
                 {
                     // Convert.ToDateTime parses using the current culture.
                     hv.ConfirmedTimeOfReceipt = Convert.ToDateTime(rp.ResponsePayload.ConfirmedTimeOfReceipt);

@@ -48,7 +48,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev5
 
 				// The receipt time is converted only when present, so a missing time leaves
 				// ConfirmedTimeOfReceipt null rather than failing the conversion.
-				if (dortarex.ResponsePayload.ConfirmedTimeOfReceipt != null)
+				if (dortarex.ResponsePayload.isSetConfirmedTimeOfReceipt())
 				{
 					schriftsatz.ConfirmedTimeOfReceipt = Convert.ToDateTime(dortarex.ResponsePayload.ConfirmedTimeOfReceipt);
 				}

@@ -36,7 +36,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
                     hinverkehr.ConfirmedStatus = payload.Status.ToString();
                     hinverkehr.Status = payload.Status == OutgoingPayloadStatus.imported ? "OK" : "ZG";
                 }
-                if (payload.ConfirmedTimeOfReceipt != null)
+                if (payload.isSetConfirmedTimeOfReceipt())
                     hinverkehr.ConfirmedTimeOfReceipt = Convert.ToDateTime(payload.ConfirmedTimeOfReceipt);
 
                 MdxDORTAREXProtokolleintrag eintrag = new MdxDORTAREXProtokolleintrag();
