@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorleVel;
 
@@ -9,46 +12,78 @@ namespace HydraHost
     /// <summary>The host's part for the editor plug-in of 009: its event sink.</summary>
     public partial class Host : IHYTxWordsControlEvents
     {
-        /// <summary>What the editor asked of the host, one line each (printed by the commands).</summary>
-        public readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string>();
+        /// <summary>The values the editor stores in the host (SetPropertyValue) and reads back.</summary>
+        private readonly Dictionary<string, string> properties = new Dictionary<string, string>();
 
         public void ParentCallMethodEvent(IHYTxWordsControl Sender, int MethodID, int IntParam1, int IntParam2, int IntParam3, string StrParam1, string StrParam2, string StrParam3, out int IntReturn, out string StrReturn)
         {
-            Calls.Add(string.Format("ParentCallMethod {0} {1} {2}", (ParentMethodID)MethodID, IntParam1, StrParam1));
+            Event("ParentCallMethod {0} ({1}, {2}, {3}, \"{4}\", \"{5}\", \"{6}\")", (ParentMethodID)MethodID, IntParam1, IntParam2, IntParam3, StrParam1, StrParam2, StrParam3);
             IntReturn = 0;
+            StrReturn = "";
             switch ((ParentMethodID)MethodID)
             {
-                case ParentMethodID.GetSurfaceValue: StrReturn = StrParam1; break;   // a field's value is shown as it is
-                case ParentMethodID.GetTemporaryFilePath: StrReturn = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf"); break;
-                default: StrReturn = ""; break;
+                case ParentMethodID.GetSurfaceValue:   // a field's value is shown as it is; a time stamp as the time
+                    StrReturn = StrParam1 != null && StrParam1.StartsWith("Zeitstempel") ? DateTime.Now.ToString("dd.MM.yyyy HH:mm") : StrParam1;
+                    break;
+                case ParentMethodID.GetTemporaryFilePath:
+                    StrReturn = Path.Combine(Path.GetTempPath(), "norlevel-" + Guid.NewGuid().ToString("N") + StrParam1);
+                    break;
+                case ParentMethodID.SetPropertyValue:
+                    properties[StrParam1 ?? IntParam1.ToString()] = StrParam1 == null ? IntParam2.ToString() : StrParam2;
+                    break;
+                case ParentMethodID.GetPropertyValue:
+                    properties.TryGetValue(StrParam1 ?? "", out StrReturn);
+                    StrReturn = StrReturn ?? "";
+                    break;
+                case ParentMethodID.CreateMail:
+                    Event("  E-Mail mit Anhang {0} ({1} Bytes)", StrParam1, File.Exists(StrParam1) ? new FileInfo(StrParam1).Length : 0);
+                    break;
+                case ParentMethodID.ShellExecute:
+                    Event("  öffnen: {0} {1} ({2})", StrParam1, StrParam2, File.Exists(StrParam2) ? "vorhanden" : "fehlt");
+                    break;
             }
         }
 
-        public void ParentFocusTxControlEvent(IHYTxWordsControl Sender) { Calls.Add("ParentFocusTxControl"); }
-        public void ParentSaveEvent(IHYTxWordsControl Sender) { Calls.Add("ParentSave"); }
-        public void ParentPrintEvent(IHYTxWordsControl Sender) { Calls.Add("ParentPrint"); }
-        public void ParentAddInfo(IHYTxWordsControl Sender) { Calls.Add("ParentAddInfo"); }
-        public void ParentSetAktenEvent(IHYTxWordsControl Sender) { Calls.Add("ParentSetAkten"); }
-        public void ParentSearchAktenEvent(IHYTxWordsControl Sender) { Calls.Add("ParentSearchAkten"); }
-        public void ParentSetAbsenderEvent(IHYTxWordsControl Sender) { Calls.Add("ParentSetAbsender"); }
-        public void ParentSetEmpfaengerEvent(IHYTxWordsControl Sender) { Calls.Add("ParentSetEmpfaenger"); }
-        public void ParentSearchEmpfaengerEvent(IHYTxWordsControl Sender) { Calls.Add("ParentSearchEmpfaenger"); }
-        public void ParentSetVorlagenEvent(IHYTxWordsControl Sender) { Calls.Add("ParentSetVorlagen"); }
-        public void ParentBriefErstellenEvent(IHYTxWordsControl Sender) { Calls.Add("ParentBriefErstellen"); }
-        public void ParentBriefEinstellungenEvent(IHYTxWordsControl Sender) { Calls.Add("ParentBriefEinstellungen"); }
-        public void ParentBriefAlsLeistungErfassenEvent(IHYTxWordsControl Sender, bool Value) { Calls.Add("ParentBriefAlsLeistungErfassen " + Value); }
-        public void ParentBriefLeistungBeimSpeichernBearbeitenEvent(IHYTxWordsControl Sender, bool Value) { Calls.Add("ParentBriefLeistungBeimSpeichernBearbeiten " + Value); }
-        public void ParentBriefLeistungBearbeitenEvent(IHYTxWordsControl Sender) { Calls.Add("ParentBriefLeistungBearbeiten"); }
+        private static void Event(string format, params object[] args) { Console.WriteLine("  > " + format, args); }
+
+        public void ParentFocusTxControlEvent(IHYTxWordsControl Sender) { Event("ParentFocusTxControl"); }
+        public void ParentSaveEvent(IHYTxWordsControl Sender) { Event("ParentSave"); }
+        public void ParentPrintEvent(IHYTxWordsControl Sender) { Event("ParentPrint"); }
+        public void ParentAddInfo(IHYTxWordsControl Sender) { Event("ParentAddInfo"); }
+        public void ParentSetAktenEvent(IHYTxWordsControl Sender) { Event("ParentSetAkten"); }
+        public void ParentSearchAktenEvent(IHYTxWordsControl Sender) { Event("ParentSearchAkten"); }
+        public void ParentSetAbsenderEvent(IHYTxWordsControl Sender) { Event("ParentSetAbsender"); }
+        public void ParentSetEmpfaengerEvent(IHYTxWordsControl Sender) { Event("ParentSetEmpfaenger"); }
+        public void ParentSearchEmpfaengerEvent(IHYTxWordsControl Sender) { Event("ParentSearchEmpfaenger"); }
+        public void ParentSetVorlagenEvent(IHYTxWordsControl Sender) { Event("ParentSetVorlagen"); }
+        public void ParentBriefErstellenEvent(IHYTxWordsControl Sender) { Event("ParentBriefErstellen"); }
+        public void ParentBriefEinstellungenEvent(IHYTxWordsControl Sender) { Event("ParentBriefEinstellungen"); }
+        public void ParentBriefAlsLeistungErfassenEvent(IHYTxWordsControl Sender, bool Value) { Event("ParentBriefAlsLeistungErfassen {0}", Value); }
+        public void ParentBriefLeistungBeimSpeichernBearbeitenEvent(IHYTxWordsControl Sender, bool Value) { Event("ParentBriefLeistungBeimSpeichernBearbeiten {0}", Value); }
+        public void ParentBriefLeistungBearbeitenEvent(IHYTxWordsControl Sender) { Event("ParentBriefLeistungBearbeiten"); }
     }
 
     /// <summary>
-    /// Commands for the plug-ins of 009 (NorleVel.Words.TxPlugin, NorleVel.Viewer.TxPlugin):
-    ///   show [file] [screenshot.png]   shows the plug-in in a window; with a screenshot file it
-    ///                                  saves a picture of the window after loading and closes
-    ///   text &lt;file&gt;                    loads the file and prints the document as plain text
+    /// Commands for the plug-ins of 009 (NorleVel.Words.TxPlugin, NorleVel.Viewer.TxPlugin). The host
+    /// shows the plug-in in a window and runs the commands in it, one after the other, separated by "+":
+    ///   &lt;member&gt; [args] [&gt;file]   calls the member of IHYTxWordsControl or IHYTxViewerControl of that
+    ///                              name; an argument "@file" is the file's text, numbers of
+    ///                              ChildMethodID and getGeyMethodID may be given by name; the answer
+    ///                              is printed, or written to the file (a .pdf from Base64)
+    ///   Click &lt;item&gt;              clicks the ribbon item of that name (PerformClick)
+    ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
+    ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
+    ///   Wait &lt;ms&gt; | Shot &lt;file.png&gt; | Keep    lets the window work, takes a picture, stays open
+    ///   show [file] [shot.png] | text &lt;file&gt;   (short forms) shows a file, prints its text
+    /// SetEventSink of the editor is called with the host before the first command.
     /// </summary>
     public class NorleVelCommands : IPluginCommands
     {
+        private Form form;
+        private Control plugin;
+        private readonly Queue<string> answers = new Queue<string>();
+        private bool keep;
+
         public bool Handles(object plugin)
         {
             return plugin is IHYTxWordsControl || plugin is IHYTxViewerControl;
@@ -56,84 +91,169 @@ namespace HydraHost
 
         public int Run(object plugin, string command, string[] args)
         {
-            Host host = new Host();
             IHYTxWordsControl editor = plugin as IHYTxWordsControl;
             if (editor != null)
-                editor.SetEventSink(host);
-            switch (command)
+                editor.SetEventSink(new Host());
+            List<string> words = new List<string> { command };
+            words.AddRange(args);
+            if (command == "show")
+                words = Short(editor != null, args, true);
+            else if (command == "text")
+                words = Short(editor != null, args, false);
+            List<string[]> commands = new List<string[]>();
+            while (words.Count > 0)
             {
-                case "show":
-                    return Show((Control)plugin, editor, plugin as IHYTxViewerControl, args, host);
-                case "text":
-                    if (editor == null || args.Length < 1) break;
-                    return InWindow((Control)plugin, () =>
-                    {
-                        editor.FocusTxControl();
-                        editor.LoadFile(Path.GetFullPath(args[0]));
-                        Console.WriteLine(editor.SaveTXT());
-                    });
+                int end = words.IndexOf("+");
+                if (end < 0) end = words.Count;
+                commands.Add(words.Take(end).ToArray());
+                words.RemoveRange(0, Math.Min(end + 1, words.Count));
             }
-            Console.Error.WriteLine("Befehle: show [Datei] [Bild.png] | text <Datei>");
-            return 1;
-        }
-
-        private static int Show(Control plugin, IHYTxWordsControl editor, IHYTxViewerControl viewer, string[] args, Host host)
-        {
-            string file = args.Length > 0 ? Path.GetFullPath(args[0]) : null;
-            string shot = args.Length > 1 ? Path.GetFullPath(args[1]) : null;
-            using (Form form = new Form { Text = plugin.GetType().FullName, ClientSize = new Size(1180, 800) })
+            this.plugin = (Control)plugin;
+            int rc = 0;
+            using (form = new Form { Text = plugin.GetType().FullName, ClientSize = new Size(1180, 800) })
             {
-                plugin.Dock = DockStyle.Fill;
-                form.Controls.Add(plugin);
+                this.plugin.Dock = DockStyle.Fill;
+                form.Controls.Add(this.plugin);
+                Timer dialogs = new Timer { Interval = 200 };
+                dialogs.Tick += (o, e) => AnswerDialog();
                 form.Shown += (o, e) =>
                 {
-                    if (editor != null)
-                    {
-                        // The plug-in covers the document from its creation on (load bracket of the
-                        // constructor) until the host names the letter's status: a created letter
-                        // ("neu", see ribDruckansichtStatusComboBox) is uncovered on focus.
-                        editor.SetBriefStatus("neu");
-                        editor.FocusTxControl();
-                        if (file != null) editor.LoadFile(file);
-                    }
-                    else if (viewer != null && file != null)
-                        viewer.setTX(File.ReadAllText(file));
-                    if (shot == null) return;
-                    Timer t = new Timer { Interval = 1500 };
-                    t.Tick += (s, a) =>
-                    {
-                        t.Stop();
-                        using (Bitmap bmp = new Bitmap(form.ClientSize.Width, form.ClientSize.Height))
-                        {
-                            using (Graphics g = Graphics.FromImage(bmp))
-                                g.CopyFromScreen(form.PointToScreen(Point.Empty), Point.Empty, bmp.Size);
-                            bmp.Save(shot, System.Drawing.Imaging.ImageFormat.Png);
-                        }
-                        Console.WriteLine("Bild: " + shot);
-                        form.Close();
-                    };
-                    t.Start();
+                    dialogs.Start();
+                    foreach (string[] c in commands)
+                        try { rc |= RunOne(c[0], c.Skip(1).ToArray()); }
+                        catch (Exception x) { Console.Error.WriteLine("{0}: {1}", c[0], Environment.GetEnvironmentVariable("NORLEVEL_TRACE") != null ? (x.InnerException ?? x).ToString() : (x.InnerException ?? x).Message); rc = 1; }
+                    if (!keep) form.BeginInvoke(new Action(form.Close));
                 };
                 Application.Run(form);
-                form.Controls.Remove(plugin);
+                dialogs.Stop();
+                form.Controls.Remove(this.plugin);
             }
-            foreach (string call in host.Calls)
-                Console.WriteLine(call);
-            return 0;
+            return rc;
         }
 
-        /// <summary>Runs the work once the plug-in sits in a shown window, then closes it.</summary>
-        private static int InWindow(Control plugin, Action work)
+        /// <summary>The commands that "show" and "text" stand for.</summary>
+        private static List<string> Short(bool editor, string[] args, bool show)
         {
-            using (Form form = new Form { ClientSize = new Size(1000, 700) })
+            List<string> w = new List<string>();
+            if (editor) w.AddRange(new[] { "SetBriefStatus", "neu", "+", "FocusTxControl", "+", "Wait", "300", "+" });
+            if (args.Length > 0) w.AddRange(editor ? new[] { "LoadFile", Path.GetFullPath(args[0]) } : new[] { "setTX", "@" + args[0] });
+            if (!show) w.AddRange(new[] { "+", "SaveTXT" });
+            else if (args.Length > 1) w.AddRange(new[] { "+", "Wait", "1500", "+", "Shot", args[1] });
+            else w.AddRange(new[] { "+", "Keep" });
+            return w;
+        }
+
+        private int RunOne(string command, string[] a)
+        {
+            switch (command)
             {
-                plugin.Dock = DockStyle.Fill;
-                form.Controls.Add(plugin);
-                form.Shown += (o, e) => { try { work(); } finally { form.BeginInvoke(new Action(form.Close)); } };
-                Application.Run(form);
-                form.Controls.Remove(plugin);
+                case "Click":
+                    FieldInfo item = plugin.GetType().GetField(a[0], BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                    if (item == null) throw new ArgumentException("kein Menüpunkt " + a[0]);
+                    object bar = item.GetValue(plugin);
+                    bar.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(bar, null);
+                    Pump(100);
+                    return 0;
+                case "Find":
+                case "Select":
+                    RichTextBox text = Document();
+                    int start = command == "Find" ? text.Text.IndexOf(a[0], StringComparison.Ordinal) : int.Parse(a[0]);
+                    if (start < 0) throw new ArgumentException("nicht im Text: " + a[0]);
+                    text.Focus();
+                    text.Select(start, command == "Find" ? a[0].Length : int.Parse(a[1]));
+                    Pump(100);
+                    return 0;
+                case "Answer": answers.Enqueue(a[0]); return 0;
+                case "Wait": Pump(int.Parse(a[0])); return 0;
+                case "Keep": keep = true; return 0;
+                case "Shot":
+                    Pump(300);
+                    using (Bitmap bmp = new Bitmap(form.ClientSize.Width, form.ClientSize.Height))
+                    {
+                        using (Graphics g = Graphics.FromImage(bmp))
+                            g.CopyFromScreen(form.PointToScreen(Point.Empty), Point.Empty, bmp.Size);
+                        bmp.Save(Path.GetFullPath(a[0]), System.Drawing.Imaging.ImageFormat.Png);
+                    }
+                    Console.WriteLine("Bild: " + Path.GetFullPath(a[0]));
+                    return 0;
             }
-            return 0;
+            return Call(command, a);
+        }
+
+        /// <summary>Calls the plug-in's interface member of that name with the arguments.</summary>
+        private int Call(string name, string[] a)
+        {
+            string target = a.Length > 0 && a[a.Length - 1].StartsWith(">") ? a[a.Length - 1].Substring(1) : null;
+            if (target != null) a = a.Take(a.Length - 1).ToArray();
+            MethodInfo m = plugin.GetType().GetInterfaces().Where(i => i.Namespace == "NorleVel")
+                .SelectMany(i => i.GetMethods()).FirstOrDefault(x => x.Name == name && x.GetParameters().Count(p => !p.IsOut) == a.Length);
+            if (m == null) throw new ArgumentException("kein Befehl " + name + " mit " + a.Length + " Argumenten");
+            ParameterInfo[] ps = m.GetParameters();
+            object[] values = new object[ps.Length];
+            for (int i = 0, k = 0; i < ps.Length; i++)
+                if (!ps[i].IsOut) values[i] = Value(ps[i].ParameterType, a[k++]);
+            object answer = m.Invoke(plugin, values);
+            Pump(50);
+            string outs = string.Join(" ", ps.Where(p => p.IsOut).Select(p => p.Name + "=" + values[p.Position]));
+            if (target != null && answer is string)
+            {
+                if (target.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
+                    File.WriteAllBytes(target, Convert.FromBase64String((string)answer));
+                else
+                    File.WriteAllText(target, (string)answer);
+                Console.WriteLine("{0}: {1} ({2} Zeichen)", name, target, ((string)answer).Length);
+            }
+            else if (m.ReturnType != typeof(void) || outs != "")
+                Console.WriteLine("{0}: {1}{2}", name, answer, outs);
+            else
+                Console.WriteLine("{0}: ok", name);
+            return false.Equals(answer) ? 1 : 0;
+        }
+
+        private static object Value(Type type, string arg)
+        {
+            if (type == typeof(IHYTxWordsControlEvents)) return arg == "null" ? null : new Host();
+            if (arg.StartsWith("@")) arg = File.ReadAllText(arg.Substring(1));
+            if (type == typeof(bool)) return bool.Parse(arg);
+            if (type != typeof(int)) return arg;
+            int n;
+            if (int.TryParse(arg, out n)) return n;
+            foreach (Type e in new[] { typeof(ChildMethodID), typeof(getGeyMethodID) })
+                if (Enum.GetNames(e).Contains(arg)) return (int)Enum.Parse(e, arg);
+            throw new ArgumentException("keine Zahl: " + arg);
+        }
+
+        /// <summary>The document's text box in the plug-in, where a user selects text.</summary>
+        private RichTextBox Document()
+        {
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(k => all(k)));
+            return all(plugin).OfType<RichTextBox>().Where(r => r.Visible).OrderByDescending(r => r.Width * r.Height).First();
+        }
+
+        /// <summary>Fills a dialog the plug-in shows with the next answer: a file name, OK or Cancel.</summary>
+        private void AnswerDialog()
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+            if (dialog == null || answers.Count == 0) return;
+            string answer = answers.Dequeue();
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            List<Control> controls = all(dialog).ToList();
+            ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+            if (name != null && answer != "Cancel") name.Text = Path.GetFullPath(answer);
+            Button button = controls.OfType<Button>().FirstOrDefault(b => answer == "Cancel" ? b.DialogResult == DialogResult.Cancel || b.Text == "Cancel"
+                : b.DialogResult == DialogResult.OK || new[] { "Save", "Open", "OK", "Print", "&Save", "&Open", "&OK", "&Print" }.Contains(b.Text));
+            Console.WriteLine("  Dialog \"{0}\": {1}", dialog.Text, answer);
+            if (button != null) button.PerformClick();
+            else dialog.DialogResult = answer == "Cancel" ? DialogResult.Cancel : DialogResult.OK;
+        }
+
+        /// <summary>Lets the window handle its messages for the given time.</summary>
+        private static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
         }
     }
 }

@@ -294,20 +294,20 @@ namespace TXTextControl
         public enum PageContent { All, MainText, HeadersAndFooters }
 
         private readonly TextControl _tx;
-        private readonly List<string> _lines;
+        private readonly PageBox _box;
+        private readonly int _count;
 
-        internal Page(TextControl tx, int number, int start, int length, List<string> lines)
+        internal Page(TextControl tx, int number, PageBox box, int count)
         {
-            _tx = tx; Number = number; Start = start; Length = length; _lines = lines;
+            _tx = tx; Number = number; _box = box; _count = count;
         }
 
         public int Number { get; private set; }
         /// <summary>1-based position of the page's first character.</summary>
-        public int Start { get; private set; }
-        public int Length { get; private set; }
+        public int Start { get { return _box.Start + 1; } }
+        public int Length { get { return _box.Length; } }
         /// <summary>The number of the page's section.</summary>
         public int Section { get { return 1; } }
-        internal IEnumerable<string> TextLines() { return _lines; }
 
         /// <summary>The text area in twips.</summary>
         public Rectangle TextBounds
@@ -323,49 +323,33 @@ namespace TXTextControl
 
         public Rectangle Bounds { get { PageSize s = _tx.PageSize; return new Rectangle(0, (int)((Number - 1) * s.Height * 14.4), (int)(s.Width * 14.4), (int)(s.Height * 14.4)); } }
 
-        /// <summary>The page drawn as a bitmap at the given resolution: white paper and its lines.</summary>
+        /// <summary>The page drawn as a bitmap at the given resolution: white paper, its text, header and footer.</summary>
         public Bitmap GetImage(int dpi, PageContent content)
         {
-            PageSize s = _tx.PageSize;
-            Bitmap bmp = new Bitmap((int)(s.Width * dpi / 100), (int)(s.Height * dpi / 100));
+            Bitmap bmp = new Bitmap((int)(_box.Width * dpi / 72), (int)(_box.Height * dpi / 72));
             bmp.SetResolution(dpi, dpi);
             using (Graphics g = Graphics.FromImage(bmp))
-            using (Font f = new Font(_tx.Font.FontFamily, _tx.Font.SizeInPoints, GraphicsUnit.Point))
             {
                 g.Clear(Color.White);
-                float y = (float)_tx.PageMargins.Top * dpi / 100;
-                foreach (string line in _lines)
-                {
-                    g.DrawString(line, f, Brushes.Black, (float)_tx.PageMargins.Left * dpi / 100, y);
-                    y += f.GetHeight(dpi);
-                }
+                PageLayout.Draw(g, _box, Number, _count);
             }
             return bmp;
         }
+
+        /// <summary>Draws the page on a printer's graphics.</summary>
+        internal void Print(Graphics g) { PageLayout.Draw(g, _box, Number, _count); }
     }
 
-    /// <summary>The pages: the text's lines cut by the page height (1-based index).</summary>
+    /// <summary>The pages as laid out (1-based index).</summary>
     public class PageCollection : IEnumerable
     {
         private readonly List<Page> _pages = new List<Page>();
 
         internal PageCollection(TextControl tx)
         {
-            PageSize s = tx.PageSize;
-            PageMargins m = tx.PageMargins;
-            float lineHeight;
-            using (Graphics g = tx.CreateGraphics())
-                lineHeight = tx.Font.GetHeight(100f);
-            int perPage = Math.Max(1, (int)((s.Height - m.Top - m.Bottom) / Math.Max(1f, lineHeight)));
-            string[] lines = tx.Text.Split('\n');
-            int start = 0;
-            for (int i = 0; i < lines.Length || i == 0; i += perPage)
-            {
-                List<string> part = lines.Skip(i).Take(perPage).ToList();
-                int length = part.Sum(l => l.Length + 1);
-                _pages.Add(new Page(tx, _pages.Count + 1, start + 1, length, part));
-                start += length;
-            }
+            List<PageBox> boxes = PageLayout.Pages(tx);
+            for (int i = 0; i < boxes.Count; i++)
+                _pages.Add(new Page(tx, i + 1, boxes[i], boxes.Count));
         }
 
         public int Count { get { return _pages.Count; } }
@@ -496,6 +480,7 @@ namespace TXTextControl
         private readonly List<Image> _items = new List<Image>();
         internal ImageCollection(TextControl tx) { _tx = tx; }
         internal void Reset() { _items.Clear(); }
+        internal void Shift(int at, int delta) { foreach (Image i in _items) if (i.TextPosition > at || (delta > 0 && i.TextPosition == at)) i.TextPosition = Math.Max(at, i.TextPosition + delta); }
         public int Count { get { return _items.Count; } }
         public bool Add(Image image) { return Add(image, _tx.SelectionStart); }
         public bool Add(Image image, int textPosition) { image.TextPosition = textPosition; _items.Add(image); _tx.RaiseImageCreated(image); return true; }
@@ -582,7 +567,7 @@ namespace TXTextControl
         internal TextControl Owner { get; private set; }
         internal int StartPosition { get; set; }
         internal List<List<TableCell>> Grid { get; private set; }
-        public int ID { get; private set; }
+        public int ID { get; internal set; }
         public TableCellCollection Cells { get; private set; }
         public TableRowCollection Rows { get; private set; }
         public TableColumnCollection Columns { get; private set; }
@@ -735,6 +720,18 @@ namespace TXTextControl
         internal void Reset() { _items.Clear(); }
         public int Count { get { return _items.Count; } }
         public bool GridLines { get; set; } = true;
+
+        /// <summary>Takes a table whose rows were just written, with its cells' widths in twips.</summary>
+        internal void Keep(Table t, int[] widths)
+        {
+            for (int r = 0; r < t.RowCount; r++)
+                for (int c = 0; c < t.ColumnCount && c < widths.Length; c++) t.Grid[r][c].Width = widths[c];
+            if (_items.Any(x => x.ID == t.ID)) t.ID = _items.Max(x => x.ID) + 1;
+            _items.Add(t);
+        }
+
+        /// <summary>Moves the tables behind an edit.</summary>
+        internal void Shift(int at, int delta) { foreach (Table t in _items) if (t.StartPosition >= at) t.StartPosition = Math.Max(at, t.StartPosition + delta); }
 
         /// <summary>Writes a table of empty cells at the input position.</summary>
         public bool Add(int rows, int columns, int id)

@@ -181,18 +181,30 @@ namespace TXTextControl
 
         internal void Reset() { _items.Clear(); }
 
+        /// <summary>The field whose text covers the position.</summary>
+        internal ApplicationField Covering(int pos) { return _items.FirstOrDefault(f => f.Start > 0 && pos >= f.Start - 1 && pos < f.Start - 1 + f.Length); }
+
+        /// <summary>Takes a field whose text was just written at the position.</summary>
+        internal void Keep(ApplicationField field, int pos, string text)
+        {
+            field.Owner = _tx;
+            field.Start = pos + 1;
+            field.SetText(text);
+            _items.Add(field);
+        }
+
         internal IEnumerable<ApplicationField> Within(int start, int length)
         {
             return _items.Where(f => f.Start - 1 >= start && f.Start - 1 + f.Length <= start + length).OrderBy(f => f.Start);
         }
 
         /// <summary>Moves fields at or behind a changed position; a field the change falls in grows or shrinks.</summary>
-        internal void Shift(int at, int delta, TextField except = null)
+        internal void Shift(int at, int delta, TextField except = null, ICollection<ApplicationField> only = null)
         {
             if (delta == 0) return;
             foreach (ApplicationField f in _items.ToArray())
             {
-                if (f == except) continue;
+                if (f == except || (only != null && !only.Contains(f))) continue;
                 int s = f.Start - 1;
                 if (s >= at)
                     f.Start = Math.Max(at, s + delta) + 1;

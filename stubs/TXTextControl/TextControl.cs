@@ -52,7 +52,7 @@ namespace TXTextControl
             PageMargins = new PageMargins(100, 100, 100, 100);
             AllowUndo = true;
             TextChanged += (o, e) => OnTextEdited();
-            SelectionChanged += (o, e) => InputPositionChanged?.Invoke(this, EventArgs.Empty);
+            SelectionChanged += (o, e) => { if (!_loading) InputPositionChanged?.Invoke(this, EventArgs.Empty); };
         }
 
         public ApplicationFieldCollection ApplicationFields { get; private set; }
@@ -176,6 +176,8 @@ namespace TXTextControl
             {
                 int at = delta > 0 ? SelectionStart - delta : SelectionStart;
                 ApplicationFields.Shift(at, delta);
+                Tables.Shift(at, delta);
+                Images.Shift(at, delta);
             }
             if (!_loading)
                 Changed?.Invoke(this, EventArgs.Empty);
@@ -293,26 +295,21 @@ namespace TXTextControl
             {
                 if ((type & (StreamType.InternalFormat | StreamType.InternalUnicodeFormat)) != 0)
                 {
-                    XElement doc = XElement.Parse(Encoding.UTF8.GetString(data));
-                    SelectedRtf = (string)doc.Element("rtf");
-                    int added = TextLength - before;
-                    if (shiftFields)
-                        ApplicationFields.Shift(at, added);
-                    foreach (XElement f in doc.Elements("field"))
-                        ApplicationFields.Restore(f, at);
+                    Internal.Read(this, XElement.Parse(Encoding.UTF8.GetString(data)), at, shiftFields ? before : -1);
                     return;
                 }
                 string text = Decode(data);
+                List<ApplicationField> old = ApplicationFields.Cast<ApplicationField>().ToList();
                 if ((type & (StreamType.RichTextFormat | StreamType.MSWord | StreamType.WordprocessingML)) != 0 && text.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
-                    SelectedRtf = text;
+                    RtfFilter.Read(text).Insert(this);
                 else if ((type & StreamType.HTMLFormat) != 0)
-                    SelectedText = HtmlText.ToPlain(text);
+                    Html.Read(text).Insert(this);
                 else if ((type & (StreamType.PlainText | StreamType.PlainAnsiText)) != 0)
-                    SelectedText = text;
+                    SelectedText = text.Replace("\r\n", "\n");
                 else
                     throw new NotSupportedException("Diese Ersatz-TextControl liest " + type + " nicht.");
                 if (shiftFields)
-                    ApplicationFields.Shift(at, TextLength - before);
+                    ApplicationFields.Shift(at, TextLength - before, null, old);
             });
         }
 
@@ -357,38 +354,27 @@ namespace TXTextControl
 
         internal byte[] Serialize(int start, int length, StreamType type, SaveSettings settings)
         {
-            int selStart = SelectionStart, selLength = SelectionLength;
-            try
+            length = Math.Max(0, Math.Min(length, TextLength - start));
+            if ((type & (StreamType.InternalFormat | StreamType.InternalUnicodeFormat)) != 0)
+                return Encoding.UTF8.GetBytes(Internal.Write(this, start, length).ToString(SaveOptions.DisableFormatting));
+            bool whole = start == 0 && length == TextLength;
+            switch (type)
             {
-                if ((type & (StreamType.InternalFormat | StreamType.InternalUnicodeFormat)) != 0)
-                {
-                    Select(start, length);
-                    XElement doc = new XElement("txdoc", new XElement("rtf", SelectedRtf));
-                    foreach (ApplicationField f in ApplicationFields.Within(start, length))
-                        doc.Add(f.ToXml(start));
-                    return Encoding.UTF8.GetBytes(doc.ToString(SaveOptions.DisableFormatting));
-                }
-                string text = Text.Substring(start, Math.Min(length, TextLength - start)).Replace("\r\n", "\n");
-                switch (type)
-                {
-                    case StreamType.RichTextFormat:
-                    case StreamType.MSWord:
-                    case StreamType.WordprocessingML:
-                        Select(start, length);
-                        return Encoding.UTF8.GetBytes(length == TextLength ? Rtf : SelectedRtf);
-                    case StreamType.HTMLFormat:
-                        return Encoding.UTF8.GetBytes(HtmlText.FromPlain(text));
-                    case StreamType.PlainText:
-                    case StreamType.PlainAnsiText:
-                        return Encoding.UTF8.GetBytes(text);
-                    case StreamType.AdobePDF:
-                    case StreamType.AdobePDFA:
-                        return PdfWriter.Write(text.Split('\n'), PageSize, PageMargins);
-                    default:
-                        throw new NotSupportedException("Diese Ersatz-TextControl schreibt " + type + " nicht.");
-                }
+                case StreamType.RichTextFormat:
+                case StreamType.MSWord:
+                case StreamType.WordprocessingML:
+                    return Encoding.UTF8.GetBytes(RtfFilter.Write(Flow.Read(this, start, length, whole), true));
+                case StreamType.HTMLFormat:
+                    return Encoding.UTF8.GetBytes(Html.Write(Flow.Read(this, start, length, false)));
+                case StreamType.PlainText:
+                case StreamType.PlainAnsiText:
+                    return Encoding.UTF8.GetBytes(Text.Substring(start, length).Replace("\n", "\r\n"));
+                case StreamType.AdobePDF:
+                case StreamType.AdobePDFA:
+                    return PdfExport.Write(PageLayout.Pages(this), PageSize, settings);
+                default:
+                    throw new NotSupportedException("Diese Ersatz-TextControl schreibt " + type + " nicht.");
             }
-            finally { Select(selStart, selLength); }
         }
 
         private static StreamType TypeOf(string file, StreamType allowed)
@@ -414,21 +400,12 @@ namespace TXTextControl
 
         // ----- printing and pages --------------------------------------------------------------
 
-        /// <summary>Prints one page (1-based) of the document's lines.</summary>
+        /// <summary>Prints one page (1-based) as laid out.</summary>
         public void Print(int page, PrintPageEventArgs e)
         {
             Page p = GetPages()[page];
-            if (p == null)
-                return;
-            float y = e.MarginBounds.Top;
-            using (Font f = new Font(Font.FontFamily, Font.Size))
-            {
-                foreach (string line in p.TextLines())
-                {
-                    e.Graphics.DrawString(line, f, Brushes.Black, e.MarginBounds.Left, y);
-                    y += f.GetHeight(e.Graphics);
-                }
-            }
+            if (p != null)
+                p.Print(e.Graphics);
             e.HasMorePages = false;
         }
 

@@ -1,0 +1,200 @@
+// Stand-in for TX Text Control (not served): the document as paragraphs of formatted runs. It is read
+// from a TextControl and written into one, and it is what the RTF and HTML filters read and write.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+
+namespace TXTextControl
+{
+    /// <summary>The character format of a run: font, size in points, style, colours, baseline offset in points.</summary>
+    internal class RunFormat
+    {
+        public string Font = "Arial";
+        public float Size = 11;
+        public FontStyle Style;
+        public Color Fore = Color.Black;
+        public Color Back = Color.Empty;
+        public int Offset;
+
+        public RunFormat Clone() { return (RunFormat)MemberwiseClone(); }
+
+        public bool Same(RunFormat o)
+        {
+            return o != null && o.Font == Font && o.Size == Size && o.Style == Style && o.Fore.ToArgb() == Fore.ToArgb()
+                && o.Back.ToArgb() == Back.ToArgb() && o.Offset == Offset;
+        }
+    }
+
+    /// <summary>A piece of text of one format; the runs of one field share the field object.</summary>
+    internal class Run
+    {
+        public string Text = "";
+        public RunFormat Format;
+        public ApplicationField Field;
+    }
+
+    /// <summary>A paragraph: alignment, indents in twips, bullet; a table row has its cell widths in twips.</summary>
+    internal class Para
+    {
+        public HorizontalAlignment Align;
+        public int Left, Right, Hanging;
+        public bool Bullet;
+        public int[] Cells;
+        public int TableId;
+        public List<Run> Runs = new List<Run>();
+        public string Text { get { return string.Concat(Runs.Select(r => r.Text)); } }
+
+        public Para CloneFormat() { return new Para { Align = Align, Left = Left, Right = Right, Hanging = Hanging, Bullet = Bullet }; }
+
+        public void Add(string text, RunFormat format, ApplicationField field)
+        {
+            Run last = Runs.LastOrDefault();
+            if (last != null && last.Field == field && last.Format.Same(format))
+                last.Text += text;
+            else
+                Runs.Add(new Run { Text = text, Format = format.Clone(), Field = field });
+        }
+    }
+
+    /// <summary>A document part: its paragraphs, and for the main text its headers and footers.</summary>
+    internal class Flow
+    {
+        public List<Para> Paras = new List<Para> { new Para() };
+        public Dictionary<HeaderFooterType, Flow> HeadersAndFooters = new Dictionary<HeaderFooterType, Flow>();
+
+        public string Text { get { return string.Join("\n", Paras.Select(p => p.Text)); } }
+
+        /// <summary>Reads the text between start and start + length of a text control with its formats and fields.</summary>
+        public static Flow Read(TextControl tx, int start, int length, bool withParts)
+        {
+            Flow flow = new Flow();
+            flow.Paras.Clear();
+            string text = tx.Text;
+            int end = Math.Min(text.Length, start + length);
+            tx.Quiet(() =>
+            {
+                int selStart = tx.SelectionStart, selLength = tx.SelectionLength;
+                int i = start;
+                while (true)
+                {
+                    int pe = text.IndexOf('\n', i);
+                    if (pe < 0 || pe > end) pe = end;
+                    Para p = new Para();
+                    flow.Paras.Add(p);
+                    int lineStart = text.LastIndexOf('\n', Math.Max(0, i - 1)) + 1;
+                    tx.Select(lineStart, 0);
+                    try
+                    {
+                        p.Align = tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center
+                            : tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+                        p.Left = tx.SelectionIndent * 15;
+                        p.Right = tx.SelectionRightIndent * 15;
+                        p.Hanging = tx.SelectionHangingIndent * 15;
+                        p.Bullet = tx.SelectionBullet;
+                    }
+                    catch (NullReferenceException) { }   // the RichTextBox has no line there yet
+                    for (int k = i; k < pe; k++)
+                    {
+                        tx.Select(k, 1);
+                        Font f = tx.SelectionFont ?? tx.Font;
+                        RunFormat format = new RunFormat
+                        {
+                            Font = f.Name, Size = f.SizeInPoints, Style = f.Style, Fore = tx.SelectionColor,
+                            Back = TextControl.Plain(tx, tx.SelectionBackColor) ? Color.Empty : tx.SelectionBackColor, Offset = tx.SelectionCharOffset
+                        };
+                        p.Add(text[k].ToString(), format, tx.ApplicationFields.Covering(k));
+                    }
+                    if (pe >= end) break;
+                    i = pe + 1;
+                }
+                foreach (Table t in tx.Tables)
+                {
+                    int first = text.Substring(start, Math.Max(0, Math.Min(end, t.StartPosition) - start)).Count(c => c == '\n');
+                    if (t.StartPosition < start) continue;
+                    for (int r = 0; r < t.RowCount && first + r < flow.Paras.Count; r++)
+                    {
+                        flow.Paras[first + r].Cells = t.Grid[r].Select(c => c.Width).ToArray();
+                        flow.Paras[first + r].TableId = t.ID;
+                    }
+                }
+                tx.Select(selStart, selLength);
+            });
+            if (withParts)
+                foreach (HeaderFooter hf in tx.Sections.GetItem().HeadersAndFooters.Items)
+                    flow.HeadersAndFooters[hf.Type] = Read(hf.Body, 0, hf.Body.TextLength, false);
+            return flow;
+        }
+
+        /// <summary>Writes the flow into the text control at the input position, replacing the selection.</summary>
+        public void Insert(TextControl tx)
+        {
+            int at = tx.SelectionStart;
+            string text = Text;
+            tx.Quiet(() =>
+            {
+                tx.SelectedText = text;
+                int pos = at;
+                Para tableRow = null;
+                int tableStart = 0, rows = 0;
+                foreach (Para p in Paras.Concat(new Para[] { null }))
+                {
+                    if (p == null || p.Cells == null || (tableRow != null && p.TableId != tableRow.TableId))
+                    {
+                        if (tableRow != null)
+                            tx.Tables.Keep(new Table(tx, tableRow.TableId, tableStart, rows, tableRow.Cells.Length), tableRow.Cells);
+                        tableRow = null;
+                    }
+                    if (p == null) break;
+                    if (p.Cells != null && tableRow == null) { tableRow = p; tableStart = pos; rows = 0; }
+                    if (p.Cells != null) rows++;
+                    int paraStart = pos;
+                    foreach (Run r in p.Runs)
+                    {
+                        tx.Select(pos, r.Text.Length);
+                        tx.SelectionFont = new Font(r.Format.Font, r.Format.Size, r.Format.Style);
+                        tx.SelectionColor = r.Format.Fore;
+                        if (!r.Format.Back.IsEmpty) tx.SelectionBackColor = r.Format.Back;
+                        if (r.Format.Offset != 0) tx.SelectionCharOffset = r.Format.Offset;
+                        if (r.Field != null && r.Field.Owner != tx)
+                            tx.ApplicationFields.Keep(r.Field, pos, r.Text);
+                        else if (r.Field != null)
+                            r.Field.SetText(r.Field.Text + r.Text);
+                        pos += r.Text.Length;
+                    }
+                    tx.Select(paraStart, pos - paraStart);
+                    tx.SetParagraph(p);
+                    pos++;
+                }
+                tx.Select(at + text.Length, 0);
+            });
+            HeaderFooterCollection hfs = tx.Sections.GetItem().HeadersAndFooters;
+            foreach (KeyValuePair<HeaderFooterType, Flow> part in HeadersAndFooters)
+            {
+                if (hfs.GetItem(part.Key) != null) continue;
+                hfs.Add(part.Key);
+                part.Value.Insert(hfs.GetItem(part.Key).Body);
+            }
+        }
+    }
+
+    public partial class TextControl
+    {
+        /// <summary>True for the back colour of text that has none of its own (the RichTextBox reports the control's).</summary>
+        internal static bool Plain(TextControl tx, Color c)
+        {
+            return c.IsEmpty || c.A == 0 || c.ToArgb() == tx.BackColor.ToArgb() || c.ToArgb() == SystemColors.Control.ToArgb() || c.ToArgb() == SystemColors.Window.ToArgb();
+        }
+
+        /// <summary>Sets a paragraph's format (the RichTextBox shows justified lines as left-aligned).</summary>
+        internal void SetParagraph(Para p)
+        {
+            SelectionAlignment = p.Align == HorizontalAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center
+                : p.Align == HorizontalAlignment.Right ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
+            SelectionIndent = p.Left / 15;
+            SelectionRightIndent = p.Right / 15;
+            SelectionHangingIndent = p.Hanging / 15;
+            SelectionBullet = p.Bullet;
+        }
+    }
+}
