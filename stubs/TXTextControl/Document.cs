@@ -91,15 +91,15 @@ namespace TXTextControl
 
         public HorizontalAlignment Alignment
         {
-            get { return Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center : Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right : _justify ? HorizontalAlignment.Justify : HorizontalAlignment.Left; }
+            get { return Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center : Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right : _sel.Owner.Marked(_sel.Owner.Justified, ParagraphStart) ? HorizontalAlignment.Justify : HorizontalAlignment.Left; }
             set
             {
-                _justify = value == HorizontalAlignment.Justify;
+                _sel.Owner.Mark(_sel.Owner.Justified, Box.SelectionStart, Box.SelectionStart + Box.SelectionLength, value == HorizontalAlignment.Justify);
                 Box.SelectionAlignment = value == HorizontalAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center : value == HorizontalAlignment.Right ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
                 _sel.Owner.RaiseParagraphFormatChanged();
             }
         }
-        private bool _justify;
+        private int ParagraphStart { get { return TextControl.ParaStart(Box.Text, Box.SelectionStart); } }
 
         /// <summary>Indents in twips.</summary>
         public int LeftIndent { get { return Box.SelectionIndent * 15; } set { Box.SelectionIndent = value / 15; } }
@@ -116,8 +116,18 @@ namespace TXTextControl
         internal ListFormat(Selection sel) { _sel = sel; }
         public ListType Type
         {
-            get { return _sel.Box.SelectionBullet ? ListType.Bulleted : _type == ListType.Bulleted ? ListType.None : _type; }
-            set { _type = value; _sel.Box.SelectionBullet = value == ListType.Bulleted || value == ListType.Numbered || value == ListType.Structured || value == ListType.StructuredList; }
+            get
+            {
+                TextControl tx = _sel.Owner;
+                bool on = tx.Marked(tx.Bulleted, TextControl.ParaStart(tx.Text, tx.SelectionStart));
+                return on ? (_type == ListType.None || _type == ListType.NoList ? ListType.Bulleted : _type) : ListType.None;
+            }
+            set
+            {
+                _type = value;
+                TextControl tx = _sel.Owner;
+                tx.Mark(tx.Bulleted, tx.SelectionStart, tx.SelectionStart + tx.SelectionLength, value != ListType.None && value != ListType.NoList);
+            }
         }
         private ListType _type;
         public int Level { get; set; } = 1;
@@ -480,7 +490,7 @@ namespace TXTextControl
         private readonly List<Image> _items = new List<Image>();
         internal ImageCollection(TextControl tx) { _tx = tx; }
         internal void Reset() { _items.Clear(); }
-        internal void Shift(int at, int delta) { foreach (Image i in _items) if (i.TextPosition > at || (delta > 0 && i.TextPosition == at)) i.TextPosition = Math.Max(at, i.TextPosition + delta); }
+        internal void Shift(int at, int delta, List<Image> only) { foreach (Image i in _items) if ((only == null || only.Contains(i)) && (i.TextPosition > at || (delta > 0 && i.TextPosition == at))) i.TextPosition = Math.Max(at, i.TextPosition + delta); }
         public int Count { get { return _items.Count; } }
         public bool Add(Image image) { return Add(image, _tx.SelectionStart); }
         public bool Add(Image image, int textPosition) { image.TextPosition = textPosition; _items.Add(image); _tx.RaiseImageCreated(image); return true; }
@@ -731,7 +741,7 @@ namespace TXTextControl
         }
 
         /// <summary>Moves the tables behind an edit.</summary>
-        internal void Shift(int at, int delta) { foreach (Table t in _items) if (t.StartPosition >= at) t.StartPosition = Math.Max(at, t.StartPosition + delta); }
+        internal void Shift(int at, int delta, List<Table> only) { foreach (Table t in _items) if ((only == null || only.Contains(t)) && t.StartPosition >= at) t.StartPosition = Math.Max(at, t.StartPosition + delta); }
 
         /// <summary>Writes a table of empty cells at the input position.</summary>
         public bool Add(int rows, int columns, int id)

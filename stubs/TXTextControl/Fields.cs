@@ -45,7 +45,7 @@ namespace TXTextControl
                         int selStart = tx.SelectionStart;
                         tx.Select(at, len);
                         tx.SelectedText = v;
-                        tx.ApplicationFields.Shift(at + len, v.Length - len, this);
+                        tx.Moved(at + len, v.Length - len, this);
                         tx.Select(Math.Min(selStart, tx.TextLength), 0);
                     });
                     _text = v;
@@ -136,7 +136,7 @@ namespace TXTextControl
             tx.Quiet(() =>
             {
                 tx.SelectedText = text;
-                tx.ApplicationFields.Shift(at, text.Length - 0);
+                tx.Moved(at, text.Length);
             });
             field.Owner = tx;
             field.Start = at + 1;
@@ -155,7 +155,7 @@ namespace TXTextControl
                 {
                     tx.Select(at, len);
                     tx.SelectedText = "";
-                    tx.ApplicationFields.Shift(at, -len);
+                    tx.Moved(at, -len);
                 });
             }
             field.Owner = null;
@@ -336,7 +336,8 @@ namespace TXTextControl.DocumentServer.Fields
     {
         public FormCheckBox() : base("FORMCHECKBOX", "☐", 1) { }
         public FormCheckBox(ApplicationField field) : base(field) { }
-        public bool Checked { get { return Text == "☒"; } set { Text = value ? "☒" : "☐"; } }
+        /// <summary>Kept in the field's parameter; setting it also shows ☒ or ☐ until the text is set otherwise.</summary>
+        public bool Checked { get { return Parameter(0) == "1"; } set { Parameter(0, value ? "1" : "0"); Text = value ? "☒" : "☐"; } }
     }
 
     public class FormDropDown : FieldAdapter

@@ -82,16 +82,17 @@ namespace TXTextControl
                     if (pe < 0 || pe > end) pe = end;
                     Para p = new Para();
                     flow.Paras.Add(p);
-                    int lineStart = text.LastIndexOf('\n', Math.Max(0, i - 1)) + 1;
+                    int lineStart = TextControl.ParaStart(text, i);
                     tx.Select(lineStart, 0);
                     try
                     {
                         p.Align = tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center
-                            : tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+                            : tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right
+                            : tx.Marked(tx.Justified, lineStart) ? HorizontalAlignment.Justify : HorizontalAlignment.Left;
                         p.Left = tx.SelectionIndent * 15;
                         p.Right = tx.SelectionRightIndent * 15;
                         p.Hanging = tx.SelectionHangingIndent * 15;
-                        p.Bullet = tx.SelectionBullet;
+                        p.Bullet = tx.Marked(tx.Bulleted, lineStart);
                     }
                     catch (NullReferenceException) { }   // the RichTextBox has no line there yet
                     for (int k = i; k < pe; k++)
@@ -100,7 +101,7 @@ namespace TXTextControl
                         Font f = tx.SelectionFont ?? tx.Font;
                         RunFormat format = new RunFormat
                         {
-                            Font = f.Name, Size = f.SizeInPoints, Style = f.Style, Fore = tx.SelectionColor,
+                            Font = f.Name, Size = f.SizeInPoints, Style = f.Style, Fore = tx.SelectionColor.A == 0 ? Color.Black : tx.SelectionColor,
                             Back = TextControl.Plain(tx, tx.SelectionBackColor) ? Color.Empty : tx.SelectionBackColor, Offset = tx.SelectionCharOffset
                         };
                         p.Add(text[k].ToString(), format, tx.ApplicationFields.Covering(k));
@@ -163,7 +164,7 @@ namespace TXTextControl
                         pos += r.Text.Length;
                     }
                     tx.Select(paraStart, pos - paraStart);
-                    tx.SetParagraph(p);
+                    tx.SetParagraph(p, paraStart);
                     pos++;
                 }
                 tx.Select(at + text.Length, 0);
@@ -186,15 +187,53 @@ namespace TXTextControl
             return c.IsEmpty || c.A == 0 || c.ToArgb() == tx.BackColor.ToArgb() || c.ToArgb() == SystemColors.Control.ToArgb() || c.ToArgb() == SystemColors.Window.ToArgb();
         }
 
-        /// <summary>Sets a paragraph's format (the RichTextBox shows justified lines as left-aligned).</summary>
-        internal void SetParagraph(Para p)
+        /// <summary>The starts of the paragraphs that are justified or bulleted: the RichTextBox keeps neither.</summary>
+        internal readonly List<int> Justified = new List<int>(), Bulleted = new List<int>();
+
+        /// <summary>Where the paragraph of a text position starts.</summary>
+        internal static int ParaStart(string text, int pos)
         {
+            pos = Math.Min(text.Length, pos);
+            return pos <= 0 ? 0 : text.LastIndexOf('\n', pos - 1) + 1;
+        }
+
+        internal bool Marked(List<int> marks, int paragraphStart) { return marks.Contains(paragraphStart); }
+
+        /// <summary>Marks or unmarks the paragraphs that the text from start to end touches.</summary>
+        internal void Mark(List<int> marks, int start, int end, bool on)
+        {
+            string text = Text;
+            for (int p = ParaStart(text, start); p <= Math.Min(end, text.Length); )
+            {
+                marks.Remove(p);
+                if (on) marks.Add(p);
+                int next = text.IndexOf('\n', p);
+                if (next < 0) break;
+                p = next + 1;
+                if (p > end) break;
+            }
+        }
+
+        /// <summary>Moves the marks behind a change; marks of removed paragraphs go.</summary>
+        internal void MoveMarks(int at, int delta)
+        {
+            foreach (List<int> marks in new[] { Justified, Bulleted })
+            {
+                if (delta < 0) marks.RemoveAll(m => m > at && m <= at - delta);
+                for (int i = 0; i < marks.Count; i++) if (marks[i] > at || (delta > 0 && marks[i] == at && at > 0)) marks[i] += delta;
+            }
+        }
+
+        /// <summary>Sets a paragraph's format (the RichTextBox shows justified lines as left-aligned).</summary>
+        internal void SetParagraph(Para p, int start)
+        {
+            Mark(Justified, start, start, p.Align == HorizontalAlignment.Justify);
+            Mark(Bulleted, start, start, p.Bullet);
             SelectionAlignment = p.Align == HorizontalAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center
                 : p.Align == HorizontalAlignment.Right ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
             SelectionIndent = p.Left / 15;
             SelectionRightIndent = p.Right / 15;
             SelectionHangingIndent = p.Hanging / 15;
-            SelectionBullet = p.Bullet;
         }
     }
 }

@@ -30,7 +30,8 @@ namespace TXTextControl
 
             private void Text(string s, RunFormat f, Para format)
             {
-                if (pendingBreak) { NewPara(format); pendingBreak = false; }
+                if (pendingBreak && s.Trim().Length == 0) return;
+                if (pendingBreak) { NewPara(format); pendingBreak = false; s = s.TrimStart(); }
                 Current.Add(s, f, null);
             }
 
@@ -102,6 +103,9 @@ namespace TXTextControl
                 if (block) pendingBreak = true;
             }
 
+            /// <summary>A closing block ends its paragraph: the text ends with a paragraph break then.</summary>
+            public void End() { if (pendingBreak) NewPara(null); }
+
             private static bool FindRow(HtmlNode tr)
             {
                 for (HtmlNode p = tr.PreviousSibling; p != null; p = p.PreviousSibling)
@@ -120,7 +124,7 @@ namespace TXTextControl
             RunFormat f = new RunFormat();
             Styles(body.GetAttributeValue("style", ""), f, para);
             r.Walk(body, f, para);
-            if (r.Flow.Paras.Count > 1 && r.Flow.Paras.Last().Runs.Count == 0) r.Flow.Paras.RemoveAt(r.Flow.Paras.Count - 1);
+            r.End();
             return r.Flow;
         }
 

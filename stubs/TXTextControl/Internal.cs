@@ -38,10 +38,10 @@ namespace TXTextControl
         /// <summary>Puts the document at the input position; before is the text length without the selection when it is appended, else -1.</summary>
         public static void Read(TextControl tx, XElement doc, int at, int before)
         {
-            List<ApplicationField> old = tx.ApplicationFields.Cast<ApplicationField>().ToList();
+            object[] old = tx.Snapshot();
             RtfFilter.Read((string)doc.Element("rtf")).Insert(tx);
             if (before >= 0)
-                tx.ApplicationFields.Shift(at, tx.TextLength - before, null, old);
+                tx.Moved(at, tx.TextLength - before, null, old);
             foreach (XElement f in doc.Elements("field"))
                 tx.ApplicationFields.Restore(f, at);
             foreach (XElement e in doc.Elements("image"))

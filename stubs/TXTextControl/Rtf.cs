@@ -149,7 +149,7 @@ namespace TXTextControl
                         st.Format = new RunFormat();
                         st.Para = new Para();
                         break;
-                    case "pn": st.Para.Bullet = true; st.Skip = true; break;
+                    case "pn": if (stack.Count > 0) stack.Peek().Para.Bullet = true; st.Skip = true; break;
                     case "pntext": case "stylesheet": case "info": case "pict": case "listtable": case "listoverridetable":
                     case "headerl": case "headerr": case "footerl": case "footerr": case "object": case "shp":
                         st.Skip = true; break;

@@ -175,12 +175,25 @@ namespace TXTextControl
             if (!_loading && delta != 0)
             {
                 int at = delta > 0 ? SelectionStart - delta : SelectionStart;
-                ApplicationFields.Shift(at, delta);
-                Tables.Shift(at, delta);
-                Images.Shift(at, delta);
+                Moved(at, delta);
             }
             if (!_loading)
                 Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Moves fields, tables and images behind a change of the text (of those in a snapshot, if given).</summary>
+        internal void Moved(int at, int delta, TextField except = null, object[] snapshot = null)
+        {
+            ApplicationFields.Shift(at, delta, except, snapshot == null ? null : (List<ApplicationField>)snapshot[0]);
+            Tables.Shift(at, delta, snapshot == null ? null : (List<Table>)snapshot[1]);
+            Images.Shift(at, delta, snapshot == null ? null : (List<Image>)snapshot[2]);
+            if (snapshot == null) MoveMarks(at, delta);
+        }
+
+        /// <summary>The fields, tables and images there are now.</summary>
+        internal object[] Snapshot()
+        {
+            return new object[] { ApplicationFields.Cast<ApplicationField>().ToList(), Tables.Cast<Table>().ToList(), Images.Cast<Image>().ToList() };
         }
 
         /// <summary>Runs a change of the text that is not a user edit: fields keep their places.</summary>
@@ -197,6 +210,8 @@ namespace TXTextControl
             Quiet(() =>
             {
                 Clear();
+                Justified.Clear();
+                Bulleted.Clear();
                 ApplicationFields.Reset();
                 Tables.Reset();
                 Images.Reset();
@@ -299,7 +314,7 @@ namespace TXTextControl
                     return;
                 }
                 string text = Decode(data);
-                List<ApplicationField> old = ApplicationFields.Cast<ApplicationField>().ToList();
+                object[] old = Snapshot();
                 if ((type & (StreamType.RichTextFormat | StreamType.MSWord | StreamType.WordprocessingML)) != 0 && text.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
                     RtfFilter.Read(text).Insert(this);
                 else if ((type & StreamType.HTMLFormat) != 0)
@@ -309,7 +324,7 @@ namespace TXTextControl
                 else
                     throw new NotSupportedException("Diese Ersatz-TextControl liest " + type + " nicht.");
                 if (shiftFields)
-                    ApplicationFields.Shift(at, TextLength - before, null, old);
+                    Moved(at, TextLength - before, null, old);
             });
         }
 
