@@ -14,6 +14,8 @@ namespace HydraHost
     {
         /// <summary>The values the editor stores in the host (SetPropertyValue) and reads back.</summary>
         private readonly Dictionary<string, string> properties = new Dictionary<string, string>();
+        /// <summary>What the host shows for a field's value (GetSurfaceValue); others are shown as they are.</summary>
+        public readonly Dictionary<string, string> Surfaces = new Dictionary<string, string>();
 
         public void ParentCallMethodEvent(IHYTxWordsControl Sender, int MethodID, int IntParam1, int IntParam2, int IntParam3, string StrParam1, string StrParam2, string StrParam3, out int IntReturn, out string StrReturn)
         {
@@ -22,8 +24,9 @@ namespace HydraHost
             StrReturn = "";
             switch ((ParentMethodID)MethodID)
             {
-                case ParentMethodID.GetSurfaceValue:   // a field's value is shown as it is; a time stamp as the time
-                    StrReturn = StrParam1 != null && StrParam1.StartsWith("Zeitstempel") ? DateTime.Now.ToString("dd.MM.yyyy HH:mm") : StrParam1;
+                case ParentMethodID.GetSurfaceValue:   // a time stamp shows the time, a known value its surface
+                    if (!Surfaces.TryGetValue(StrParam1 ?? "", out StrReturn))
+                        StrReturn = StrParam1 != null && StrParam1.StartsWith("Zeitstempel") ? DateTime.Now.ToString("dd.MM.yyyy HH:mm") : StrParam1;
                     break;
                 case ParentMethodID.GetTemporaryFilePath:
                     StrReturn = Path.Combine(Path.GetTempPath(), "norlevel-" + Guid.NewGuid().ToString("N") + StrParam1);
@@ -73,6 +76,7 @@ namespace HydraHost
     ///   Click &lt;item&gt;              clicks the ribbon item of that name (PerformClick)
     ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
     ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
+    ///   Surface &lt;value&gt; &lt;text&gt;     the host shows the field value as this text (GetSurfaceValue)
     ///   Wait &lt;ms&gt; | Shot &lt;file.png&gt; | Keep    lets the window work, takes a picture, stays open
     ///   show [file] [shot.png] | text &lt;file&gt;   (short forms) shows a file, prints its text
     /// SetEventSink of the editor is called with the host before the first command.
@@ -81,6 +85,7 @@ namespace HydraHost
     {
         private Form form;
         private Control plugin;
+        private Host host;
         private readonly Queue<string> answers = new Queue<string>();
         private bool keep;
 
@@ -92,8 +97,9 @@ namespace HydraHost
         public int Run(object plugin, string command, string[] args)
         {
             IHYTxWordsControl editor = plugin as IHYTxWordsControl;
+            host = new Host();
             if (editor != null)
-                editor.SetEventSink(new Host());
+                editor.SetEventSink(host);
             List<string> words = new List<string> { command };
             words.AddRange(args);
             if (command == "show")
@@ -164,6 +170,7 @@ namespace HydraHost
                     Pump(100);
                     return 0;
                 case "Answer": answers.Enqueue(a[0]); return 0;
+                case "Surface": host.Surfaces[a[0]] = a[1]; return 0;
                 case "Wait": Pump(int.Parse(a[0])); return 0;
                 case "Keep": keep = true; return 0;
                 case "Shot":
@@ -210,9 +217,9 @@ namespace HydraHost
             return false.Equals(answer) ? 1 : 0;
         }
 
-        private static object Value(Type type, string arg)
+        private object Value(Type type, string arg)
         {
-            if (type == typeof(IHYTxWordsControlEvents)) return arg == "null" ? null : new Host();
+            if (type == typeof(IHYTxWordsControlEvents)) return arg == "null" ? null : host;
             if (arg.StartsWith("@")) arg = File.ReadAllText(arg.Substring(1));
             if (type == typeof(bool)) return bool.Parse(arg);
             if (type != typeof(int)) return arg;

@@ -741,7 +741,7 @@ namespace TXTextControl
         }
 
         /// <summary>Moves the tables behind an edit.</summary>
-        internal void Shift(int at, int delta, List<Table> only) { foreach (Table t in _items) if ((only == null || only.Contains(t)) && t.StartPosition >= at) t.StartPosition = Math.Max(at, t.StartPosition + delta); }
+        internal void Shift(int at, int delta, List<Table> only) { foreach (Table t in _items) if ((only == null || only.Contains(t)) && t.StartPosition > at) t.StartPosition = Math.Max(at, t.StartPosition + delta); }
 
         /// <summary>Writes a table of empty cells at the input position.</summary>
         public bool Add(int rows, int columns, int id)

@@ -45,7 +45,7 @@ namespace TXTextControl
                         int selStart = tx.SelectionStart;
                         tx.Select(at, len);
                         tx.SelectedText = v;
-                        tx.Moved(at + len, v.Length - len, this);
+                        tx.Moved(at, v.Length - len, this);
                         tx.Select(Math.Min(selStart, tx.TextLength), 0);
                     });
                     _text = v;
@@ -171,7 +171,7 @@ namespace TXTextControl
 
         public int Count { get { return _items.Count; } }
         /// <summary>A field can be added unless the input position is inside one.</summary>
-        public bool CanAdd { get { return TextFieldCollection.At(_items, _tx.SelectionStart) == null && _tx.EditMode == EditMode.Edit; } }
+        public bool CanAdd { get { return TextFieldCollection.At(_items, _tx.SelectionStart) == null; } }
         public bool Add(ApplicationField field) { return TextFieldCollection.Place(_tx, _items, field); }
         public void Remove(ApplicationField field) { Remove(field, false); }
         public void Remove(ApplicationField field, bool keepText) { if (_items.Remove(field)) TextFieldCollection.Cut(_tx, field, keepText); }
@@ -217,7 +217,7 @@ namespace TXTextControl
                 else if (delta > 0 && s < at && s + f.Length > at)
                     f.SetText(_tx.Text.Substring(s, f.Length + delta));
             }
-            _items.RemoveAll(f => f.Length == 0 && f.Start > 0 && delta < 0 && f.Start - 1 >= at && f.Start - 1 <= at - delta);
+            _items.RemoveAll(f => f != except && f.Length == 0 && f.Start > 0 && delta < 0 && f.Start - 1 >= at && f.Start - 1 <= at - delta);
         }
 
         internal void Restore(XElement e, int offset)

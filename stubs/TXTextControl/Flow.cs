@@ -220,7 +220,7 @@ namespace TXTextControl
             foreach (List<int> marks in new[] { Justified, Bulleted })
             {
                 if (delta < 0) marks.RemoveAll(m => m > at && m <= at - delta);
-                for (int i = 0; i < marks.Count; i++) if (marks[i] > at || (delta > 0 && marks[i] == at && at > 0)) marks[i] += delta;
+                for (int i = 0; i < marks.Count; i++) if (marks[i] > at) marks[i] += delta;
             }
         }
 

@@ -301,11 +301,11 @@ namespace TXTextControl
                 else
                 {
                     b.Append("\\pard");
+                    if (p.Bullet) b.Append("{\\pntext\\'b7\\tab}{\\*\\pn\\pnlvlblt\\pnindent360{\\pntxtb\\'b7}}");
                     b.Append(p.Align == HorizontalAlignment.Center ? "\\qc" : p.Align == HorizontalAlignment.Right ? "\\qr" : p.Align == HorizontalAlignment.Justify ? "\\qj" : "\\ql");
                     if (p.Left != 0) b.Append("\\li").Append(p.Left);
                     if (p.Right != 0) b.Append("\\ri").Append(p.Right);
                     if (p.Hanging != 0) b.Append("\\fi").Append(-p.Hanging);
-                    if (p.Bullet) b.Append("{\\pntext\\'b7\\tab}{\\*\\pn\\pnlvlblt\\pnindent360{\\pntxtb\\'b7}}");
                     b.Append(' ');
                 }
                 ApplicationField open = null;

@@ -518,12 +518,9 @@ namespace NorleVel.Words
                     }
                 }
             }
-            // The returned text holds only list entries with a value, as "name=value" lines, each
-            // ending in "\n".
-            foreach (TalravoProFeld mpField in TalravoProFeldList) {
-                if (!string.IsNullOrEmpty(mpField.value)) {
-                    result += mpField.name + "=" + mpField.value + "\n";
-                }
+            // The returned text holds the collected fields as "name=value" lines, each ending in "\n".
+            foreach (KeyValuePair<string, string> field in Fieldlist) {
+                result += field.Key + "=" + field.Value + "\n";
             }
             return result;
         }
