@@ -155,19 +155,38 @@ namespace TXTextControl
 
         private Font Current { get { return Box.SelectionFont ?? Box.Font; } }
 
-        private void Style(FontStyle style, bool on)
+        private void Style(FontStyle style, bool on) { Change(f => new Font(f, on ? f.Style | style : f.Style & ~style)); }
+
+        /// <summary>Changes the font of each piece of the selection, keeping what the change leaves alone.</summary>
+        private void Change(Func<Font, Font> change)
         {
-            Font f = Current;
-            Box.SelectionFont = new Font(f, on ? f.Style | style : f.Style & ~style);
+            int start = Box.SelectionStart, length = Box.SelectionLength;
+            if (length == 0) { Box.SelectionFont = change(Current); return; }
+            Owner.Quiet(() =>
+            {
+                for (int i = start, j; i < start + length; i = j)
+                {
+                    Box.Select(i, 1);
+                    Font f = Box.SelectionFont ?? Box.Font;
+                    for (j = i + 1; j < start + length; j++)
+                    {
+                        Box.Select(j, 1);
+                        if (!f.Equals(Box.SelectionFont ?? Box.Font)) break;
+                    }
+                    Box.Select(i, j - i);
+                    Box.SelectionFont = change(f);
+                }
+                Box.Select(start, length);
+            });
         }
 
         public bool Bold { get { return Current.Bold; } set { Style(FontStyle.Bold, value); } }
         public bool Italic { get { return Current.Italic; } set { Style(FontStyle.Italic, value); } }
         public bool Strikeout { get { return Current.Strikeout; } set { Style(FontStyle.Strikeout, value); } }
         public FontUnderlineStyle Underline { get { return Current.Underline ? FontUnderlineStyle.Single : FontUnderlineStyle.None; } set { Style(FontStyle.Underline, value != FontUnderlineStyle.None); } }
-        public string FontName { get { return Current.Name; } set { if (!string.IsNullOrEmpty(value)) Box.SelectionFont = new Font(value, Current.Size, Current.Style); } }
+        public string FontName { get { return Current.Name; } set { if (!string.IsNullOrEmpty(value)) Change(f => new Font(value, f.Size, f.Style)); } }
         /// <summary>Font size in twips.</summary>
-        public int FontSize { get { return (int)Math.Round(Current.SizeInPoints * 20); } set { if (value > 0) Box.SelectionFont = new Font(Current.FontFamily, value / 20f, Current.Style); } }
+        public int FontSize { get { return (int)Math.Round(Current.SizeInPoints * 20); } set { if (value > 0) Change(f => new Font(f.FontFamily, value / 20f, f.Style)); } }
         /// <summary>Baseline offset in twips; positive raises the text.</summary>
         public int Baseline { get { return Box.SelectionCharOffset * 20; } set { Box.SelectionCharOffset = value / 20; } }
 

@@ -127,6 +127,43 @@ namespace TXTextControl
             return flow;
         }
 
+        /// <summary>Gives the text from the position on the formats of the flow (whose text it is); new fields and tables are taken.</summary>
+        public void Apply(TextControl tx, int at, bool take)
+        {
+            int pos = at;
+            Para tableRow = null;
+            int tableStart = 0, rows = 0;
+            foreach (Para p in Paras.Concat(new Para[] { null }))
+            {
+                if (take && (p == null || p.Cells == null || (tableRow != null && p.TableId != tableRow.TableId)))
+                {
+                    if (tableRow != null)
+                        tx.Tables.Keep(new Table(tx, tableRow.TableId, tableStart, rows, tableRow.Cells.Length), tableRow.Cells);
+                    tableRow = null;
+                }
+                if (p == null) break;
+                if (p.Cells != null && tableRow == null) { tableRow = p; tableStart = pos; rows = 0; }
+                if (p.Cells != null) rows++;
+                int paraStart = pos;
+                foreach (Run r in p.Runs)
+                {
+                    tx.Select(pos, r.Text.Length);
+                    tx.SelectionFont = new Font(r.Format.Font, r.Format.Size, r.Format.Style);
+                    tx.SelectionColor = r.Format.Fore;
+                    if (!r.Format.Back.IsEmpty) tx.SelectionBackColor = r.Format.Back;
+                    if (r.Format.Offset != 0) tx.SelectionCharOffset = r.Format.Offset;
+                    if (take && r.Field != null && r.Field.Owner != tx)
+                        tx.ApplicationFields.Keep(r.Field, pos, r.Text);
+                    else if (take && r.Field != null)
+                        r.Field.SetText(r.Field.Text + r.Text);
+                    pos += r.Text.Length;
+                }
+                tx.Select(paraStart, pos - paraStart);
+                tx.SetParagraph(p, paraStart);
+                pos++;
+            }
+        }
+
         /// <summary>Writes the flow into the text control at the input position, replacing the selection.</summary>
         public void Insert(TextControl tx)
         {
@@ -135,38 +172,7 @@ namespace TXTextControl
             tx.Quiet(() =>
             {
                 tx.SelectedText = text;
-                int pos = at;
-                Para tableRow = null;
-                int tableStart = 0, rows = 0;
-                foreach (Para p in Paras.Concat(new Para[] { null }))
-                {
-                    if (p == null || p.Cells == null || (tableRow != null && p.TableId != tableRow.TableId))
-                    {
-                        if (tableRow != null)
-                            tx.Tables.Keep(new Table(tx, tableRow.TableId, tableStart, rows, tableRow.Cells.Length), tableRow.Cells);
-                        tableRow = null;
-                    }
-                    if (p == null) break;
-                    if (p.Cells != null && tableRow == null) { tableRow = p; tableStart = pos; rows = 0; }
-                    if (p.Cells != null) rows++;
-                    int paraStart = pos;
-                    foreach (Run r in p.Runs)
-                    {
-                        tx.Select(pos, r.Text.Length);
-                        tx.SelectionFont = new Font(r.Format.Font, r.Format.Size, r.Format.Style);
-                        tx.SelectionColor = r.Format.Fore;
-                        if (!r.Format.Back.IsEmpty) tx.SelectionBackColor = r.Format.Back;
-                        if (r.Format.Offset != 0) tx.SelectionCharOffset = r.Format.Offset;
-                        if (r.Field != null && r.Field.Owner != tx)
-                            tx.ApplicationFields.Keep(r.Field, pos, r.Text);
-                        else if (r.Field != null)
-                            r.Field.SetText(r.Field.Text + r.Text);
-                        pos += r.Text.Length;
-                    }
-                    tx.Select(paraStart, pos - paraStart);
-                    tx.SetParagraph(p, paraStart);
-                    pos++;
-                }
+                Apply(tx, at, true);
                 tx.Select(at + text.Length, 0);
             });
             HeaderFooterCollection hfs = tx.Sections.GetItem().HeadersAndFooters;

@@ -205,6 +205,20 @@ namespace TXTextControl
             finally { _loading = was; _lastLength = TextLength; }
         }
 
+        /// <summary>The default font of text without a font of its own: the text keeps its formats.</summary>
+        public override Font Font
+        {
+            get { return base.Font; }
+            set
+            {
+                if (TextLength == 0 || _loading) { base.Font = value; return; }
+                Flow flow = Flow.Read(this, 0, TextLength, false);
+                int start = SelectionStart, length = SelectionLength;
+                base.Font = value;
+                Quiet(() => { flow.Apply(this, 0, false); Select(start, length); });
+            }
+        }
+
         public void ResetContents()
         {
             Quiet(() =>
