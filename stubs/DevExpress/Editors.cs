@@ -227,7 +227,7 @@ namespace DevExpress.XtraEditors
                         return;
                     }
                 }
-                if (LookUp != null && value != null)
+                if (LookUp != null && value != null && !was)
                 {
                     Fill();
                     return;

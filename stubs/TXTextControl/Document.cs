@@ -153,7 +153,7 @@ namespace TXTextControl
         /// <summary>The kinds of value IsCommonValueSelected can test.</summary>
         public enum Attribute { All, FontName, FontSize, Bold, Italic, Underline, ForeColor }
 
-        private Font Current { get { return Box.SelectionFont ?? Box.Font; } }
+        private Font Current { get { return Owner.FontHere(); } }
 
         private void Style(FontStyle style, bool on) { Change(f => new Font(f, on ? f.Style | style : f.Style & ~style)); }
 
@@ -167,11 +167,11 @@ namespace TXTextControl
                 for (int i = start, j; i < start + length; i = j)
                 {
                     Box.Select(i, 1);
-                    Font f = Box.SelectionFont ?? Box.Font;
+                    Font f = Owner.FontHere();
                     for (j = i + 1; j < start + length; j++)
                     {
                         Box.Select(j, 1);
-                        if (!f.Equals(Box.SelectionFont ?? Box.Font)) break;
+                        if (!f.Equals(Owner.FontHere())) break;
                     }
                     Box.Select(i, j - i);
                     Box.SelectionFont = change(f);
@@ -194,7 +194,7 @@ namespace TXTextControl
         public void DecreaseIndent() { Box.SelectionIndent = Math.Max(0, Box.SelectionIndent - 36); }
 
         /// <summary>True when the selection has one value of the given kind throughout.</summary>
-        public bool IsCommonValueSelected(Attribute attribute) { return Box.SelectionFont != null; }
+        public bool IsCommonValueSelected(Attribute attribute) { try { return Box.SelectionFont != null; } catch (NullReferenceException) { return false; } }
 
         public void Load(byte[] data, BinaryStreamType type) { Owner.Insert(data, (StreamType)type, true); }
         public void Load(string data, StringStreamType type) { Owner.Insert(System.Text.Encoding.UTF8.GetBytes(data), (StreamType)type, true); }

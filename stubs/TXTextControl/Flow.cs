@@ -98,7 +98,7 @@ namespace TXTextControl
                     for (int k = i; k < pe; k++)
                     {
                         tx.Select(k, 1);
-                        Font f = tx.SelectionFont ?? tx.Font;
+                        Font f = tx.FontHere();
                         RunFormat format = new RunFormat
                         {
                             Font = f.Name, Size = f.SizeInPoints, Style = f.Style, Fore = tx.SelectionColor.A == 0 ? Color.Black : tx.SelectionColor,
@@ -195,6 +195,13 @@ namespace TXTextControl
 
         /// <summary>The starts of the paragraphs that are justified or bulleted: the RichTextBox keeps neither.</summary>
         internal readonly List<int> Justified = new List<int>(), Bulleted = new List<int>();
+
+        /// <summary>The font of the selection (the RichTextBox fails on some places, which take the control's font).</summary>
+        internal Font FontHere()
+        {
+            try { return SelectionFont ?? Font; }
+            catch (NullReferenceException) { return Font; }
+        }
 
         /// <summary>Where the paragraph of a text position starts.</summary>
         internal static int ParaStart(string text, int pos)

@@ -137,7 +137,7 @@ namespace NorleVel.Words
             // Called for its side effect: open popups are closed and focus is moved off the
             // ribbon. The result is then decided only by the back button's state.
             CanClose();
-            if (ribBearbeitenDateiZurueck.Enabled && ribBearbeitenDateiZurueck.Down) {
+            if (ribBearbeitenDateiZurueck.Enabled) {
                 return true;
             }
             return false;
