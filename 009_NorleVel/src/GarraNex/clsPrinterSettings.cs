@@ -79,6 +79,9 @@ namespace GarraNex
 			ps.PrintRange = (PrintRange)iPrintRange;
 			ps.ToPage = iToPage;
 
+			// The driver blocks (DEVMODE, DEVNAMES, kernel32) exist on Windows only.
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT) return ps;
+
 			// DEVMODE
 			hDevMode = GlobalAlloc(GMEM_MOVEABLE | GMEM_ZEROINIT, idevMode);
 			lpDevMode = GlobalLock(hDevMode);
@@ -133,6 +136,9 @@ namespace GarraNex
 			sPrinterName = ps.PrinterName;
 			iPrintRange = (int)ps.PrintRange;
 			iToPage = ps.ToPage;
+
+			// The driver blocks (DEVMODE, DEVNAMES, kernel32) exist on Windows only.
+			if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
 
 			// DEVMODE
 			hDevMode = ps.GetHdevmode();	// as OS to allocate space
