@@ -74,6 +74,7 @@ namespace HydraHost
     ///                              ChildMethodID and getGeyMethodID may be given by name; the answer
     ///                              is printed, or written to the file (a .pdf from Base64)
     ///   Click &lt;item&gt;              clicks the ribbon item of that name (PerformClick)
+    ///   Pick &lt;name&gt;               clicks the shown control of that name (a cell of the table grid)
     ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
     ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
     ///   Surface &lt;value&gt; &lt;text&gt;     the host shows the field value as this text (GetSurfaceValue)
@@ -169,6 +170,13 @@ namespace HydraHost
                     text.Select(start, command == "Find" ? a[0].Length : int.Parse(a[1]));
                     Pump(100);
                     return 0;
+                case "Pick":   // a click on a control of that name, as in the table grid of "insert table"
+                    IEnumerable<Control> popups = plugin.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(plugin)).OfType<Control>();
+                    Control picked = Application.OpenForms.Cast<Form>().Concat(popups).SelectMany(All).FirstOrDefault(c => c.Name == a[0] && c.Visible);
+                    if (picked == null) throw new ArgumentException("kein sichtbares Element " + a[0]);
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picked, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+                    Pump(100);
+                    return 0;
                 case "Answer": answers.Enqueue(a[0]); return 0;
                 case "Surface": host.Surfaces[a[0]] = a[1]; return 0;
                 case "Wait": Pump(int.Parse(a[0])); return 0;
@@ -230,12 +238,12 @@ namespace HydraHost
             throw new ArgumentException("keine Zahl: " + arg);
         }
 
+        private static IEnumerable<Control> All(Control c) { return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All)); }
+
         /// <summary>The document's text box in the plug-in, where a user selects text.</summary>
         private RichTextBox Document()
         {
-            Func<Control, IEnumerable<Control>> all = null;
-            all = c => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(k => all(k)));
-            return all(plugin).OfType<RichTextBox>().Where(r => r.Visible).OrderByDescending(r => r.Width * r.Height).First();
+            return All(plugin).OfType<RichTextBox>().Where(r => r.Visible).OrderByDescending(r => r.Width * r.Height).First();
         }
 
         /// <summary>Fills a dialog the plug-in shows with the next answer: a file name, OK or Cancel.</summary>
@@ -244,11 +252,12 @@ namespace HydraHost
             Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
             if (dialog == null || answers.Count == 0) return;
             string answer = answers.Dequeue();
-            Func<Control, IEnumerable<Control>> all = null;
-            all = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(all(k)));
-            List<Control> controls = all(dialog).ToList();
+            List<Control> controls = All(dialog).ToList();
             ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
             if (name != null && answer != "Cancel") name.Text = Path.GetFullPath(answer);
+            ComboBox types = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDownList && c.GetType() == typeof(ComboBox));
+            int type = types == null ? -1 : types.Items.Cast<object>().ToList().FindIndex(t => t.ToString().Contains("*" + Path.GetExtension(answer) + ")"));
+            if (type >= 0) types.SelectedIndex = type;   // the file type that the name's extension asks for
             Button button = controls.OfType<Button>().FirstOrDefault(b => answer == "Cancel" ? b.DialogResult == DialogResult.Cancel || b.Text == "Cancel"
                 : b.DialogResult == DialogResult.OK || new[] { "Save", "Open", "OK", "Print", "&Save", "&Open", "&OK", "&Print" }.Contains(b.Text));
             Console.WriteLine("  Dialog \"{0}\": {1}", dialog.Text, answer);

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -44,7 +45,7 @@ namespace DevExpress.XtraBars
     /// <summary>A place where an item is shown; Bounds are in the coordinates of the ribbon or menu.</summary>
     public class BarItemLink
     {
-        public BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
+        public BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; item.Links.Add(this); }
         public BarItem Item { get; private set; }
         public bool BeginGroup { get; set; }
         internal ToolStripItem StripItem { get; set; }
@@ -139,8 +140,11 @@ namespace DevExpress.XtraBars
         public bool Enabled { get { return _enabled; } set { _enabled = value; Sync(); } }
         public BarItemVisibility Visibility { get { return _visibility; } set { _visibility = value; Sync(); } }
 
-        /// <summary>Clicks the item as the user would.</summary>
-        public virtual void PerformClick() { OnClick(null); }
+        /// <summary>Clicks the item as the user would: through its link on the shown page, else its first link.</summary>
+        public virtual void PerformClick() { OnClick(_links.FirstOrDefault(l => l.StripItem != null && l.StripItem.Owner != null) ?? _links.FirstOrDefault()); }
+
+        private readonly List<BarItemLink> _links = new List<BarItemLink>();
+        internal List<BarItemLink> Links { get { return _links; } }
 
         protected internal virtual void OnClick(BarItemLink link)
         {
@@ -207,10 +211,10 @@ namespace DevExpress.XtraBars
                 return;
             if (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown)
                 Down = !Down;
-            if (ActAsDropDown && DropDownControl != null && link != null && link.StripItem != null && link.StripItem.Owner != null)
+            if (ActAsDropDown && DropDownControl != null)
             {
-                ToolStripItem s = link.StripItem;
-                DropDownControl.ShowPopup(s.Owner.PointToScreen(new Point(s.Bounds.Left, s.Bounds.Bottom)));
+                ToolStripItem s = link == null ? null : link.StripItem;
+                DropDownControl.ShowPopup(s != null && s.Owner != null ? s.Owner.PointToScreen(new Point(s.Bounds.Left, s.Bounds.Bottom)) : Control.MousePosition);
                 return;
             }
             base.OnClick(link);

@@ -769,6 +769,7 @@ namespace TXTextControl
                 return false;
             int start = _tx.SelectionStart;
             string text = string.Join("\n", Enumerable.Repeat(new string('\t', columns - 1), rows)) + "\n";
+            if (start > 0 && _tx.Text[start - 1] != '\n') { text = "\n" + text; start++; }   // a table starts a paragraph
             _tx.SelectedText = text;
             _items.Add(new Table(_tx, id, start, rows, columns));
             _tx.RaiseTableFormatChanged();

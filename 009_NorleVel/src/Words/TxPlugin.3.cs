@@ -464,6 +464,7 @@ namespace NorleVel.Words
             // ribEinfügenTabelle
             // 
             this.ribEinfügenTabelle.ActAsDropDown = true;
+            this.ribEinfügenTabelle.DropDownControl = this.ribPopupContainerTabelle;
             this.ribEinfügenTabelle.AppearanceDisabled.Options.UseTextOptions = true;
             this.ribEinfügenTabelle.AppearanceDisabled.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
             this.ribEinfügenTabelle.ButtonStyle = BarButtonStyle.DropDown;
