@@ -51,6 +51,7 @@ namespace TXTextControl
         /// <summary>The pages of the document: page size and margins are in hundredths of an inch.</summary>
         public static List<PageBox> Pages(TextControl tx)
         {
+            PdfExport.UseFontFiles();
             Flow flow = Flow.Read(tx, 0, tx.TextLength, true);
             float pw = (float)tx.PageSize.Width * 0.72f, ph = (float)tx.PageSize.Height * 0.72f;
             float left = (float)tx.PageMargins.Left * 0.72f, top = (float)tx.PageMargins.Top * 0.72f;
@@ -213,16 +214,33 @@ namespace TXTextControl
 
         private static Item Measure(string text, RunFormat f, ApplicationField field, float x, Graphics g)
         {
-            Font font = FontOf(f);
-            SizeF size = g.MeasureString(text, font, PointF.Empty, Typographic);
-            return new Item { X = x, W = size.Width, H = font.GetHeight(g), Text = text, Format = f, Field = field };
+            return new Item { X = x, W = Width(text, f), H = FontOf(f).GetHeight(g), Text = text, Format = f, Field = field };
         }
 
         private static float TrailingSpace(Item i, Graphics g)
         {
             if (string.IsNullOrEmpty(i.Text) || !i.Text.EndsWith(" ")) return 0;
-            string t = i.Text.TrimEnd(' ');
-            return i.W - (t.Length == 0 ? 0 : g.MeasureString(t, FontOf(i.Format), PointF.Empty, Typographic).Width);
+            return i.W - Width(i.Text.TrimEnd(' '), i.Format);
+        }
+
+        private static readonly Dictionary<string, XFont> XFonts = new Dictionary<string, XFont>();
+        private static XGraphics measure;
+
+        /// <summary>A text's width in points as the PDF draws it (PDFsharp measures with the font files).</summary>
+        internal static float Width(string text, RunFormat f)
+        {
+            if (text.Length == 0) return 0;
+            if (measure == null) measure = XGraphics.CreateMeasureContext(new XSize(2000, 2000), XGraphicsUnit.Point, XPageDirection.Downwards);
+            return (float)measure.MeasureString(text, XFontOf(f)).Width;
+        }
+
+        internal static XFont XFontOf(RunFormat f)
+        {
+            string key = f.Font + "|" + f.Size + "|" + (int)f.Style;
+            XFont font;
+            if (!XFonts.TryGetValue(key, out font))
+                XFonts[key] = font = new XFont(f.Font, Math.Max(1, f.Size), (XFontStyleEx)(int)f.Style);
+            return font;
         }
 
         private static float Ascent(RunFormat f, Graphics g)
@@ -264,11 +282,16 @@ namespace TXTextControl
     {
         private static bool resolverSet;
 
-        public static byte[] Write(List<PageBox> pages, PageSize size, SaveSettings settings)
+        /// <summary>Lets PDFsharp find fonts through fontconfig (once, unless a resolver is set already).</summary>
+        internal static void UseFontFiles()
         {
             if (!resolverSet && GlobalFontSettings.FontResolver == null)
                 GlobalFontSettings.FontResolver = new FontFiles();
             resolverSet = true;
+        }
+
+        public static byte[] Write(List<PageBox> pages, PageSize size, SaveSettings settings)
+        {
             using (PdfDocument doc = new PdfDocument())
             {
                 if (settings != null && !string.IsNullOrEmpty(settings.UserPassword)) doc.SecuritySettings.UserPassword = settings.UserPassword;
@@ -296,8 +319,7 @@ namespace TXTextControl
                             string text = PageLayout.Shown(i, n + 1, pages.Count);
                             if (text.Trim().Length == 0) continue;
                             if (!i.Format.Back.IsEmpty) g.DrawRectangle(new XSolidBrush(XColor.FromArgb(i.Format.Back.ToArgb())), i.X, i.Y, i.W, i.H);
-                            XFont font = new XFont(i.Format.Font, Math.Max(1, i.Format.Size), (XFontStyleEx)(int)i.Format.Style);
-                            g.DrawString(text, font, new XSolidBrush(XColor.FromArgb(i.Format.Fore.ToArgb())), i.X, i.Y, XStringFormats.TopLeft);
+                            g.DrawString(text, PageLayout.XFontOf(i.Format), new XSolidBrush(XColor.FromArgb(i.Format.Fore.ToArgb())), i.X, i.Y, XStringFormats.TopLeft);
                         }
                 }
                 MemoryStream ms = new MemoryStream();

@@ -197,12 +197,14 @@ namespace TXTextControl
         }
 
         /// <summary>Runs a change of the text that is not a user edit: fields keep their places.</summary>
+        /// <summary>Lines are not wrapped meanwhile: the RichTextBox misplaces ranges at wrapped line ends.</summary>
         internal void Quiet(Action change)
         {
-            bool was = _loading;
+            bool was = _loading, wrap = WordWrap && !was;
             _loading = true;
+            if (wrap) WordWrap = false;
             try { change(); }
-            finally { _loading = was; _lastLength = TextLength; }
+            finally { if (wrap) WordWrap = true; _loading = was; _lastLength = TextLength; }
         }
 
         /// <summary>The default font of text without a font of its own: the text keeps its formats.</summary>
