@@ -74,6 +74,7 @@ namespace HydraHost
     ///                              ChildMethodID and getGeyMethodID may be given by name; the answer
     ///                              is printed, or written to the file (a .pdf from Base64)
     ///   Click &lt;item&gt;              clicks the ribbon item of that name (PerformClick)
+    ///   Action &lt;name&gt;             runs the plug-in's keyboard action of that name
     ///   Pick &lt;name&gt;               clicks the shown control of that name (a cell of the table grid)
     ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
     ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
@@ -175,6 +176,10 @@ namespace HydraHost
                     Control picked = Application.OpenForms.Cast<Form>().Concat(popups).SelectMany(All).FirstOrDefault(c => c.Name == a[0] && c.Visible);
                     if (picked == null) throw new ArgumentException("kein sichtbares Element " + a[0]);
                     typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picked, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+                    Pump(100);
+                    return 0;
+                case "Action":   // a keyboard action of the plug-in, as the host runs it on its shortcut
+                    ((RemObjects.Hydra.VisualPlugin)plugin).ExecuteAction(a[0]);
                     Pump(100);
                     return 0;
                 case "Answer": answers.Enqueue(a[0]); return 0;

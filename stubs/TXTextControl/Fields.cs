@@ -135,6 +135,7 @@ namespace TXTextControl
             string text = field.Text;
             tx.Quiet(() =>
             {
+                tx.Select(at, 0);   // the field goes in at the input position; a selection stays
                 tx.SelectedText = text;
                 tx.Moved(at, text.Length);
             });

@@ -200,7 +200,16 @@ namespace TXTextControl
         internal Font FontHere()
         {
             try { return SelectionFont ?? Font; }
-            catch (NullReferenceException) { return Font; }
+            catch (NullReferenceException)
+            {
+                if (TextLength == 0) return Font;
+                int start = SelectionStart, length = SelectionLength;
+                bool was = _loading;
+                _loading = true;
+                try { Select(Math.Max(0, Math.Min(TextLength - 1, start - 1)), 1); return SelectionFont ?? Font; }   // the character before
+                catch (NullReferenceException) { return Font; }
+                finally { Select(start, length); _loading = was; }
+            }
         }
 
         /// <summary>Where the paragraph of a text position starts.</summary>

@@ -225,6 +225,8 @@ namespace TXTextControl
                 if (word == "fldrslt" && field != null && instruction.Length > 0)
                     Field(field, instruction.ToString());
             }
+            if (flow.Paras.Count > 1 && flow.Paras.Last().Runs.Count == 0)
+                flow.Paras.RemoveAt(flow.Paras.Count - 1);   // the last \par ends the last paragraph
             return main;
         }
 
@@ -330,7 +332,7 @@ namespace TXTextControl
                 }
                 if (open != null) b.Append("}}");
                 if (p.Cells != null) b.Append("\\cell\\row\n");
-                else if (n < flow.Paras.Count - 1) b.Append("\\par\n");
+                else b.Append("\\par\n");
             }
         }
 

@@ -66,7 +66,17 @@ namespace TXTextControl
         public Selection Selection { get; private set; }
         public new ParagraphCollection Paragraphs { get { return new ParagraphCollection(this); } }
         public new LineCollection Lines { get { return new LineCollection(this); } }
-        public PageCollection GetPages() { return new PageCollection(this); }
+        private PageCollection _pages;
+        private string _pagesOf;
+
+        /// <summary>The pages; laid out again only when the text, its formats or the page settings changed.</summary>
+        public PageCollection GetPages()
+        {
+            string key = base.Rtf + "|" + Landscape + PageSize.Width + PageSize.Height + PageMargins.Left + PageMargins.Top + PageMargins.Right + PageMargins.Bottom
+                + string.Concat(Sections.GetItem().HeadersAndFooters.Items.Select(h => h.Type + h.Body.Rtf)) + string.Join(",", Justified) + string.Join(",", Bulleted) + Images.Count;
+            if (key != _pagesOf) { _pages = new PageCollection(this); _pagesOf = key; }
+            return _pages;
+        }
         public int Pages { get { return GetPages().Count; } }
         public DisplayColors DisplayColors { get; private set; }
         public FontSettings FontSettings { get; private set; }
@@ -118,8 +128,9 @@ namespace TXTextControl
             get { return new InputPosition(this, SelectionStart); }
             set
             {
-                // Moving to where the caret already is changes nothing and raises no event.
-                int at = Math.Max(0, Math.Min(TextLength, value.TextPosition));
+                // Moving to where the caret already is changes nothing and raises no event. A position
+                // before the text runs off it: the caret goes behind the last character.
+                int at = value.TextPosition < 0 ? TextLength : Math.Min(TextLength, value.TextPosition);
                 if (at != SelectionStart || SelectionLength != 0) Select(at, 0);
             }
         }
@@ -312,7 +323,11 @@ namespace TXTextControl
         private void AppendData(byte[] data, StreamType type, AppendSettings append)
         {
             if (append == AppendSettings.None || append == AppendSettings.StartWithNewSection)
+            {
                 Select(TextLength, 0);
+                if (TextLength > 0 && Text[TextLength - 1] != '\n')
+                    SelectedText = "\n";   // an appended document starts a paragraph of its own
+            }
             Insert(data, type, true);
             Changed?.Invoke(this, EventArgs.Empty);
         }

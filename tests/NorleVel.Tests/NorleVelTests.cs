@@ -36,6 +36,59 @@ namespace NorleVel.Tests
             Pump(300);
         }
 
+        /// <summary>The field definitions a host gives: a deadline filled on creation, the time stamps of save and print.</summary>
+        private const string Felder = "<ArrayOfTalravoProFeld>"
+            + "<TalravoProFeld><id>7</id><name>Akt.Frist</name><update>Erstellen</update><value>Akt.Frist</value><surface>31.01.2027</surface></TalravoProFeld>"
+            + "<TalravoProFeld><id>61</id></TalravoProFeld><TalravoProFeld><id>62</id></TalravoProFeld>"
+            + "<TalravoProFeld><id>63</id><name>Zeitstempel.LetztesSpeichern</name><update>Speichern</update><value>Zeitstempel.LetztesSpeichern</value></TalravoProFeld>"
+            + "<TalravoProFeld><id>64</id></TalravoProFeld></ArrayOfTalravoProFeld>";
+
+        /// <summary>Clicks a ribbon item of the editor as the user does.</summary>
+        private static void Click(TxPlugin editor, string item)
+        {
+            object bar = typeof(TxPlugin).GetField(item, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor);
+            bar.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(bar, null);
+        }
+
+        /// <summary>The text box of the document, where the user selects.</summary>
+        private static RichTextBox Document(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                RichTextBox r = k as RichTextBox ?? Document(k);
+                if (r != null && r.Visible) return r;
+            }
+            return null;
+        }
+
+        /// <summary>The host's side: answers surfaces and temporary paths, notes what it was asked.</summary>
+        private class Sink : IHYTxWordsControlEvents
+        {
+            public readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string>();
+            public void ParentCallMethodEvent(IHYTxWordsControl Sender, int MethodID, int IntParam1, int IntParam2, int IntParam3, string StrParam1, string StrParam2, string StrParam3, out int IntReturn, out string StrReturn)
+            {
+                Calls.Add((ParentMethodID)MethodID + " " + IntParam3 + " " + StrParam1);
+                IntReturn = 0;
+                StrReturn = (ParentMethodID)MethodID == ParentMethodID.GetTemporaryFilePath ? Path.GetTempFileName() + StrParam1
+                    : StrParam1 == "Zeitstempel.LetztesSpeichern" ? "14.12.2026" : StrParam1;
+            }
+            public void ParentFocusTxControlEvent(IHYTxWordsControl Sender) { }
+            public void ParentSaveEvent(IHYTxWordsControl Sender) { Calls.Add("Save"); }
+            public void ParentPrintEvent(IHYTxWordsControl Sender) { Calls.Add("Print"); }
+            public void ParentAddInfo(IHYTxWordsControl Sender) { }
+            public void ParentSetAktenEvent(IHYTxWordsControl Sender) { }
+            public void ParentSearchAktenEvent(IHYTxWordsControl Sender) { }
+            public void ParentSetAbsenderEvent(IHYTxWordsControl Sender) { }
+            public void ParentSetEmpfaengerEvent(IHYTxWordsControl Sender) { }
+            public void ParentSearchEmpfaengerEvent(IHYTxWordsControl Sender) { }
+            public void ParentSetVorlagenEvent(IHYTxWordsControl Sender) { }
+            public void ParentBriefErstellenEvent(IHYTxWordsControl Sender) { }
+            public void ParentBriefEinstellungenEvent(IHYTxWordsControl Sender) { }
+            public void ParentBriefAlsLeistungErfassenEvent(IHYTxWordsControl Sender, bool Value) { }
+            public void ParentBriefLeistungBeimSpeichernBearbeitenEvent(IHYTxWordsControl Sender, bool Value) { }
+            public void ParentBriefLeistungBearbeitenEvent(IHYTxWordsControl Sender) { }
+        }
+
         /// <summary>Lets the window handle its messages for the given time.</summary>
         private static void Pump(int milliseconds)
         {
@@ -100,7 +153,8 @@ namespace NorleVel.Tests
                 IHYTxWordsControl words = editor;
                 Focus(words);
                 words.LoadFile(file);
-                Pump(500);   // the ribbon takes the size of the selection
+                Document(editor).Select(2, 0);   // the caret in the word, whose size the ribbon then shows
+                Pump(500);
                 editor.ExecuteAction("ribBearbeitenSchriftArtSchriftgroesseDecrease");
                 rtf = words.SaveRTF();
             });
@@ -154,6 +208,163 @@ namespace NorleVel.Tests
             });
             Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(pdf, 0, 4));
             Assert.Contains("Sehr geehrte Frau Huber", text);
+        }
+
+        [Fact]
+        public void BuffersAndSavedFormsKeepTheLetter()
+        {
+            TxPlugin editor = new TxPlugin();
+            string rtf = null, htm = null, empty = null, twice = null;
+            byte[] pdf = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.SetFeldDefinitionen(Felder);
+                words.RTFBuffer(@"{\rtf1\ansi{\header Kanzlei Huber\par}\qc {\b Betreff}\par\pard\trowd\cellx2000\cellx4000\intbl Kosten\cell 120\cell\row Gr\'fc\'dfe}");
+                words.AppendTXTBuffer("Anlage");
+                words.AppendHTMBuffer("<p><i>kursiv</i></p>");
+                rtf = words.SaveRTF();
+                htm = words.SaveHTM();
+                pdf = Convert.FromBase64String(words.SavePDF());
+                string tx = words.SaveTx();
+                Pump(200);   // a host's calls come one by one from its window
+                words.ClearBuffer();
+                empty = words.SaveTXT();
+                words.TxBuffer(tx);
+                words.AppendTxBuffer(tx);
+                twice = words.SaveTXT();
+            });
+            Assert.Contains(@"{\header", rtf);
+            Assert.Contains(@"\qc", rtf);
+            Assert.Contains(@"\b Betreff", rtf);
+            Assert.Contains(@"\trowd\cellx2000\cellx4000", rtf);
+            Assert.Contains("font-weight:bold", htm);
+            Assert.Contains("font-style:italic", htm);
+            Assert.Contains("<td>", htm);
+            Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(new MemoryStream(pdf), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
+            Assert.Equal("", empty.Trim());
+            Assert.Equal(2, twice.Split(new[] { "Kosten\t120" }, StringSplitOptions.None).Length - 1);
+            Assert.Contains("Anlage", twice);
+        }
+
+        [Fact]
+        public void FieldsShowTheirModesAndUpdateOnSave()
+        {
+            TxPlugin editor = new TxPlugin();
+            Sink sink = new Sink();
+            string values = null, names = null, codes = null, saved = null, felder = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                words.SetEventSink(sink);
+                Focus(words);
+                words.SetFeldDefinitionen(Felder);
+                words.HTMBuffer("<p>Frist «id=7» gespeichert «id=63»</p>");
+                values = words.SaveTXT();
+                Click(editor, "ribEinfügenDatenFeldinhalteNamen");
+                names = words.SaveTXT();
+                Click(editor, "ribEinfügenDatenFeldinhalteCode");
+                codes = words.SaveTXT();
+                Click(editor, "ribEinfügenDatenFeldinhalteValue");
+                words.SaveTx();
+                saved = words.SaveTXT();
+                felder = words.GetFelder();
+            });
+            Assert.Contains("Frist 31.01.2027 gespeichert", values);
+            Assert.Contains("Frist {Akt.Frist} gespeichert {Zeitstempel.LetztesSpeichern}", names);
+            Assert.Contains("Frist «Akt.Frist» gespeichert «Zeitstempel.LetztesSpeichern»", codes);
+            Assert.Contains("gespeichert 14.12.2026", saved);
+            Assert.Contains("7=\n", felder);   // the merge fields in the text, besides the definitions
+            Assert.Contains("Akt.Frist=Akt.Frist\n", felder);
+        }
+
+        [Fact]
+        public void LookUpsGiveTheKeysOfTheirChoice()
+        {
+            TxPlugin editor = new TxPlugin();
+            int[] keys = new int[5];
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.SetAktenListe("<A><R><k>101</k><id>12 C 34/15</id></R><R><k>102</k><id>3 Cg 7/16</id></R></A>");
+                words.SetAkt("<A><R><k>102</k><id>3 Cg 7/16</id></R></A>");
+                words.SetAbsenderListe("<A><R><k>5</k><id>Dr. Huber</id></R><R><k>6</k><id>Mag. Brunner</id></R></A>");
+                words.SetAbsender("<A><R><k>6</k><id>Mag. Brunner</id></R></A>");
+                words.SetEmpfaengerListe("<A><R><k>21</k><id>Maier</id></R><R><k>22</k><id>BG Innere Stadt</id></R></A>");
+                words.SetEmpfaenger("<A><R><k>21</k><id>Maier</id></R></A>");
+                words.SetVorlagenListe("<A><R><k>3</k><id>Standard</id></R><R><k>4</k><id>Frist</id></R></A>");
+                words.SetVorlage("<A><R><k>4</k><id>Frist</id></R></A>");
+                Pump(300);
+                for (int i = 1; i <= 4; i++) keys[i - 1] = words.GetKey(i);
+                int n; string s;
+                words.CallChildMethod((int)ChildMethodID.SetEmpfängerKey, 22, 0, 0, "", "", "", out n, out s);
+                keys[4] = words.GetKey((int)getGeyMethodID.Empfaenger);
+            });
+            Assert.Equal(new[] { 102, 6, 21, 4, 22 }, keys);
+        }
+
+        [Fact]
+        public void ChildMethodsEditorStateAndTemplateModes()
+        {
+            TxPlugin editor = new TxPlugin();
+            Sink sink = new Sink();
+            int sum = 0;
+            string echo = null, layout = null, letter = null;
+            bool before = true, after = false, close = false;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                words.SetEventSink(sink);
+                Focus(words);
+                words.SetFeldDefinitionen(Felder);
+                words.CallChildMethod((int)ChildMethodID.Test, 1, 2, 3, "a", "b", "c", out sum, out echo);
+                words.TXTBuffer("Sehr geehrte Frau Huber");
+                before = words.isTouched();
+                Document(editor).Select(0, 4);
+                editor.ExecuteAction("ribBearbeitenSchriftArtFett");
+                Pump(300);
+                after = words.isTouched();
+                close = words.CanClose();
+                int n; string s;
+                words.CallChildMethod((int)ChildMethodID.SetEditorSettings, 0, 0, 150, "", "", "", out n, out s);
+                words.SaveTx();
+                Pump(200);
+                words.SetLayoutvorlageMode(true);
+                Pump(300);
+                layout = words.SaveTXT();
+                words.RTFBuffer(@"{\rtf1 Briefkopf\par}");
+                letter = words.SaveTXT();
+            });
+            Assert.Equal(6, sum);
+            Assert.Equal("1.Parameter: a; 2.Parameter: b; 3.Parameter: c", echo);
+            Assert.False(before);
+            Assert.True(after);
+            Assert.True(close);
+            Assert.Contains("EditorSettings 150 ", sink.Calls);
+            Assert.Contains("Layoutvorlage:", layout);
+            Assert.DoesNotContain("Layoutvorlage:", letter);
+        }
+
+        [Fact]
+        public void ExportByMailHandsThePdfToTheHost()
+        {
+            TxPlugin editor = new TxPlugin();
+            Sink sink = new Sink();
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                words.SetEventSink(sink);
+                Focus(words);
+                words.TXTBuffer("Sehr geehrte Frau Huber");
+                Click(editor, "ribDruckansichtExporteMail");
+                Click(editor, "ribDruckansichtDrucken");
+            });
+            string mail = sink.Calls.Find(c => c.StartsWith("CreateMail"));
+            Assert.NotNull(mail);
+            Assert.Equal("%PDF", File.ReadAllText(mail.Substring("CreateMail 0 ".Length)).Substring(0, 4));
+            Assert.Contains("Print", sink.Calls);
         }
 
         [Fact]
