@@ -360,7 +360,7 @@ namespace TXTextControl
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
-                PageLayout.Draw(g, _box, Number, _count);
+                PageLayout.Draw(g, _box, Number, _count, dpi / 72f);
             }
             return bmp;
         }

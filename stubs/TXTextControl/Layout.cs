@@ -259,20 +259,25 @@ namespace TXTextControl
             return type == "PAGE" ? page.ToString() : type == "NUMPAGES" ? count.ToString() : i.Text;
         }
 
-        /// <summary>Draws a page on a graphics whose unit is set to points here.</summary>
-        public static void Draw(Graphics g, PageBox page, int number, int count)
+        /// <summary>Draws a page on a graphics whose unit is set to points here, or, for a bitmap, scaled to its pixels.</summary>
+        public static void Draw(Graphics g, PageBox page, int number, int count, float pixelsPerPoint = 0)
         {
             GraphicsUnit unit = g.PageUnit;
-            g.PageUnit = GraphicsUnit.Point;
+            System.Drawing.Drawing2D.Matrix transform = g.Transform;
+            g.PageUnit = pixelsPerPoint > 0 ? GraphicsUnit.Pixel : GraphicsUnit.Point;
+            if (pixelsPerPoint > 0) g.ScaleTransform(pixelsPerPoint, pixelsPerPoint);
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-            foreach (Item i in page.Items)
-            {
-                if (i.Box) { g.DrawRectangle(Pens.Black, i.X, i.Y, i.W, i.H); continue; }
-                if (i.Picture != null) { g.DrawImage(i.Picture, i.X, i.Y, i.W, i.H); continue; }
-                if (!i.Format.Back.IsEmpty) using (Brush b = new SolidBrush(i.Format.Back)) g.FillRectangle(b, i.X, i.Y, i.W, i.H);
-                using (Brush b = new SolidBrush(i.Format.Fore))
-                    g.DrawString(Shown(i, number, count), FontOf(i.Format), b, i.X, i.Y, Typographic);
-            }
+            using (Pen line = new Pen(Color.Black, pixelsPerPoint > 0 ? 0.5f : 1))
+                foreach (Item i in page.Items)
+                {
+                    if (i.Box) { g.DrawRectangle(line, i.X, i.Y, i.W, i.H); continue; }
+                    if (i.Picture != null) { g.DrawImage(i.Picture, i.X, i.Y, i.W, i.H); continue; }
+                    if (!i.Format.Back.IsEmpty) using (Brush b = new SolidBrush(i.Format.Back)) g.FillRectangle(b, i.X, i.Y, i.W, i.H);
+                    using (Brush b = new SolidBrush(i.Format.Fore))
+                    using (Font f = pixelsPerPoint > 0 ? new Font(i.Format.Font, Math.Max(1, i.Format.Size), i.Format.Style, GraphicsUnit.Pixel) : null)
+                        g.DrawString(Shown(i, number, count), f ?? FontOf(i.Format), b, i.X, i.Y, Typographic);
+                }
+            g.Transform = transform;
             g.PageUnit = unit;
         }
     }
