@@ -91,15 +91,15 @@ namespace TXTextControl
 
         public HorizontalAlignment Alignment
         {
-            get { return Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center : Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right : _justify ? HorizontalAlignment.Justify : HorizontalAlignment.Left; }
+            get { return Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center : Box.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right : _sel.Owner.Marked(_sel.Owner.Justified, ParagraphStart) ? HorizontalAlignment.Justify : HorizontalAlignment.Left; }
             set
             {
-                _justify = value == HorizontalAlignment.Justify;
+                _sel.Owner.Mark(_sel.Owner.Justified, Box.SelectionStart, Box.SelectionStart + Box.SelectionLength, value == HorizontalAlignment.Justify);
                 Box.SelectionAlignment = value == HorizontalAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center : value == HorizontalAlignment.Right ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
                 _sel.Owner.RaiseParagraphFormatChanged();
             }
         }
-        private bool _justify;
+        private int ParagraphStart { get { return TextControl.ParaStart(Box.Text, Box.SelectionStart); } }
 
         /// <summary>Indents in twips.</summary>
         public int LeftIndent { get { return Box.SelectionIndent * 15; } set { Box.SelectionIndent = value / 15; } }
@@ -116,8 +116,18 @@ namespace TXTextControl
         internal ListFormat(Selection sel) { _sel = sel; }
         public ListType Type
         {
-            get { return _sel.Box.SelectionBullet ? ListType.Bulleted : _type == ListType.Bulleted ? ListType.None : _type; }
-            set { _type = value; _sel.Box.SelectionBullet = value == ListType.Bulleted || value == ListType.Numbered || value == ListType.Structured || value == ListType.StructuredList; }
+            get
+            {
+                TextControl tx = _sel.Owner;
+                bool on = tx.Marked(tx.Bulleted, TextControl.ParaStart(tx.Text, tx.SelectionStart));
+                return on ? (_type == ListType.None || _type == ListType.NoList ? ListType.Bulleted : _type) : ListType.None;
+            }
+            set
+            {
+                _type = value;
+                TextControl tx = _sel.Owner;
+                tx.Mark(tx.Bulleted, tx.SelectionStart, tx.SelectionStart + tx.SelectionLength, value != ListType.None && value != ListType.NoList);
+            }
         }
         private ListType _type;
         public int Level { get; set; } = 1;
@@ -143,21 +153,40 @@ namespace TXTextControl
         /// <summary>The kinds of value IsCommonValueSelected can test.</summary>
         public enum Attribute { All, FontName, FontSize, Bold, Italic, Underline, ForeColor }
 
-        private Font Current { get { return Box.SelectionFont ?? Box.Font; } }
+        private Font Current { get { return Owner.FontHere(); } }
 
-        private void Style(FontStyle style, bool on)
+        private void Style(FontStyle style, bool on) { Change(f => new Font(f, on ? f.Style | style : f.Style & ~style)); }
+
+        /// <summary>Changes the font of each piece of the selection, keeping what the change leaves alone.</summary>
+        private void Change(Func<Font, Font> change)
         {
-            Font f = Current;
-            Box.SelectionFont = new Font(f, on ? f.Style | style : f.Style & ~style);
+            int start = Box.SelectionStart, length = Box.SelectionLength;
+            if (length == 0) { Box.SelectionFont = change(Current); return; }
+            Owner.Quiet(() =>
+            {
+                for (int i = start, j; i < start + length; i = j)
+                {
+                    Box.Select(i, 1);
+                    Font f = Owner.FontHere();
+                    for (j = i + 1; j < start + length; j++)
+                    {
+                        Box.Select(j, 1);
+                        if (!f.Equals(Owner.FontHere())) break;
+                    }
+                    Box.Select(i, j - i);
+                    Box.SelectionFont = change(f);
+                }
+                Box.Select(start, length);
+            });
         }
 
         public bool Bold { get { return Current.Bold; } set { Style(FontStyle.Bold, value); } }
         public bool Italic { get { return Current.Italic; } set { Style(FontStyle.Italic, value); } }
         public bool Strikeout { get { return Current.Strikeout; } set { Style(FontStyle.Strikeout, value); } }
         public FontUnderlineStyle Underline { get { return Current.Underline ? FontUnderlineStyle.Single : FontUnderlineStyle.None; } set { Style(FontStyle.Underline, value != FontUnderlineStyle.None); } }
-        public string FontName { get { return Current.Name; } set { if (!string.IsNullOrEmpty(value)) Box.SelectionFont = new Font(value, Current.Size, Current.Style); } }
+        public string FontName { get { return Current.Name; } set { if (!string.IsNullOrEmpty(value)) Change(f => new Font(value, f.Size, f.Style)); } }
         /// <summary>Font size in twips.</summary>
-        public int FontSize { get { return (int)Math.Round(Current.SizeInPoints * 20); } set { if (value > 0) Box.SelectionFont = new Font(Current.FontFamily, value / 20f, Current.Style); } }
+        public int FontSize { get { return (int)Math.Round(Current.SizeInPoints * 20); } set { if (value > 0) Change(f => new Font(f.FontFamily, value / 20f, f.Style)); } }
         /// <summary>Baseline offset in twips; positive raises the text.</summary>
         public int Baseline { get { return Box.SelectionCharOffset * 20; } set { Box.SelectionCharOffset = value / 20; } }
 
@@ -165,7 +194,7 @@ namespace TXTextControl
         public void DecreaseIndent() { Box.SelectionIndent = Math.Max(0, Box.SelectionIndent - 36); }
 
         /// <summary>True when the selection has one value of the given kind throughout.</summary>
-        public bool IsCommonValueSelected(Attribute attribute) { return Box.SelectionFont != null; }
+        public bool IsCommonValueSelected(Attribute attribute) { try { return Box.SelectionFont != null; } catch (NullReferenceException) { return false; } }
 
         public void Load(byte[] data, BinaryStreamType type) { Owner.Insert(data, (StreamType)type, true); }
         public void Load(string data, StringStreamType type) { Owner.Insert(System.Text.Encoding.UTF8.GetBytes(data), (StreamType)type, true); }
@@ -294,20 +323,20 @@ namespace TXTextControl
         public enum PageContent { All, MainText, HeadersAndFooters }
 
         private readonly TextControl _tx;
-        private readonly List<string> _lines;
+        private readonly PageBox _box;
+        private readonly int _count;
 
-        internal Page(TextControl tx, int number, int start, int length, List<string> lines)
+        internal Page(TextControl tx, int number, PageBox box, int count)
         {
-            _tx = tx; Number = number; Start = start; Length = length; _lines = lines;
+            _tx = tx; Number = number; _box = box; _count = count;
         }
 
         public int Number { get; private set; }
         /// <summary>1-based position of the page's first character.</summary>
-        public int Start { get; private set; }
-        public int Length { get; private set; }
+        public int Start { get { return _box.Start + 1; } }
+        public int Length { get { return _box.Length; } }
         /// <summary>The number of the page's section.</summary>
         public int Section { get { return 1; } }
-        internal IEnumerable<string> TextLines() { return _lines; }
 
         /// <summary>The text area in twips.</summary>
         public Rectangle TextBounds
@@ -323,49 +352,33 @@ namespace TXTextControl
 
         public Rectangle Bounds { get { PageSize s = _tx.PageSize; return new Rectangle(0, (int)((Number - 1) * s.Height * 14.4), (int)(s.Width * 14.4), (int)(s.Height * 14.4)); } }
 
-        /// <summary>The page drawn as a bitmap at the given resolution: white paper and its lines.</summary>
+        /// <summary>The page drawn as a bitmap at the given resolution: white paper, its text, header and footer.</summary>
         public Bitmap GetImage(int dpi, PageContent content)
         {
-            PageSize s = _tx.PageSize;
-            Bitmap bmp = new Bitmap((int)(s.Width * dpi / 100), (int)(s.Height * dpi / 100));
+            Bitmap bmp = new Bitmap((int)(_box.Width * dpi / 72), (int)(_box.Height * dpi / 72));
             bmp.SetResolution(dpi, dpi);
             using (Graphics g = Graphics.FromImage(bmp))
-            using (Font f = new Font(_tx.Font.FontFamily, _tx.Font.SizeInPoints, GraphicsUnit.Point))
             {
                 g.Clear(Color.White);
-                float y = (float)_tx.PageMargins.Top * dpi / 100;
-                foreach (string line in _lines)
-                {
-                    g.DrawString(line, f, Brushes.Black, (float)_tx.PageMargins.Left * dpi / 100, y);
-                    y += f.GetHeight(dpi);
-                }
+                PageLayout.Draw(g, _box, Number, _count, dpi / 72f);
             }
             return bmp;
         }
+
+        /// <summary>Draws the page on a printer's graphics.</summary>
+        internal void Print(Graphics g) { PageLayout.Draw(g, _box, Number, _count); }
     }
 
-    /// <summary>The pages: the text's lines cut by the page height (1-based index).</summary>
+    /// <summary>The pages as laid out (1-based index).</summary>
     public class PageCollection : IEnumerable
     {
         private readonly List<Page> _pages = new List<Page>();
 
         internal PageCollection(TextControl tx)
         {
-            PageSize s = tx.PageSize;
-            PageMargins m = tx.PageMargins;
-            float lineHeight;
-            using (Graphics g = tx.CreateGraphics())
-                lineHeight = tx.Font.GetHeight(100f);
-            int perPage = Math.Max(1, (int)((s.Height - m.Top - m.Bottom) / Math.Max(1f, lineHeight)));
-            string[] lines = tx.Text.Split('\n');
-            int start = 0;
-            for (int i = 0; i < lines.Length || i == 0; i += perPage)
-            {
-                List<string> part = lines.Skip(i).Take(perPage).ToList();
-                int length = part.Sum(l => l.Length + 1);
-                _pages.Add(new Page(tx, _pages.Count + 1, start + 1, length, part));
-                start += length;
-            }
+            List<PageBox> boxes = PageLayout.Pages(tx);
+            for (int i = 0; i < boxes.Count; i++)
+                _pages.Add(new Page(tx, i + 1, boxes[i], boxes.Count));
         }
 
         public int Count { get { return _pages.Count; } }
@@ -496,6 +509,7 @@ namespace TXTextControl
         private readonly List<Image> _items = new List<Image>();
         internal ImageCollection(TextControl tx) { _tx = tx; }
         internal void Reset() { _items.Clear(); }
+        internal void Shift(int at, int delta, List<Image> only) { foreach (Image i in _items) if ((only == null || only.Contains(i)) && (i.TextPosition > at || (delta > 0 && i.TextPosition == at))) i.TextPosition = Math.Max(at, i.TextPosition + delta); }
         public int Count { get { return _items.Count; } }
         public bool Add(Image image) { return Add(image, _tx.SelectionStart); }
         public bool Add(Image image, int textPosition) { image.TextPosition = textPosition; _items.Add(image); _tx.RaiseImageCreated(image); return true; }
@@ -582,7 +596,7 @@ namespace TXTextControl
         internal TextControl Owner { get; private set; }
         internal int StartPosition { get; set; }
         internal List<List<TableCell>> Grid { get; private set; }
-        public int ID { get; private set; }
+        public int ID { get; internal set; }
         public TableCellCollection Cells { get; private set; }
         public TableRowCollection Rows { get; private set; }
         public TableColumnCollection Columns { get; private set; }
@@ -736,6 +750,18 @@ namespace TXTextControl
         public int Count { get { return _items.Count; } }
         public bool GridLines { get; set; } = true;
 
+        /// <summary>Takes a table whose rows were just written, with its cells' widths in twips.</summary>
+        internal void Keep(Table t, int[] widths)
+        {
+            for (int r = 0; r < t.RowCount; r++)
+                for (int c = 0; c < t.ColumnCount && c < widths.Length; c++) t.Grid[r][c].Width = widths[c];
+            if (_items.Any(x => x.ID == t.ID)) t.ID = _items.Max(x => x.ID) + 1;
+            _items.Add(t);
+        }
+
+        /// <summary>Moves the tables behind an edit.</summary>
+        internal void Shift(int at, int delta, List<Table> only) { foreach (Table t in _items) if ((only == null || only.Contains(t)) && t.StartPosition > at) t.StartPosition = Math.Max(at, t.StartPosition + delta); }
+
         /// <summary>Writes a table of empty cells at the input position.</summary>
         public bool Add(int rows, int columns, int id)
         {
@@ -743,6 +769,7 @@ namespace TXTextControl
                 return false;
             int start = _tx.SelectionStart;
             string text = string.Join("\n", Enumerable.Repeat(new string('\t', columns - 1), rows)) + "\n";
+            if (start > 0 && _tx.Text[start - 1] != '\n') { text = "\n" + text; start++; }   // a table starts a paragraph
             _tx.SelectedText = text;
             _items.Add(new Table(_tx, id, start, rows, columns));
             _tx.RaiseTableFormatChanged();

@@ -45,7 +45,7 @@ namespace TXTextControl
                         int selStart = tx.SelectionStart;
                         tx.Select(at, len);
                         tx.SelectedText = v;
-                        tx.ApplicationFields.Shift(at + len, v.Length - len, this);
+                        tx.Moved(at, v.Length - len, this);
                         tx.Select(Math.Min(selStart, tx.TextLength), 0);
                     });
                     _text = v;
@@ -135,8 +135,9 @@ namespace TXTextControl
             string text = field.Text;
             tx.Quiet(() =>
             {
+                tx.Select(at, 0);   // the field goes in at the input position; a selection stays
                 tx.SelectedText = text;
-                tx.ApplicationFields.Shift(at, text.Length - 0);
+                tx.Moved(at, text.Length);
             });
             field.Owner = tx;
             field.Start = at + 1;
@@ -155,7 +156,7 @@ namespace TXTextControl
                 {
                     tx.Select(at, len);
                     tx.SelectedText = "";
-                    tx.ApplicationFields.Shift(at, -len);
+                    tx.Moved(at, -len);
                 });
             }
             field.Owner = null;
@@ -171,7 +172,7 @@ namespace TXTextControl
 
         public int Count { get { return _items.Count; } }
         /// <summary>A field can be added unless the input position is inside one.</summary>
-        public bool CanAdd { get { return TextFieldCollection.At(_items, _tx.SelectionStart) == null && _tx.EditMode == EditMode.Edit; } }
+        public bool CanAdd { get { return TextFieldCollection.At(_items, _tx.SelectionStart) == null; } }
         public bool Add(ApplicationField field) { return TextFieldCollection.Place(_tx, _items, field); }
         public void Remove(ApplicationField field) { Remove(field, false); }
         public void Remove(ApplicationField field, bool keepText) { if (_items.Remove(field)) TextFieldCollection.Cut(_tx, field, keepText); }
@@ -181,18 +182,30 @@ namespace TXTextControl
 
         internal void Reset() { _items.Clear(); }
 
+        /// <summary>The field whose text covers the position.</summary>
+        internal ApplicationField Covering(int pos) { return _items.FirstOrDefault(f => f.Start > 0 && pos >= f.Start - 1 && pos < f.Start - 1 + f.Length); }
+
+        /// <summary>Takes a field whose text was just written at the position.</summary>
+        internal void Keep(ApplicationField field, int pos, string text)
+        {
+            field.Owner = _tx;
+            field.Start = pos + 1;
+            field.SetText(text);
+            _items.Add(field);
+        }
+
         internal IEnumerable<ApplicationField> Within(int start, int length)
         {
             return _items.Where(f => f.Start - 1 >= start && f.Start - 1 + f.Length <= start + length).OrderBy(f => f.Start);
         }
 
         /// <summary>Moves fields at or behind a changed position; a field the change falls in grows or shrinks.</summary>
-        internal void Shift(int at, int delta, TextField except = null)
+        internal void Shift(int at, int delta, TextField except = null, ICollection<ApplicationField> only = null)
         {
             if (delta == 0) return;
             foreach (ApplicationField f in _items.ToArray())
             {
-                if (f == except) continue;
+                if (f == except || (only != null && !only.Contains(f))) continue;
                 int s = f.Start - 1;
                 if (s >= at)
                     f.Start = Math.Max(at, s + delta) + 1;
@@ -205,7 +218,7 @@ namespace TXTextControl
                 else if (delta > 0 && s < at && s + f.Length > at)
                     f.SetText(_tx.Text.Substring(s, f.Length + delta));
             }
-            _items.RemoveAll(f => f.Length == 0 && f.Start > 0 && delta < 0 && f.Start - 1 >= at && f.Start - 1 <= at - delta);
+            _items.RemoveAll(f => f != except && f.Length == 0 && f.Start > 0 && delta < 0 && f.Start - 1 >= at && f.Start - 1 <= at - delta);
         }
 
         internal void Restore(XElement e, int offset)
@@ -324,7 +337,8 @@ namespace TXTextControl.DocumentServer.Fields
     {
         public FormCheckBox() : base("FORMCHECKBOX", "☐", 1) { }
         public FormCheckBox(ApplicationField field) : base(field) { }
-        public bool Checked { get { return Text == "☒"; } set { Text = value ? "☒" : "☐"; } }
+        /// <summary>Kept in the field's parameter; setting it also shows ☒ or ☐ until the text is set otherwise.</summary>
+        public bool Checked { get { return Parameter(0) == "1"; } set { Parameter(0, value ? "1" : "0"); Text = value ? "☒" : "☐"; } }
     }
 
     public class FormDropDown : FieldAdapter

@@ -52,7 +52,7 @@ namespace TXTextControl
             PageMargins = new PageMargins(100, 100, 100, 100);
             AllowUndo = true;
             TextChanged += (o, e) => OnTextEdited();
-            SelectionChanged += (o, e) => InputPositionChanged?.Invoke(this, EventArgs.Empty);
+            SelectionChanged += (o, e) => { if (!_loading) InputPositionChanged?.Invoke(this, EventArgs.Empty); };
         }
 
         public ApplicationFieldCollection ApplicationFields { get; private set; }
@@ -66,7 +66,17 @@ namespace TXTextControl
         public Selection Selection { get; private set; }
         public new ParagraphCollection Paragraphs { get { return new ParagraphCollection(this); } }
         public new LineCollection Lines { get { return new LineCollection(this); } }
-        public PageCollection GetPages() { return new PageCollection(this); }
+        private PageCollection _pages;
+        private string _pagesOf;
+
+        /// <summary>The pages; laid out again only when the text, its formats or the page settings changed.</summary>
+        public PageCollection GetPages()
+        {
+            string key = base.Rtf + "|" + Landscape + PageSize.Width + PageSize.Height + PageMargins.Left + PageMargins.Top + PageMargins.Right + PageMargins.Bottom
+                + string.Concat(Sections.GetItem().HeadersAndFooters.Items.Select(h => h.Type + h.Body.Rtf)) + string.Join(",", Justified) + string.Join(",", Bulleted) + Images.Count;
+            if (key != _pagesOf) { _pages = new PageCollection(this); _pagesOf = key; }
+            return _pages;
+        }
         public int Pages { get { return GetPages().Count; } }
         public DisplayColors DisplayColors { get; private set; }
         public FontSettings FontSettings { get; private set; }
@@ -118,8 +128,9 @@ namespace TXTextControl
             get { return new InputPosition(this, SelectionStart); }
             set
             {
-                // Moving to where the caret already is changes nothing and raises no event.
-                int at = Math.Max(0, Math.Min(TextLength, value.TextPosition));
+                // Moving to where the caret already is changes nothing and raises no event. A position
+                // before the text runs off it: the caret goes behind the last character.
+                int at = value.TextPosition < 0 ? TextLength : Math.Min(TextLength, value.TextPosition);
                 if (at != SelectionStart || SelectionLength != 0) Select(at, 0);
             }
         }
@@ -175,19 +186,50 @@ namespace TXTextControl
             if (!_loading && delta != 0)
             {
                 int at = delta > 0 ? SelectionStart - delta : SelectionStart;
-                ApplicationFields.Shift(at, delta);
+                Moved(at, delta);
             }
             if (!_loading)
                 Changed?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Moves fields, tables and images behind a change of the text (of those in a snapshot, if given).</summary>
+        internal void Moved(int at, int delta, TextField except = null, object[] snapshot = null)
+        {
+            ApplicationFields.Shift(at, delta, except, snapshot == null ? null : (List<ApplicationField>)snapshot[0]);
+            Tables.Shift(at, delta, snapshot == null ? null : (List<Table>)snapshot[1]);
+            Images.Shift(at, delta, snapshot == null ? null : (List<Image>)snapshot[2]);
+            if (snapshot == null) MoveMarks(at, delta);
+        }
+
+        /// <summary>The fields, tables and images there are now.</summary>
+        internal object[] Snapshot()
+        {
+            return new object[] { ApplicationFields.Cast<ApplicationField>().ToList(), Tables.Cast<Table>().ToList(), Images.Cast<Image>().ToList() };
+        }
+
         /// <summary>Runs a change of the text that is not a user edit: fields keep their places.</summary>
+        /// <summary>Lines are not wrapped meanwhile: the RichTextBox misplaces ranges at wrapped line ends.</summary>
         internal void Quiet(Action change)
         {
-            bool was = _loading;
+            bool was = _loading, wrap = WordWrap && !was;
             _loading = true;
+            if (wrap) WordWrap = false;
             try { change(); }
-            finally { _loading = was; _lastLength = TextLength; }
+            finally { if (wrap) WordWrap = true; _loading = was; _lastLength = TextLength; }
+        }
+
+        /// <summary>The default font of text without a font of its own: the text keeps its formats.</summary>
+        public override Font Font
+        {
+            get { return base.Font; }
+            set
+            {
+                if (TextLength == 0 || _loading) { base.Font = value; return; }
+                Flow flow = Flow.Read(this, 0, TextLength, false);
+                int start = SelectionStart, length = SelectionLength;
+                base.Font = value;
+                Quiet(() => { flow.Apply(this, 0, false); Select(start, length); });
+            }
         }
 
         public void ResetContents()
@@ -195,6 +237,8 @@ namespace TXTextControl
             Quiet(() =>
             {
                 Clear();
+                Justified.Clear();
+                Bulleted.Clear();
                 ApplicationFields.Reset();
                 Tables.Reset();
                 Images.Reset();
@@ -279,7 +323,11 @@ namespace TXTextControl
         private void AppendData(byte[] data, StreamType type, AppendSettings append)
         {
             if (append == AppendSettings.None || append == AppendSettings.StartWithNewSection)
+            {
                 Select(TextLength, 0);
+                if (TextLength > 0 && Text[TextLength - 1] != '\n')
+                    SelectedText = "\n";   // an appended document starts a paragraph of its own
+            }
             Insert(data, type, true);
             Changed?.Invoke(this, EventArgs.Empty);
         }
@@ -293,26 +341,21 @@ namespace TXTextControl
             {
                 if ((type & (StreamType.InternalFormat | StreamType.InternalUnicodeFormat)) != 0)
                 {
-                    XElement doc = XElement.Parse(Encoding.UTF8.GetString(data));
-                    SelectedRtf = (string)doc.Element("rtf");
-                    int added = TextLength - before;
-                    if (shiftFields)
-                        ApplicationFields.Shift(at, added);
-                    foreach (XElement f in doc.Elements("field"))
-                        ApplicationFields.Restore(f, at);
+                    Internal.Read(this, XElement.Parse(Encoding.UTF8.GetString(data)), at, shiftFields ? before : -1);
                     return;
                 }
                 string text = Decode(data);
+                object[] old = Snapshot();
                 if ((type & (StreamType.RichTextFormat | StreamType.MSWord | StreamType.WordprocessingML)) != 0 && text.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
-                    SelectedRtf = text;
+                    RtfFilter.Read(text).Insert(this);
                 else if ((type & StreamType.HTMLFormat) != 0)
-                    SelectedText = HtmlText.ToPlain(text);
+                    Html.Read(text).Insert(this);
                 else if ((type & (StreamType.PlainText | StreamType.PlainAnsiText)) != 0)
-                    SelectedText = text;
+                    SelectedText = text.Replace("\r\n", "\n");
                 else
                     throw new NotSupportedException("Diese Ersatz-TextControl liest " + type + " nicht.");
                 if (shiftFields)
-                    ApplicationFields.Shift(at, TextLength - before);
+                    Moved(at, TextLength - before, null, old);
             });
         }
 
@@ -357,38 +400,27 @@ namespace TXTextControl
 
         internal byte[] Serialize(int start, int length, StreamType type, SaveSettings settings)
         {
-            int selStart = SelectionStart, selLength = SelectionLength;
-            try
+            length = Math.Max(0, Math.Min(length, TextLength - start));
+            if ((type & (StreamType.InternalFormat | StreamType.InternalUnicodeFormat)) != 0)
+                return Encoding.UTF8.GetBytes(Internal.Write(this, start, length).ToString(SaveOptions.DisableFormatting));
+            bool whole = start == 0 && length == TextLength;
+            switch (type)
             {
-                if ((type & (StreamType.InternalFormat | StreamType.InternalUnicodeFormat)) != 0)
-                {
-                    Select(start, length);
-                    XElement doc = new XElement("txdoc", new XElement("rtf", SelectedRtf));
-                    foreach (ApplicationField f in ApplicationFields.Within(start, length))
-                        doc.Add(f.ToXml(start));
-                    return Encoding.UTF8.GetBytes(doc.ToString(SaveOptions.DisableFormatting));
-                }
-                string text = Text.Substring(start, Math.Min(length, TextLength - start)).Replace("\r\n", "\n");
-                switch (type)
-                {
-                    case StreamType.RichTextFormat:
-                    case StreamType.MSWord:
-                    case StreamType.WordprocessingML:
-                        Select(start, length);
-                        return Encoding.UTF8.GetBytes(length == TextLength ? Rtf : SelectedRtf);
-                    case StreamType.HTMLFormat:
-                        return Encoding.UTF8.GetBytes(HtmlText.FromPlain(text));
-                    case StreamType.PlainText:
-                    case StreamType.PlainAnsiText:
-                        return Encoding.UTF8.GetBytes(text);
-                    case StreamType.AdobePDF:
-                    case StreamType.AdobePDFA:
-                        return PdfWriter.Write(text.Split('\n'), PageSize, PageMargins);
-                    default:
-                        throw new NotSupportedException("Diese Ersatz-TextControl schreibt " + type + " nicht.");
-                }
+                case StreamType.RichTextFormat:
+                case StreamType.MSWord:
+                case StreamType.WordprocessingML:
+                    return Encoding.UTF8.GetBytes(RtfFilter.Write(Flow.Read(this, start, length, whole), true));
+                case StreamType.HTMLFormat:
+                    return Encoding.UTF8.GetBytes(Html.Write(Flow.Read(this, start, length, false)));
+                case StreamType.PlainText:
+                case StreamType.PlainAnsiText:
+                    return Encoding.UTF8.GetBytes(Text.Substring(start, length).Replace("\n", "\r\n"));
+                case StreamType.AdobePDF:
+                case StreamType.AdobePDFA:
+                    return PdfExport.Write(PageLayout.Pages(this), PageSize, settings);
+                default:
+                    throw new NotSupportedException("Diese Ersatz-TextControl schreibt " + type + " nicht.");
             }
-            finally { Select(selStart, selLength); }
         }
 
         private static StreamType TypeOf(string file, StreamType allowed)
@@ -414,21 +446,12 @@ namespace TXTextControl
 
         // ----- printing and pages --------------------------------------------------------------
 
-        /// <summary>Prints one page (1-based) of the document's lines.</summary>
+        /// <summary>Prints one page (1-based) as laid out.</summary>
         public void Print(int page, PrintPageEventArgs e)
         {
             Page p = GetPages()[page];
-            if (p == null)
-                return;
-            float y = e.MarginBounds.Top;
-            using (Font f = new Font(Font.FontFamily, Font.Size))
-            {
-                foreach (string line in p.TextLines())
-                {
-                    e.Graphics.DrawString(line, f, Brushes.Black, e.MarginBounds.Left, y);
-                    y += f.GetHeight(e.Graphics);
-                }
-            }
+            if (p != null)
+                p.Print(e.Graphics);
             e.HasMorePages = false;
         }
 

@@ -137,7 +137,7 @@ namespace NorleVel.Words
             // Called for its side effect: open popups are closed and focus is moved off the
             // ribbon. The result is then decided only by the back button's state.
             CanClose();
-            if (ribBearbeitenDateiZurueck.Enabled && ribBearbeitenDateiZurueck.Down) {
+            if (ribBearbeitenDateiZurueck.Enabled) {
                 return true;
             }
             return false;
@@ -518,12 +518,9 @@ namespace NorleVel.Words
                     }
                 }
             }
-            // The returned text holds only list entries with a value, as "name=value" lines, each
-            // ending in "\n".
-            foreach (TalravoProFeld mpField in TalravoProFeldList) {
-                if (!string.IsNullOrEmpty(mpField.value)) {
-                    result += mpField.name + "=" + mpField.value + "\n";
-                }
+            // The returned text holds the collected fields as "name=value" lines, each ending in "\n".
+            foreach (KeyValuePair<string, string> field in Fieldlist) {
+                result += field.Key + "=" + field.Value + "\n";
             }
             return result;
         }
