@@ -18,7 +18,7 @@ RUNNER="$PKGS/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 TESTS=$(ls tests/*/bin/Debug/*.Tests.dll)
 LOG=$(mktemp)
 set +e
-xvfb-run -a mono "$RUNNER" $TESTS -parallel none 2>&1 | tee "$LOG"
+timeout 1800 xvfb-run -a mono "$RUNNER" $TESTS -parallel none 2>&1 | tee "$LOG"
 RC=${PIPESTATUS[0]}
 set -e
 awk '/Total: +[0-9]+, Errors: +[0-9]+, Failed: +[0-9]+, Skipped: +[0-9]+/ {
