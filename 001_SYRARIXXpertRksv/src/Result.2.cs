@@ -80,7 +80,7 @@ namespace SYRARIX.Xpert.Rksv
 		/// </summary>
 		private Result<R> Convert<R>(Func<T, R> mapValue)
 		{
-			return Result.Make(this.Success, mapValue(this.ValueOrDefault), this.Code, this.Message);
+			return Result.Make(this.Success, mapValue(this.ValueOrDefault), this.Code, "{0}", this.Message);
 		}
 
 		/// <summary>

@@ -49,7 +49,7 @@ namespace SYRARIX.Xpert.Rksv
         /// </summary>
         public Result<T> Convert<T>()
         {
-            return Make<T>(Success, default(T), Code, Message);
+            return Make<T>(Success, default(T), Code, "{0}", Message);
         }
 
         /// <summary>

@@ -20,6 +20,11 @@ namespace SYRARIX.XPert.Rksv
         /// </summary>
         private static readonly Regex UidPattern = new Regex(@"ATU\d{8}");
 
+        /// <summary>
+        /// The trust providers (ZDA) in the order of their RKSV ids AT1, AT2, AT3; AT0 is any other.
+        /// </summary>
+        private static readonly string[] Zdas = { "A-Trust", "GlobalTrust", "PrimeSign" };
+
         public static IEnumerable<SmartCardData> EnumerateCards()
         {
             return SoftCardReader.ListCards()
@@ -46,7 +51,7 @@ namespace SYRARIX.XPert.Rksv
                 Zertifikatsseriennummer = new Org.BouncyCastle.Math.BigInteger(serialHex, 16).ToString(),
                 ZertifikatsseriennummerHex = serialHex,
                 alg = "ES256",
-                zdaid = "AT0"
+                zdaid = "AT" + (Array.FindIndex(Zdas, z => scd.Certificate.Issuer.IndexOf(z, StringComparison.OrdinalIgnoreCase) >= 0) + 1)
             });
         }
 

@@ -70,10 +70,10 @@ namespace PCSC.Monitoring
         }
 
         /// <summary>
-        /// Personalises a new software card: a fresh P-256 key and a self-signed certificate with the
-        /// given subject (e.g. "CN=ATU12345678").
+        /// Personalises a new software card: a fresh P-256 key and a certificate with the given subject
+        /// (e.g. "CN=ATU12345678"), self-signed or named as issued by the given issuer (e.g. "O=A-Trust").
         /// </summary>
-        public static void Create(string name, string subject, string folder = null)
+        public static void Create(string name, string subject, string folder = null, string issuer = null)
         {
             var gen = new ECKeyPairGenerator();
             gen.Init(new ECKeyGenerationParameters(SecObjectIdentifiers.SecP256r1, new SecureRandom()));
@@ -82,7 +82,7 @@ namespace PCSC.Monitoring
             var cg = new X509V3CertificateGenerator();
             var dn = new X509Name(subject);
             cg.SetSerialNumber(new BigInteger(63, new SecureRandom()).Add(BigInteger.One));
-            cg.SetIssuerDN(dn);
+            cg.SetIssuerDN(issuer == null ? dn : new X509Name(issuer));
             cg.SetSubjectDN(dn);
             cg.SetNotBefore(DateTime.UtcNow.AddDays(-1));
             cg.SetNotAfter(DateTime.UtcNow.AddYears(10));

@@ -201,13 +201,14 @@ namespace SYRARIX.Xpert.Rksv.Tests
         [Fact]
         public void CardImportCreatesDeviceAndCardSignedRegister()
         {
-            SoftCardReader.Create("iud", "CN=ATU00000011,O=Test");
+            SoftCardReader.Create("iud", "CN=ATU00000011,O=Test", null, "CN=a-sign-premium,O=A-Trust GmbH,C=AT");
             string dir = NewDir(false);
             Assert.Equal(0, Run(dir, "ImportUserData", "uid=ATU00000011").Code);
             var dev = Run(dir, "GetDeviceData", "uid=ATU00000011", "signMethod=10").Out;
             var tx = Run(dir, "GTD", "registerId=ATU00000011-1", "belegnummer=1").Out;
             Assert.Equal(dev["deviceId"], tx["deviceId"]);
             Assert.True(Verify(tx["signedData"], dev["certificate"]));
+            Assert.StartsWith("_R1-AT1_", tx["machineReadableCode"]);
         }
 
         [Fact]
@@ -238,6 +239,16 @@ namespace SYRARIX.Xpert.Rksv.Tests
             var r = Run(dir, "CreateAccount", "uid=" + Uid, "email=k@example.at").Out;
             Assert.Equal(new[] { "20", "AT0", Uid }, new[] { r["signMethod"], r["zdaid"], r["uid"] });
             Assert.Contains(r["deviceId"], File.ReadAllText(Path.Combine(dir, "devicedata.json")));
+        }
+
+        [Fact]
+        public void RefusedPartnerPasswordKeepsTheServiceMessage()
+        {
+            string dir = NewDir(false);
+            File.WriteAllText(Path.Combine(dir, "config.json"), new JObject { ["ServiceUrl"] = env.Service.Url, ["PartnerPassword"] = "falsch" }.ToString());
+            var r = Run(dir, "CreateAccount", "uid=" + Uid, "email=k@example.at");
+            Assert.Equal(2, r.Code);
+            Assert.Contains("{\"error\":\"Falsches Partner-Passwort.\"}", r.Out["ErrorMessage"]);
         }
 
         [Fact]
