@@ -337,6 +337,8 @@ namespace Talravo.Dortarex.Plugin.Tests
             AssertError(Constants.ERR_GETOBJECTXML_CODE, _plugin.ReadXml("<AnhangInfo/>", 987654));
             AssertError(Constants.ERR_XMLPARSING_CODE, _plugin.ReadXml("kein XML", 0));
             AssertError(Constants.ERR_NOCREATORINTERFACE_CODE, _plugin.ReadXml("<Unbekannt/>", 0));
+            AssertError(Constants.ERR_SCHEMAVALIDATION_CODE, _plugin.CreateXml(Put(new MdxVfGHAntrag { Sachgebiet = "BAUR" }), "GH", 4, 0));
+            Assert.Contains("BAUR", _plugin.LastErrorMessage());
             _plugin.Host = new object();
             AssertError(Constants.ERR_NOOBJECTTRANSFERITF_CODE, _plugin.CreateXml(gh, "GH", 1, 0));
             Assert.Equal(Constants.ERR_NOOBJECTTRANSFERITF_MSG, _plugin.LastErrorMessage());

@@ -136,7 +136,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
             {
                 return Fail<T>(e.Code, e.Message);
             }
-            catch (XmlSchemaException e)
+            catch (Exception e) when (e is XmlSchemaException || e is com.objsys.xbinder.runtime.XBException || e is global::Xml.Schema.Linq.LinqToXsdException)
             {
                 return Fail<T>(Constants.ERR_SCHEMAVALIDATION_CODE, string.Format(Constants.ERR_SCHEMAVALIDATION_MSG, e.Message));
             }
