@@ -512,8 +512,8 @@ namespace Microsoft.Office.Interop.Outlook
             using (var appointment = new MsgKit.Appointment(new MsgKit.Sender(string.Empty, string.Empty), Subject ?? string.Empty, false))
             {
                 appointment.Location = Location;
-                appointment.MeetingStart = Start;
-                appointment.MeetingEnd = End;
+                appointment.MeetingStart = Start.ToUniversalTime();
+                appointment.MeetingEnd = End.ToUniversalTime();
                 appointment.BodyText = Body;
                 if (ReminderSet)
                 {

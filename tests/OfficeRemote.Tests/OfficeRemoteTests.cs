@@ -33,7 +33,7 @@ namespace OfficeRemote.Tests
 
         private string Store => Path.Combine(_dir, "store", "Personal Folders");
 
-        private (string Out, string Err) Run(string args, string stdin = null, string path = null, string registry = null)
+        private (string Out, string Err) Run(string args, string stdin = null, string path = null, string registry = null, string tz = null)
         {
             var info = new ProcessStartInfo("mono", "\"" + Exe + "\" " + args)
             {
@@ -42,6 +42,10 @@ namespace OfficeRemote.Tests
             };
             info.EnvironmentVariables["OUTLOOK_STORE_DIR"] = Path.Combine(_dir, "store");
             info.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry ?? Path.Combine(_dir, "registry");
+            if (tz != null)
+            {
+                info.EnvironmentVariables["TZ"] = tz;
+            }
             if (path != null)
             {
                 info.EnvironmentVariables["PATH"] = path + ":" + info.EnvironmentVariables["PATH"];
@@ -163,11 +167,16 @@ namespace OfficeRemote.Tests
         [Fact]
         public void NewAppointmentIsSavedInTheCalendarFolderNamedByTheOrganizerArgument()
         {
-            Assert.Equal(("", ""), Run("12 OutlookNewAppointment Besprechung Text 2026-12-20T10:00:00 2026-12-20T11:00:00 Raum 15 Team brief.odt View"));
+            Assert.Equal(("", ""), Run("12 OutlookNewAppointment Besprechung Text 2026-12-20T10:00:00 2026-12-20T11:00:00 Raum 15 Team brief.odt View", tz: "Europe/Vienna"));
             Assert.Empty(Directory.GetFiles(Path.Combine(Store, "Calendar"), "*.msg"));
-            string item = Encoding.Unicode.GetString(File.ReadAllBytes(Directory.GetFiles(Path.Combine(Store, "Calendar", "Team"), "*.msg").Single()));
+            string file = Directory.GetFiles(Path.Combine(Store, "Calendar", "Team"), "*.msg").Single();
+            string item = Encoding.Unicode.GetString(File.ReadAllBytes(file));
             Assert.Contains("Besprechung", item);
             Assert.Contains("Raum", item);
+            using (var message = new MsgReader.Outlook.Storage.Message(file))
+            {
+                Assert.Equal(new DateTime(2026, 12, 20, 9, 0, 0), message.Appointment.Start.Value.UtcDateTime);
+            }
         }
 
         [Fact]
