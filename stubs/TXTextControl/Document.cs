@@ -1,7 +1,8 @@
 // Stand-in for TX Text Control (not served): the document objects of a TextControl: text parts
 // (main text, headers and footers, text frames), selection, fields, images, tables, sections,
-// paragraphs, lines and pages. Headers, footers and frames keep their text in a TextControl of
-// their own that is not shown; pages are cut from the lines by the page height.
+// paragraphs, lines and pages. Headers and footers keep their text in a TextControl of their own
+// that is not shown, text frames in one shown over the text (Frames.cs); pages are cut from the
+// lines by the page height.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -40,7 +41,7 @@ namespace TXTextControl
         public ImageCollection Images { get { return Body.Images; } }
         public TableCollection Tables { get { return Body.Tables; } }
         public TextFrameCollection TextFrames { get { return Body.TextFrames; } }
-        public Selection Selection { get { return Body.Selection; } }
+        public Selection Selection { get { return Body.OwnSelection; } }
         public MisspelledWordCollection MisspelledWords { get { return Body.MisspelledWords; } }
         public LineCollection Lines { get { return Body.Lines; } }
         TextControl IFormattedText.Owner { get { return Body; } }
@@ -56,8 +57,8 @@ namespace TXTextControl
         private readonly TextControl _tx;
         internal TextPartCollection(TextControl tx) { _tx = tx; }
 
-        /// <summary>The part the input position is in; the stand-in edits only the main text.</summary>
-        public TextPart GetItem() { return new MainText(_tx); }
+        /// <summary>The part the input position is in: the active text frame, else the main text.</summary>
+        public TextPart GetItem() { return (TextPart)_tx.TextFrames.GetItem() ?? new MainText(_tx); }
 
         public IEnumerator GetEnumerator()
         {
@@ -524,28 +525,27 @@ namespace TXTextControl
         public override IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
     }
 
-    public class TextFrame : TextPart
+    public partial class TextFrame : TextPart
     {
         public TextFrame(Size size) : base(new TextControl()) { Size = size; }
-        public Size Size { get; set; }
-        public int BorderWidth { get; set; }
         public string Name { get; set; }
         public int ID { get; set; }
         public Point Location { get; set; }
         public int TextPosition { get; set; }
     }
 
-    public class TextFrameCollection : FrameBaseCollection
+    public partial class TextFrameCollection : FrameBaseCollection
     {
         private readonly TextControl _tx;
         private readonly List<TextFrame> _items = new List<TextFrame>();
         internal TextFrameCollection(TextControl tx) { _tx = tx; }
         internal IEnumerable<TextFrame> Items { get { return _items.ToArray(); } }
         public int Count { get { return _items.Count; } }
-        public bool Add(TextFrame frame, HorizontalAlignment alignment, int textPosition, TextFrameInsertionMode mode) { frame.TextPosition = textPosition < 0 ? _tx.SelectionStart : textPosition; _items.Add(frame); return true; }
-        public bool Add(TextFrame frame, int textPosition) { frame.TextPosition = textPosition; _items.Add(frame); return true; }
-        public bool Remove(TextFrame frame) { return _items.Remove(frame); }
-        public TextFrame GetItem() { return null; }
+        public bool Add(TextFrame frame, HorizontalAlignment alignment, int textPosition, TextFrameInsertionMode mode) { frame.Alignment = alignment; return Add(frame, textPosition < 0 ? _tx.SelectionStart : textPosition); }
+        public bool Add(TextFrame frame, int textPosition) { Keep(frame, textPosition); _tx.Created(frame); return true; }
+        public bool Remove(TextFrame frame) { return Drop(frame, true); }
+        /// <summary>The active frame: the one the caret is in.</summary>
+        public TextFrame GetItem() { return Active; }
         public override IEnumerator GetEnumerator() { return _items.ToList().GetEnumerator(); }
     }
 

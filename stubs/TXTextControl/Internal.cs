@@ -1,7 +1,7 @@
 // Stand-in for TX Text Control (not served): the control's own format (InternalFormat and
 // InternalUnicodeFormat), which is this stand-in's and not TX's: an XML document with the text and
 // its formats as RTF, the fields with their ids, names and parameters, the images as PNG, the page
-// settings, and the headers and footers as documents of their own.
+// settings, and the headers, footers and text frames as documents of their own.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -29,6 +29,7 @@ namespace TXTextControl
                 doc.Add(new XElement("image", new XAttribute("pos", i.TextPosition - start), new XAttribute("size", i.Size.Width + " " + i.Size.Height),
                     new XAttribute("scale", i.HorizontalScaling + " " + i.VerticalScaling), new XAttribute("name", i.Name ?? ""), Convert.ToBase64String(png.ToArray())));
             }
+            tx.TextFrames.Write(doc, start, length);
             if (start == 0 && length == tx.TextLength)
                 foreach (HeaderFooter hf in tx.Sections.GetItem().HeadersAndFooters.Items)
                     doc.Add(new XElement("part", new XAttribute("type", hf.Type), Write(hf.Body, 0, hf.Body.TextLength)));
@@ -54,6 +55,7 @@ namespace TXTextControl
                 i.Name = (string)e.Attribute("name");
                 tx.Images.Add(i, at + (int)e.Attribute("pos"));
             }
+            tx.TextFrames.Read(doc, at);
             if (before >= 0) return;
             string[] page = ((string)doc.Attribute("page") ?? "").Split(' ');
             if (page.Length == 6)

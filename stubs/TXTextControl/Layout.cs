@@ -1,7 +1,7 @@
 // Stand-in for TX Text Control (not served): page layout of the document (lines broken by word at
 // the measured width of each run's font, pages with their header and footer, table rows as cell
-// boxes, images as blocks before their paragraph), drawn on a GDI+ Graphics for page images and
-// printing, and written as PDF through PDFsharp.
+// boxes, images and text frames as blocks before their paragraph), drawn on a GDI+ Graphics for page
+// images and printing, and written as PDF through PDFsharp.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -33,7 +33,7 @@ namespace TXTextControl
         public List<Item> Items = new List<Item>();
     }
 
-    internal static class PageLayout
+    internal static partial class PageLayout
     {
         private class LineBox { public List<Item> Items = new List<Item>(); public float Height, Width; public int Pos; }
 
@@ -63,6 +63,7 @@ namespace TXTextControl
             {
                 g.PageUnit = GraphicsUnit.Point;
                 List<LineBox> lines = Lines(flow, tx.Images, width, g);
+                AddFrames(tx, lines, width, g);
                 Func<HeaderFooterType, List<LineBox>> part = t =>
                 {
                     HeaderFooter hf = hfs.GetItem(t);

@@ -63,7 +63,8 @@ namespace TXTextControl
         public SectionCollection Sections { get; private set; }
         public HeaderFooterCollection HeadersAndFooters { get; private set; }
         public TextPartCollection TextParts { get; private set; }
-        public Selection Selection { get; private set; }
+        /// <summary>The selection of the part the caret is in: the active text frame's, else the main text's.</summary>
+        public Selection Selection { get { return ActivePart.OwnSelection; } private set { OwnSelection = value; } }
         public new ParagraphCollection Paragraphs { get { return new ParagraphCollection(this); } }
         public new LineCollection Lines { get { return new LineCollection(this); } }
         private PageCollection _pages;
@@ -85,7 +86,6 @@ namespace TXTextControl
         public ViewMode ViewMode { get; set; }
         public bool AllowUndo { get; set; }
         public bool AllowDrag { get; set; }
-        public bool TextFrameMarkerLines { get; set; }
         public bool IsSpellCheckingEnabled { get; set; }
         public bool ControlChars { get; set; }
         public Color TextBackColor { get; set; } = Color.White;
@@ -93,7 +93,7 @@ namespace TXTextControl
         public bool Landscape { get; set; }
         public new BorderStyle BorderStyle { get; set; }
                 public TextCharCollection TextChars { get { return new TextCharCollection(this); } }
-        public bool CanCopy { get { return SelectionLength > 0; } }
+        public bool CanCopy { get { return ActivePart.SelectionLength > 0; } }
         public new bool CanPaste { get { return Clipboard.ContainsText() || Clipboard.ContainsImage(); } }
         TextControl IFormattedText.Owner { get { return this; } }
 
@@ -199,6 +199,7 @@ namespace TXTextControl
             Tables.Shift(at, delta, snapshot == null ? null : (List<Table>)snapshot[1]);
             Images.Shift(at, delta, snapshot == null ? null : (List<Image>)snapshot[2]);
             if (snapshot == null) MoveMarks(at, delta);
+            TextFrames.Shift(at, delta, except == null && snapshot == null);
         }
 
         /// <summary>The fields, tables and images there are now.</summary>
@@ -212,10 +213,11 @@ namespace TXTextControl
         internal void Quiet(Action change)
         {
             bool was = _loading, wrap = WordWrap && !was;
+            int pending = TextLength - _lastLength;   // a user edit whose TextChanged is still to come
             _loading = true;
             if (wrap) WordWrap = false;
             try { change(); }
-            finally { if (wrap) WordWrap = true; _loading = was; _lastLength = TextLength; }
+            finally { if (wrap) WordWrap = true; _loading = was; _lastLength = TextLength - pending; }
         }
 
         /// <summary>The default font of text without a font of its own: the text keeps its formats.</summary>
@@ -242,6 +244,7 @@ namespace TXTextControl
                 ApplicationFields.Reset();
                 Tables.Reset();
                 Images.Reset();
+                TextFrames.Reset();
                 Sections.GetItem().HeadersAndFooters.Reset();
             });
             Changed?.Invoke(this, EventArgs.Empty);

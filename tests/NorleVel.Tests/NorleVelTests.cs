@@ -368,6 +368,48 @@ namespace NorleVel.Tests
         }
 
         [Fact]
+        public void TextFrameHoldsItsOwnTextAndIsKeptInTheOwnFormat()
+        {
+            TxPlugin editor = new TxPlugin();
+            string main = null, saved = null, cut = null;
+            bool[] framePage = new bool[2];
+            Func<bool> shown = () =>   // the ribbon's frame page, offered while the caret is in a frame
+            {
+                object page = typeof(TxPlugin).GetField("ribPageTextrahmen", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor);
+                return (bool)page.GetType().GetProperty("Visible").GetValue(page);
+            };
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.SetFeldDefinitionen(Felder);
+                words.TXTBuffer("Sehr geehrte Frau Huber\nMit freundlichen Grüßen");
+                Document(editor).Select(24, 0);
+                Click(editor, "ribEinfügenSonstigesTextrahmen");   // the caret goes into the new frame
+                Clipboard.SetText("Frist 14. Mai notiert");
+                Pump(300);
+                Click(editor, "ribEinfügenSonstigesPast");
+                framePage[0] = shown();
+                main = words.SaveTXT();
+                string tx = words.SaveTx();
+                Pump(200);
+                words.ClearBuffer();
+                words.TxBuffer(tx);
+                saved = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(words.SaveTx()));
+                Document(editor).Focus();   // the caret back in the main text
+                Pump(300);
+                framePage[1] = shown();
+                Document(editor).Select(20, 10);   // the user deletes the text across the frame's place
+                Document(editor).SelectedText = "";
+                cut = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(words.SaveTx()));
+            });
+            Assert.Equal(new[] { true, false }, framePage);
+            Assert.DoesNotContain("Frist", main);
+            Assert.Matches("(?s)<frame [^>]*>.*Frist 14. Mai notiert.*</frame>", saved);
+            Assert.DoesNotContain("<frame", cut);
+        }
+
+        [Fact]
         public void DragDropTakesExactlyOneDocumentFile()
         {
             string doc = Path.GetTempFileName() + ".rtf", other = Path.GetTempFileName() + ".exe";

@@ -320,6 +320,7 @@ namespace NorleVel.Words
 			this.ribTextfeldDarstellungHilfslinien.Hint = "Hilfslinien anzeigen";
 			this.ribTextfeldDarstellungHilfslinien.Id = 162;
 			this.ribTextfeldDarstellungHilfslinien.Name = "ribTextfeldDarstellungHilfslinien";
+			this.ribTextfeldDarstellungHilfslinien.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ribTextfeld2DarstellungHilfslinien_ItemClick);
 			// 
 			// ribTabelleDarstellungTableBorder
 			// 
