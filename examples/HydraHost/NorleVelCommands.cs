@@ -77,6 +77,7 @@ namespace HydraHost
     ///   Action &lt;name&gt;             runs the plug-in's keyboard action of that name
     ///   Pick &lt;name&gt;               clicks the shown control of that name (a cell of the table grid)
     ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
+    ///   Menu &lt;item&gt;               opens the document's context menu at the caret and clicks its item
     ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
     ///   Surface &lt;value&gt; &lt;text&gt;     the host shows the field value as this text (GetSurfaceValue)
     ///   Wait &lt;ms&gt; | Shot &lt;file.png&gt; | Keep    lets the window work, takes a picture, stays open
@@ -180,6 +181,18 @@ namespace HydraHost
                     return 0;
                 case "Action":   // a keyboard action of the plug-in, as the host runs it on its shortcut
                     ((RemObjects.Hydra.VisualPlugin)plugin).ExecuteAction(a[0]);
+                    Pump(100);
+                    return 0;
+                case "Menu":   // the document's context menu at the caret, as a right click there opens it
+                    RichTextBox doc = Document();
+                    ContextMenuStrip menu = doc.ContextMenuStrip;
+                    menu.Show(doc, doc.GetPositionFromCharIndex(doc.SelectionStart));
+                    Pump(100);
+                    Console.WriteLine("  Kontextmenü: " + string.Join(" | ", menu.Items.Cast<ToolStripItem>().Select(i => i.Text)));
+                    ToolStripItem entry = menu.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text.Replace("&", "") == a[0]);
+                    menu.Close();
+                    if (entry == null) throw new ArgumentException("kein Menüpunkt " + a[0]);
+                    entry.PerformClick();
                     Pump(100);
                     return 0;
                 case "Answer": answers.Enqueue(a[0]); return 0;

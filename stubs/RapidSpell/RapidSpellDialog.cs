@@ -1,5 +1,6 @@
-// Stand-in for Keyoti RapidSpell Desktop for TX Text Control (not served). It checks nothing: it
-// keeps the settings the editor makes, and check-as-you-type and the dialog do no spell checking.
+// Stand-in for Keyoti RapidSpell Desktop for TX Text Control (not served): the settings the editor
+// makes; check-as-you-type (CheckAsYouType.cs) checks with a Hunspell dictionary. The dialog is not
+// shown by the editor and is left out.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -76,22 +77,20 @@ namespace Keyoti.RapidSpell.TX
         public string UserDictionaryFormWordLabelText { get; set; }
     }
 
-    /// <summary>The spell-check dialog component. The stand-in has no dictionary and finds no errors.</summary>
-    public class RapidSpellDialog : Component
+    /// <summary>The spell-check component: its settings; the checking is in CheckAsYouType.cs.</summary>
+    public partial class RapidSpellDialog : Component
     {
         public RapidSpellDialog() : this(null) { }
-        public RapidSpellDialog(IContainer container) { container?.Add(this); Texts = new DialogTexts(); CheckerEngine = new CheckerEngine(); }
+        public RapidSpellDialog(IContainer container) { container?.Add(this); Texts = new DialogTexts(); CheckerEngine = new CheckerEngine(); _timer.Tick += (o, e) => CheckNow(); }
 
         public DialogTexts Texts { get; private set; }
         public CheckerEngine CheckerEngine { get; private set; }
-        public TXTextControl.TextControl TextControl { get; set; }
         public Hashtable AutoCorrectionMap { get; set; }
         public OperationScope AllOperationScope { get; set; }
         public LanguageType GUILanguage { get; set; }
         public LanguageType LanguageParser { get; set; }
         public Keyoti.RapidSpell.Options.UserOptions.StorageType OptionsStorageLocation { get; set; }
         public SuggestionsMethodType SuggestionsMethod { get; set; }
-        public ContextMenuStrip ContextMenuStripDefault { get; set; }
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
         public FormBorderStyle FormBorderStyle { get; set; }
@@ -101,14 +100,12 @@ namespace Keyoti.RapidSpell.TX
         public SizeGripStyle SizeGripStyle { get; set; }
         public FormStartPosition StartPosition { get; set; }
         public string DictFilePath { get; set; }
-        public string UserDictionaryFile { get; set; }
         public string OptionsFileName { get; set; }
         public int ConsiderationRange { get; set; }
         public bool AllowAnyCase { get; set; }
         public bool AllowMixedCase { get; set; }
         public bool AlwaysShowDialog { get; set; }
         public bool AutoCorrectEnabled { get; set; }
-        public bool CheckAsYouType { get; set; }
         public bool CheckCompoundWords { get; set; }
         public bool CheckDisabledTextBoxes { get; set; }
         public bool CheckReadOnlyTextBoxes { get; set; }
@@ -135,10 +132,7 @@ namespace Keyoti.RapidSpell.TX
         public bool TopMost { get; set; }
         public bool WarnDuplicates { get; set; }
 
-        /// <summary>Forgets the words the user chose to ignore; the stand-in keeps none.</summary>
+        /// <summary>Forgets the words the user chose to ignore; the stand-in's menu offers no ignoring.</summary>
         public void ResetIgnoredWords() { }
-
-        /// <summary>Tells the checker that a new document was loaded; the stand-in checks nothing.</summary>
-        public void NotifyNewDocument() { }
     }
 }

@@ -25,11 +25,6 @@ namespace TXTextControl
         TextControl Owner { get; }
     }
 
-    public partial class TextControl
-    {
-        public MisspelledWordCollection MisspelledWords { get; } = new MisspelledWordCollection();
-    }
-
     /// <summary>A text part: the main text, a header or footer, or a text frame.</summary>
     public class TextPart : IFormattedText
     {
@@ -66,21 +61,6 @@ namespace TXTextControl
             parts.AddRange(_tx.TextFrames.Items);
             return parts.GetEnumerator();
         }
-    }
-
-    public class MisspelledWord
-    {
-        public string Text { get; set; }
-        public int Start { get; set; }
-    }
-
-    /// <summary>No spell checking is done here, so the list stays empty.</summary>
-    public class MisspelledWordCollection : IEnumerable
-    {
-        public int Count { get { return 0; } }
-        public MisspelledWord GetItem() { return null; }
-        public void Remove(MisspelledWord word) { }
-        public IEnumerator GetEnumerator() { return new MisspelledWord[0].GetEnumerator(); }
     }
 
     public class ParagraphFormat

@@ -8,7 +8,7 @@ using Xunit;
 namespace NorleVel.Tests
 {
     /// <summary>The editor and viewer plug-ins as the host drives them (needs an X display).</summary>
-    public class NorleVelTests
+    public partial class NorleVelTests
     {
         /// <summary>Runs the work with the plug-in shown in a window, as the host does.</summary>
         private static void Shown(Control plugin, Action work)
