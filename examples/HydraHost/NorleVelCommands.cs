@@ -78,6 +78,7 @@ namespace HydraHost
     ///   Pick &lt;name&gt;               clicks the shown control of that name (a cell of the table grid)
     ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
     ///   Menu &lt;item&gt;               opens the document's context menu at the caret and clicks its item
+    ///   Set &lt;item&gt; &lt;value&gt;        types the value into the ribbon edit item (the shown page's), then leaves it
     ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
     ///   Surface &lt;value&gt; &lt;text&gt;     the host shows the field value as this text (GetSurfaceValue)
     ///   Wait &lt;ms&gt; | Shot &lt;file.png&gt; | Keep    lets the window work, takes a picture, stays open
@@ -91,6 +92,8 @@ namespace HydraHost
         private Host host;
         private readonly Queue<string> answers = new Queue<string>();
         private bool keep;
+        private Form shown;
+        private DateTime shownAt;
 
         public bool Handles(object plugin)
         {
@@ -195,6 +198,16 @@ namespace HydraHost
                     entry.PerformClick();
                     Pump(100);
                     return 0;
+                case "Set":   // types a value into a ribbon edit item the page shows: into the field, then out of it
+                    DevExpress.XtraBars.BarEditItem edit = (DevExpress.XtraBars.BarEditItem)plugin.GetType().GetField(a[0], BindingFlags.Instance | BindingFlags.NonPublic).GetValue(plugin);
+                    DevExpress.XtraEditors.BaseEdit box = All(form).OfType<DevExpress.XtraEditors.BaseEdit>().FirstOrDefault(b => b.Properties == edit.Edit && b.Visible);
+                    if (box == null) throw new ArgumentException("nicht sichtbar: " + a[0]);
+                    box.Controls[0].Focus();
+                    Pump(100);
+                    box.EditValue = a[1];
+                    Document().Focus();
+                    Pump(100);
+                    return 0;
                 case "Answer": answers.Enqueue(a[0]); return 0;
                 case "Surface": host.Surfaces[a[0]] = a[1]; return 0;
                 case "Wait": Pump(int.Parse(a[0])); return 0;
@@ -269,8 +282,11 @@ namespace HydraHost
         {
             Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
             if (dialog == null || answers.Count == 0) return;
-            string answer = answers.Dequeue();
+            if (dialog != shown) { shown = dialog; shownAt = DateTime.Now; }
             List<Control> controls = All(dialog).ToList();
+            // Mono's file dialog makes thumbnails of the folder's pictures first; closed meanwhile, it hangs.
+            if (controls.Any(c => c.GetType().Name == "MWFFileView") && DateTime.Now < shownAt.AddSeconds(1)) return;
+            string answer = answers.Dequeue();
             ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
             if (name != null && answer != "Cancel") name.Text = Path.GetFullPath(answer);
             ComboBox types = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDownList && c.GetType() == typeof(ComboBox));

@@ -497,7 +497,10 @@ namespace TXTextControl
         public bool Add(Image image, Point location, ImageInsertionMode mode) { image.Location = location; image.InsertionMode = mode; return Add(image, _tx.SelectionStart); }
         public bool Add(Image image, int page, Point location, ImageInsertionMode mode) { image.Location = location; image.InsertionMode = mode; return Add(image, _tx.SelectionStart); }
         public bool Remove(Image image) { bool r = _items.Remove(image); if (r) _tx.RaiseImageDeleted(image); return r; }
-        public Image GetItem() { return _selected; }
+        /// <summary>The selected image: the one at the caret while no text is selected.</summary>
+        public Image GetItem() { return _selected ?? _items.FirstOrDefault(i => i.TextPosition == _tx.SelectionStart && _tx.SelectionLength == 0); }
+        /// <summary>What the page layout of the images depends on.</summary>
+        internal string Key { get { return string.Join(";", _items.Select(i => i.TextPosition + " " + i.HorizontalScaling + " " + i.VerticalScaling + " " + System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(i.Picture))); } }
         public Image GetItem(string name) { return _items.FirstOrDefault(i => i.Name == name); }
         public Image GetItem(int id) { return _items.FirstOrDefault(i => i.ID == id); }
         internal Image _selected;

@@ -32,6 +32,7 @@ namespace TXTextControl
         public string Text = "";
         public RunFormat Format;
         public ApplicationField Field;
+        public Image Picture;
     }
 
     /// <summary>A paragraph: alignment, indents in twips, bullet; a table row has its cell widths in twips.</summary>

@@ -311,6 +311,7 @@ namespace TXTextControl
                 ApplicationField open = null;
                 foreach (Run r in p.Runs)
                 {
+                    if (r.Picture != null) { b.Append(TextControl.PictureRtf(r.Picture)); continue; }
                     if (open != null && r.Field != open) { b.Append("}}"); open = null; }
                     if (withFields && r.Field != null && r.Field != open)
                     {

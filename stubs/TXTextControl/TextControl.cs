@@ -73,7 +73,7 @@ namespace TXTextControl
         public PageCollection GetPages()
         {
             string key = base.Rtf + "|" + Landscape + PageSize.Width + PageSize.Height + PageMargins.Left + PageMargins.Top + PageMargins.Right + PageMargins.Bottom
-                + string.Concat(Sections.GetItem().HeadersAndFooters.Items.Select(h => h.Type + h.Body.Rtf)) + string.Join(",", Justified) + string.Join(",", Bulleted) + Images.Count;
+                + string.Concat(Sections.GetItem().HeadersAndFooters.Items.Select(h => h.Type + h.Body.Rtf)) + string.Join(",", Justified) + string.Join(",", Bulleted) + Images.Key;
             if (key != _pagesOf) { _pages = new PageCollection(this); _pagesOf = key; }
             return _pages;
         }
@@ -409,7 +409,7 @@ namespace TXTextControl
                 case StreamType.RichTextFormat:
                 case StreamType.MSWord:
                 case StreamType.WordprocessingML:
-                    return Encoding.UTF8.GetBytes(RtfFilter.Write(Flow.Read(this, start, length, whole), true));
+                    return Encoding.UTF8.GetBytes(RtfFilter.Write(WithPictures(Flow.Read(this, start, length, whole), start, length), true));
                 case StreamType.HTMLFormat:
                     return Encoding.UTF8.GetBytes(Html.Write(Flow.Read(this, start, length, false)));
                 case StreamType.PlainText:

@@ -101,7 +101,7 @@ namespace NorleVel.Words
             // The rotation runs through the clipboard, so every format it holds is read out here
             // and written back in the finally block. The user's clipboard content then survives
             // the operation.
-            IDataObject dataObj = Clipboard.GetDataObject();
+            IDataObject dataObj = Clipboard.GetDataObject() ?? new DataObject();
             string[] formats = dataObj.GetFormats();
             List<object> data = new List<object>();
 
@@ -116,7 +116,7 @@ namespace NorleVel.Words
                 // Copy puts the selected image on the clipboard as a bitmap. Paste later replaces
                 // that same selection with the rotated bitmap.
                 txControl.Copy();
-                Bitmap bmp = (Bitmap)Clipboard.GetDataObject().GetData(DataFormats.Bitmap);
+                Bitmap bmp = ClipboardBitmap();
                 if (bmp != null)
                 {
                     // The bitmap from the clipboard is turned by 90 degrees, so its width and
@@ -245,7 +245,7 @@ namespace NorleVel.Words
 
 
 
-                IDataObject dataObj = Clipboard.GetDataObject();
+                IDataObject dataObj = Clipboard.GetDataObject() ?? new DataObject();
                 string[] formats = dataObj.GetFormats();
                 List<object> data = new List<object>();
                 for (Int32 i = 0; i < formats.Length; i++)
@@ -264,7 +264,7 @@ namespace NorleVel.Words
                     int width = img1.Width;
 
                     TXTextControl.Image currentImage = null;
-                    Bitmap bmp = (Bitmap)Clipboard.GetDataObject().GetData(DataFormats.Bitmap);
+                    Bitmap bmp = ClipboardBitmap();
                     if (bmp != null)
                     {
                         // A rotation by 360 degrees leaves the picture unchanged. It only redraws

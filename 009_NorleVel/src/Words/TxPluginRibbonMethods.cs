@@ -595,7 +595,7 @@ namespace NorleVel.Words
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // Backup the current clipboard contents..
-                System.Windows.Forms.IDataObject ClipboardDummy = Clipboard.GetDataObject();
+                System.Windows.Forms.IDataObject ClipboardDummy = Clipboard.GetDataObject() ?? new DataObject();
                 String[] formats = ClipboardDummy.GetFormats();
                 System.Collections.Generic.List<object> objectfromats = new System.Collections.Generic.List<object>();
                 for (int i = 0; i < formats.Length; i++)
@@ -615,7 +615,7 @@ namespace NorleVel.Words
                     TXTextControl.Image imgToInsert = null;
                     // The picture is read back from the clipboard as a Bitmap; if the file gives
                     // no bitmap format here, nothing is inserted and no scaling runs.
-                    System.Drawing.Bitmap Bitmap = (System.Drawing.Bitmap)Clipboard.GetDataObject().GetData(DataFormats.Bitmap);
+                    System.Drawing.Bitmap Bitmap = ClipboardBitmap();
                     if (Bitmap != null)
                     {
                         // A rotation of 360 degrees leaves the orientation unchanged; the call
