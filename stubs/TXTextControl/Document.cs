@@ -26,11 +26,6 @@ namespace TXTextControl
         TextControl Owner { get; }
     }
 
-    public partial class TextControl
-    {
-        public MisspelledWordCollection MisspelledWords { get; } = new MisspelledWordCollection();
-    }
-
     /// <summary>A text part: the main text, a header or footer, or a text frame.</summary>
     public class TextPart : IFormattedText
     {
@@ -67,21 +62,6 @@ namespace TXTextControl
             parts.AddRange(_tx.TextFrames.Items);
             return parts.GetEnumerator();
         }
-    }
-
-    public class MisspelledWord
-    {
-        public string Text { get; set; }
-        public int Start { get; set; }
-    }
-
-    /// <summary>No spell checking is done here, so the list stays empty.</summary>
-    public class MisspelledWordCollection : IEnumerable
-    {
-        public int Count { get { return 0; } }
-        public MisspelledWord GetItem() { return null; }
-        public void Remove(MisspelledWord word) { }
-        public IEnumerator GetEnumerator() { return new MisspelledWord[0].GetEnumerator(); }
     }
 
     public class ParagraphFormat
@@ -518,7 +498,10 @@ namespace TXTextControl
         public bool Add(Image image, Point location, ImageInsertionMode mode) { image.Location = location; image.InsertionMode = mode; return Add(image, _tx.SelectionStart); }
         public bool Add(Image image, int page, Point location, ImageInsertionMode mode) { image.Location = location; image.InsertionMode = mode; return Add(image, _tx.SelectionStart); }
         public bool Remove(Image image) { bool r = _items.Remove(image); if (r) _tx.RaiseImageDeleted(image); return r; }
-        public Image GetItem() { return _selected; }
+        /// <summary>The selected image: the one at the caret while no text is selected.</summary>
+        public Image GetItem() { return _selected ?? _items.FirstOrDefault(i => i.TextPosition == _tx.SelectionStart && _tx.SelectionLength == 0); }
+        /// <summary>What the page layout of the images depends on.</summary>
+        internal string Key { get { return string.Join(";", _items.Select(i => i.TextPosition + " " + i.HorizontalScaling + " " + i.VerticalScaling + " " + System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(i.Picture))); } }
         public Image GetItem(string name) { return _items.FirstOrDefault(i => i.Name == name); }
         public Image GetItem(int id) { return _items.FirstOrDefault(i => i.ID == id); }
         internal Image _selected;

@@ -107,9 +107,7 @@ namespace TXTextControl
 
         // The focus and the clipboard go to the part the caret is in.
         public new bool Focus() { return ActivePart == this ? base.Focus() : ActivePart.Focus(); }
-        public new void Copy() { ((RichTextBox)ActivePart).Copy(); }
         public new void Cut() { ((RichTextBox)ActivePart).Cut(); }
-        public new void Paste() { ((RichTextBox)ActivePart).Paste(); }
 
         /// <summary>A new frame: the caret goes into it.</summary>
         internal void Created(TextFrame f)
