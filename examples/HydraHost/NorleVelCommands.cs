@@ -78,6 +78,7 @@ namespace HydraHost
     ///   Pick &lt;name&gt;               clicks the shown control of that name (a cell of the table grid)
     ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
     ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
+    ///   Answer &lt;field=value&gt;...    fills the fields of that name in the next dialog and confirms it
     ///   Surface &lt;value&gt; &lt;text&gt;     the host shows the field value as this text (GetSurfaceValue)
     ///   Wait &lt;ms&gt; | Shot &lt;file.png&gt; | Keep    lets the window work, takes a picture, stays open
     ///   show [file] [shot.png] | text &lt;file&gt;   (short forms) shows a file, prints its text
@@ -158,8 +159,8 @@ namespace HydraHost
                 case "Click":
                     FieldInfo item = plugin.GetType().GetField(a[0], BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
                     if (item == null) throw new ArgumentException("kein Menüpunkt " + a[0]);
-                    object bar = item.GetValue(plugin);
-                    bar.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(bar, null);
+                    object bar = item.GetValue(plugin);   // an item, or a ribbon group whose caption button is clicked
+                    (bar.GetType().GetMethod("PerformClick", Type.EmptyTypes) ?? bar.GetType().GetMethod("OnCaptionButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)).Invoke(bar, null);
                     Pump(100);
                     return 0;
                 case "Find":
@@ -182,7 +183,7 @@ namespace HydraHost
                     ((RemObjects.Hydra.VisualPlugin)plugin).ExecuteAction(a[0]);
                     Pump(100);
                     return 0;
-                case "Answer": answers.Enqueue(a[0]); return 0;
+                case "Answer": answers.Enqueue(string.Join("\n", a)); return 0;
                 case "Surface": host.Surfaces[a[0]] = a[1]; return 0;
                 case "Wait": Pump(int.Parse(a[0])); return 0;
                 case "Keep": keep = true; return 0;
@@ -251,13 +252,20 @@ namespace HydraHost
             return All(plugin).OfType<RichTextBox>().Where(r => r.Visible).OrderByDescending(r => r.Width * r.Height).First();
         }
 
-        /// <summary>Fills a dialog the plug-in shows with the next answer: a file name, OK or Cancel.</summary>
+        /// <summary>Fills a dialog the plug-in shows with the next answer: a file name, fields, OK or Cancel.</summary>
         private void AnswerDialog()
         {
             Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
             if (dialog == null || answers.Count == 0) return;
             string answer = answers.Dequeue();
             List<Control> controls = All(dialog).ToList();
+            foreach (string field in answer.Split('\n').Where(f => f.Contains("=")))
+            {
+                Control box = controls.FirstOrDefault(c => c.Name == field.Substring(0, field.IndexOf('=')));
+                if (box == null) Console.Error.WriteLine("  kein Feld " + field);
+                else box.Text = field.Substring(field.IndexOf('=') + 1);
+                answer = "OK";
+            }
             ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
             if (name != null && answer != "Cancel") name.Text = Path.GetFullPath(answer);
             ComboBox types = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDownList && c.GetType() == typeof(ComboBox));

@@ -109,6 +109,10 @@ namespace TXTextControl
         /// <summary>Line spacing in percent of single spacing (kept, not drawn by the RichTextBox).</summary>
         public int LineSpacing { get; set; } = 100;
         public int Frame { get; set; }
+        /// <summary>Space before and after the paragraph and tab positions in twips (held here, not kept by the document).</summary>
+        public int SpaceBefore { get; set; }
+        public int SpaceAfter { get; set; }
+        public int[] TabPositions { get; set; } = new int[0];
     }
 
     public class ListFormat

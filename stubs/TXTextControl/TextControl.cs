@@ -458,7 +458,7 @@ namespace TXTextControl
             e.HasMorePages = false;
         }
 
-        // ----- built-in dialogs: the stand-in offers the WinForms ones where there are any ------
+        // ----- built-in dialogs: the WinForms ones where there are any (the others in Dialogs.cs) -
 
         public DialogResult FontDialog()
         {
@@ -469,15 +469,6 @@ namespace TXTextControl
                 return r;
             }
         }
-
-        public DialogResult ParagraphFormatDialog() { return DialogResult.Cancel; }
-        public DialogResult ListFormatDialog() { return DialogResult.Cancel; }
-        public DialogResult TabDialog() { return DialogResult.Cancel; }
-        public DialogResult TableFormatDialog() { return DialogResult.Cancel; }
-        public DialogResult SectionFormatDialog() { return DialogResult.Cancel; }
-        public DialogResult SectionFormatDialog(int tab) { return DialogResult.Cancel; }
-        public DialogResult ImageAttributesDialog() { return DialogResult.Cancel; }
-        public DialogResult TextFrameAttributesDialog() { return DialogResult.Cancel; }
 
         /// <summary>Asks for a text and selects its next occurrence.</summary>
         public DialogResult Find()

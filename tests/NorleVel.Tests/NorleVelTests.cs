@@ -47,7 +47,24 @@ namespace NorleVel.Tests
         private static void Click(TxPlugin editor, string item)
         {
             object bar = typeof(TxPlugin).GetField(item, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor);
-            bar.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(bar, null);
+            (bar.GetType().GetMethod("PerformClick", Type.EmptyTypes) ?? bar.GetType().GetMethod("OnCaptionButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)).Invoke(bar, null);
+        }
+
+        /// <summary>Answers the next dialog as a user does: fills the named fields, then OK or Cancel.</summary>
+        private static void Answer(bool ok, params string[] fields)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (o, e) =>
+            {
+                Form dialog = null;
+                foreach (Form f in Application.OpenForms) if (f.Modal && f.Visible) dialog = f;
+                if (dialog == null) return;
+                timer.Stop();
+                for (int i = 0; i < fields.Length; i += 2) dialog.Controls[fields[i]].Text = fields[i + 1];
+                foreach (Control c in dialog.Controls)
+                    if (c is Button && ((Button)c).DialogResult == (ok ? DialogResult.OK : DialogResult.Cancel)) ((Button)c).PerformClick();
+            };
+            timer.Start();
         }
 
         /// <summary>The text box of the document, where the user selects.</summary>
@@ -407,6 +424,33 @@ namespace NorleVel.Tests
             Assert.DoesNotContain("Frist", main);
             Assert.Matches("(?s)<frame [^>]*>.*Frist 14. Mai notiert.*</frame>", saved);
             Assert.DoesNotContain("<frame", cut);
+        }
+
+        [Fact]
+        public void FormatDialogsChangeTheDocumentOnOkOnly()
+        {
+            TxPlugin editor = new TxPlugin();
+            string rtf = null, tx = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.SetFeldDefinitionen(Felder);
+                words.TXTBuffer("Sehr geehrte Frau Huber\nwir danken\nMit freundlichen Grüßen");
+                Document(editor).Select(26, 0);
+                Answer(true, "Ausrichtung", "Zentriert");
+                Click(editor, "ribGrpBearbeitenAbsatz");
+                Document(editor).Select(0, 0);
+                Answer(false, "Ausrichtung", "Rechts");
+                Click(editor, "ribGrpBearbeitenAbsatz");
+                Answer(true, "Format", "Querformat");
+                Click(editor, "ribGrpLayoutPapier");
+                rtf = words.SaveRTF();
+                tx = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(words.SaveTx()));
+            });
+            Assert.Matches(@"\\qc [^\n]*wir danken", rtf);
+            Assert.DoesNotContain("\\qr", rtf);
+            Assert.Contains("landscape=\"true\"", tx);
         }
 
         [Fact]
