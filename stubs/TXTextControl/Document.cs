@@ -101,12 +101,21 @@ namespace TXTextControl
         }
         private int ParagraphStart { get { return TextControl.ParaStart(Box.Text, Box.SelectionStart); } }
 
-        /// <summary>Indents in twips.</summary>
-        public int LeftIndent { get { return Box.SelectionIndent * 15; } set { Box.SelectionIndent = value / 15; } }
-        public int RightIndent { get { return Box.SelectionRightIndent * 15; } set { Box.SelectionRightIndent = value / 15; } }
-        public int HangingIndent { get { return Box.SelectionHangingIndent * 15; } set { Box.SelectionHangingIndent = value / 15; } }
-        /// <summary>Line spacing in percent of single spacing (kept, not drawn by the RichTextBox).</summary>
-        public int LineSpacing { get; set; } = 100;
+        /// <summary>Indents in twips (kept in the document, not shown by the RichTextBox).</summary>
+        public int LeftIndent { get { return Here.Left; } set { Set(p => p.Left = value); } }
+        public int RightIndent { get { return Here.Right; } set { Set(p => p.Right = value); } }
+        public int HangingIndent { get { return Here.Hanging; } set { Set(p => p.Hanging = value); } }
+        /// <summary>Line spacing in percent of single spacing (kept in the document, not shown by the RichTextBox).</summary>
+        public int LineSpacing { get { return Here.Spacing; } set { Set(p => p.Spacing = value); } }
+        private Para Here { get { return _sel.Owner.Indent(ParagraphStart); } }
+
+        /// <summary>Changes the indents of each paragraph the selection touches.</summary>
+        private void Set(Action<Para> change)
+        {
+            TextControl tx = _sel.Owner;
+            tx.EachParagraph(Box.SelectionStart, Box.SelectionStart + Box.SelectionLength, s => { Para p = tx.Indent(s).CloneFormat(); change(p); tx.Indents[s] = p; });
+            tx.RaiseParagraphFormatChanged();
+        }
         public int Frame { get; set; }
     }
 
@@ -132,7 +141,7 @@ namespace TXTextControl
         private ListType _type;
         public int Level { get; set; } = 1;
         public NumberFormat NumberFormat { get; set; }
-        public int HangingIndent { get; set; }
+        public int HangingIndent { get; set; } = 360;
         public int FirstNumber { get; set; } = 1;
     }
 
@@ -187,11 +196,11 @@ namespace TXTextControl
         public string FontName { get { return Current.Name; } set { if (!string.IsNullOrEmpty(value)) Change(f => new Font(value, f.Size, f.Style)); } }
         /// <summary>Font size in twips.</summary>
         public int FontSize { get { return (int)Math.Round(Current.SizeInPoints * 20); } set { if (value > 0) Change(f => new Font(f.FontFamily, value / 20f, f.Style)); } }
-        /// <summary>Baseline offset in twips; positive raises the text.</summary>
-        public int Baseline { get { return Box.SelectionCharOffset * 20; } set { Box.SelectionCharOffset = value / 20; } }
+        /// <summary>Baseline offset in twips; positive raises the text (kept in the document, not shown by the RichTextBox).</summary>
+        public int Baseline { get { int o; return Owner.Offsets.TryGetValue(Start, out o) ? o * 20 : 0; } set { Owner.SetOffset(Start, Length, value / 20); } }
 
-        public void IncreaseIndent() { Box.SelectionIndent += 36; }
-        public void DecreaseIndent() { Box.SelectionIndent = Math.Max(0, Box.SelectionIndent - 36); }
+        public void IncreaseIndent() { ParagraphFormat.LeftIndent += 540; }
+        public void DecreaseIndent() { ParagraphFormat.LeftIndent = Math.Max(0, ParagraphFormat.LeftIndent - 540); }
 
         /// <summary>True when the selection has one value of the given kind throughout.</summary>
         public bool IsCommonValueSelected(Attribute attribute) { try { return Box.SelectionFont != null; } catch (NullReferenceException) { return false; } }
@@ -365,8 +374,9 @@ namespace TXTextControl
             return bmp;
         }
 
-        /// <summary>Draws the page on a printer's graphics.</summary>
-        internal void Print(Graphics g) { PageLayout.Draw(g, _box, Number, _count); }
+        /// <summary>Draws the page on a printer's graphics as GetImage does, scaled to the printer's resolution: Mono's print
+        /// graphics count a pixel as a point of the PostScript page, whatever DpiX they report.</summary>
+        internal void Print(Graphics g) { PageLayout.Draw(g, _box, Number, _count, 1); }
     }
 
     /// <summary>The pages as laid out (1-based index).</summary>
@@ -603,7 +613,8 @@ namespace TXTextControl
         internal int RowCount { get { return Grid.Count; } }
         internal int ColumnCount { get { return Grid.Count == 0 ? 0 : Grid[0].Count; } }
 
-        internal void AddRow(int at) { List<TableCell> row = new List<TableCell>(); int cols = Grid.Count == 0 ? 1 : Grid[0].Count; for (int c = 1; c <= cols; c++) row.Add(new TableCell(this, at + 1, c)); Grid.Insert(at, row); Renumber(); }
+        /// <summary>Adds a row of empty cells; a row made from another one takes its cells' widths.</summary>
+        internal void AddRow(int at, List<TableCell> from = null) { List<TableCell> row = new List<TableCell>(); int cols = Grid.Count == 0 ? 1 : Grid[0].Count; for (int c = 1; c <= cols; c++) row.Add(new TableCell(this, at + 1, c) { Width = from == null ? 1440 : from[c - 1].Width }); Grid.Insert(at, row); Renumber(); }
         internal void AddColumn(int at) { foreach (List<TableCell> row in Grid) row.Insert(at, new TableCell(this, 0, at + 1)); Renumber(); }
         internal void Renumber() { for (int r = 0; r < Grid.Count; r++) for (int c = 0; c < Grid[r].Count; c++) { Grid[r][c].Row = r + 1; Grid[r][c].Column = c + 1; } }
 
@@ -646,11 +657,29 @@ namespace TXTextControl
 
         internal int TextLength { get { return RowTexts().Sum(r => r.Length + 1); } }
 
+        /// <summary>Writes the rows in place of the table's text (measured by the grid before it changed): only the part that
+        /// differs is replaced, so the text around it keeps its formats.</summary>
         internal void Rewrite(string[] rows)
         {
-            int len = TextLength;
-            Owner.Select(StartPosition, Math.Min(len, Owner.TextLength - StartPosition));
-            Owner.SelectedText = string.Join("\n", rows) + "\n";
+            string old = Owner.Text.Substring(StartPosition, Math.Min(TextLength, Owner.TextLength - StartPosition)), now = string.Join("\n", rows) + "\n";
+            int head = 0, tail = 0, both = Math.Min(old.Length, now.Length);
+            while (head < both - 1 && old[head] == now[head]) head++;
+            while (tail < both - head && old[old.Length - 1 - tail] == now[now.Length - 1 - tail]) tail++;
+            int at = StartPosition + head, removed = old.Length - head - tail;
+            string added = now.Substring(head, now.Length - head - tail);
+            Owner.Quiet(() =>
+            {
+                Owner.Select(Math.Max(StartPosition, at - 1), 1);
+                Font font = Owner.FontHere();   // new cells take the font of the text before them
+                Owner.Select(at, removed);
+                Owner.SelectedText = added;
+                Owner.Select(at, added.Length);
+                Owner.SelectionFont = font;
+                Owner.Select(at + added.Length, 0);
+            });
+            Owner.Moved(at, -removed);
+            Owner.Moved(at, added.Length);
+            Owner.RaiseChanged();
         }
 
         internal TableCell CurrentCell()
@@ -693,8 +722,9 @@ namespace TXTextControl
             TableCell c = _t.CurrentCell();
             int at = c == null ? Count : position == TableAddPosition.Before ? c.Row - 1 : c.Row;
             List<string> rows = _t.RowTexts().ToList();
-            for (int i = 0; i < count; i++) { _t.AddRow(at); rows.Insert(at, new string('\t', Math.Max(0, _t.ColumnCount - 1))); }
+            for (int i = 0; i < count; i++) rows.Insert(at, new string('\t', Math.Max(0, _t.ColumnCount - 1)));
             _t.Rewrite(rows.ToArray());
+            for (int i = 0; i < count; i++) _t.AddRow(at, c == null ? _t.Grid[Count - 1] : _t.Grid[c.Row - 1]);
             return true;
         }
 
@@ -704,9 +734,9 @@ namespace TXTextControl
             if (c == null || Count < 2) return false;
             List<string> rows = _t.RowTexts().ToList();
             rows.RemoveAt(c.Row - 1);
+            _t.Rewrite(rows.ToArray());
             _t.Grid.RemoveAt(c.Row - 1);
             _t.Renumber();
-            _t.Rewrite(rows.ToArray());
             return true;
         }
     }

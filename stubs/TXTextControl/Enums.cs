@@ -15,8 +15,9 @@ namespace TXTextControl
     public enum BinaryStreamType { InternalFormat = 16, InternalUnicodeFormat = 32, MSWord = 64, WordprocessingML = 128, AdobePDF = 256 }
     public enum AppendSettings { None, InsertIntoExistingText, StartWithNewSection }
 
+    /// <summary>Edit and ReadWrite name the same mode.</summary>
     [Flags]
-    public enum EditMode { Edit = 0, ReadAndSelect = 1, ReadOnly = 2, ReadWrite = 4, ReadOnlyFormFields = 8, AllowResize = 16 }
+    public enum EditMode { Edit = 0, ReadWrite = Edit, ReadAndSelect = 1, ReadOnly = 2, ReadOnlyFormFields = 8, AllowResize = 16 }
 
     public enum ViewMode { Normal, PageView, PageViewPrintLayout, FormattingMarks, SimpleControl }
     public enum HeaderFooterType { Header = 1, Footer = 2, FirstPageHeader = 4, FirstPageFooter = 8, All = 15 }

@@ -34,18 +34,18 @@ namespace TXTextControl
         public ApplicationField Field;
     }
 
-    /// <summary>A paragraph: alignment, indents in twips, bullet; a table row has its cell widths in twips.</summary>
+    /// <summary>A paragraph: alignment, indents in twips, line spacing in percent, bullet; a table row has its cell widths in twips.</summary>
     internal class Para
     {
         public HorizontalAlignment Align;
-        public int Left, Right, Hanging;
+        public int Left, Right, Hanging, Spacing = 100;
         public bool Bullet;
         public int[] Cells;
         public int TableId;
         public List<Run> Runs = new List<Run>();
         public string Text { get { return string.Concat(Runs.Select(r => r.Text)); } }
 
-        public Para CloneFormat() { return new Para { Align = Align, Left = Left, Right = Right, Hanging = Hanging, Bullet = Bullet }; }
+        public Para CloneFormat() { return new Para { Align = Align, Left = Left, Right = Right, Hanging = Hanging, Spacing = Spacing, Bullet = Bullet }; }
 
         public void Add(string text, RunFormat format, ApplicationField field)
         {
@@ -89,9 +89,8 @@ namespace TXTextControl
                         p.Align = tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center
                             : tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right
                             : tx.Marked(tx.Justified, lineStart) ? HorizontalAlignment.Justify : HorizontalAlignment.Left;
-                        p.Left = tx.SelectionIndent * 15;
-                        p.Right = tx.SelectionRightIndent * 15;
-                        p.Hanging = tx.SelectionHangingIndent * 15;
+                        Para indent = tx.Indent(lineStart);
+                        p.Left = indent.Left; p.Right = indent.Right; p.Hanging = indent.Hanging; p.Spacing = indent.Spacing;
                         p.Bullet = tx.Marked(tx.Bulleted, lineStart);
                     }
                     catch (NullReferenceException) { }   // the RichTextBox has no line there yet
@@ -99,10 +98,12 @@ namespace TXTextControl
                     {
                         tx.Select(k, 1);
                         Font f = tx.FontHere();
+                        int offset;
+                        tx.Offsets.TryGetValue(k, out offset);
                         RunFormat format = new RunFormat
                         {
                             Font = f.Name, Size = f.SizeInPoints, Style = f.Style, Fore = tx.SelectionColor.A == 0 ? Color.Black : tx.SelectionColor,
-                            Back = TextControl.Plain(tx, tx.SelectionBackColor) ? Color.Empty : tx.SelectionBackColor, Offset = tx.SelectionCharOffset
+                            Back = TextControl.Plain(tx, tx.SelectionBackColor) ? Color.Empty : tx.SelectionBackColor, Offset = offset
                         };
                         p.Add(text[k].ToString(), format, tx.ApplicationFields.Covering(k));
                     }
@@ -151,7 +152,7 @@ namespace TXTextControl
                     tx.SelectionFont = new Font(r.Format.Font, r.Format.Size, r.Format.Style);
                     tx.SelectionColor = r.Format.Fore;
                     if (!r.Format.Back.IsEmpty) tx.SelectionBackColor = r.Format.Back;
-                    if (r.Format.Offset != 0) tx.SelectionCharOffset = r.Format.Offset;
+                    tx.SetOffset(pos, r.Text.Length, r.Format.Offset);
                     if (take && r.Field != null && r.Field.Owner != tx)
                         tx.ApplicationFields.Keep(r.Field, pos, r.Text);
                     else if (take && r.Field != null)
@@ -196,6 +197,21 @@ namespace TXTextControl
         /// <summary>The starts of the paragraphs that are justified or bulleted: the RichTextBox keeps neither.</summary>
         internal readonly List<int> Justified = new List<int>(), Bulleted = new List<int>();
 
+        /// <summary>The indents and line spacing of paragraphs by their starts, the baseline offsets (points) of characters
+        /// by their positions: the RichTextBox of Mono keeps none of them.</summary>
+        internal readonly Dictionary<int, Para> Indents = new Dictionary<int, Para>();
+        internal readonly Dictionary<int, int> Offsets = new Dictionary<int, int>();
+
+        internal void RaiseChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        internal Para Indent(int paragraphStart) { Para p; return Indents.TryGetValue(paragraphStart, out p) ? p : new Para(); }
+
+        internal void SetOffset(int start, int length, int offset)
+        {
+            for (int k = start; k < start + length; k++)
+                if (offset == 0) Offsets.Remove(k); else Offsets[k] = offset;
+        }
+
         /// <summary>The font of the selection (the RichTextBox fails on some places, which take the control's font).</summary>
         internal Font FontHere()
         {
@@ -222,13 +238,15 @@ namespace TXTextControl
         internal bool Marked(List<int> marks, int paragraphStart) { return marks.Contains(paragraphStart); }
 
         /// <summary>Marks or unmarks the paragraphs that the text from start to end touches.</summary>
-        internal void Mark(List<int> marks, int start, int end, bool on)
+        internal void Mark(List<int> marks, int start, int end, bool on) { EachParagraph(start, end, p => { marks.Remove(p); if (on) marks.Add(p); }); }
+
+        /// <summary>Runs the action for the start of each paragraph that the text from start to end touches.</summary>
+        internal void EachParagraph(int start, int end, Action<int> action)
         {
             string text = Text;
             for (int p = ParaStart(text, start); p <= Math.Min(end, text.Length); )
             {
-                marks.Remove(p);
-                if (on) marks.Add(p);
+                action(p);
                 int next = text.IndexOf('\n', p);
                 if (next < 0) break;
                 p = next + 1;
@@ -244,6 +262,16 @@ namespace TXTextControl
                 if (delta < 0) marks.RemoveAll(m => m > at && m <= at - delta);
                 for (int i = 0; i < marks.Count; i++) if (marks[i] > at) marks[i] += delta;
             }
+            Move(Indents, at + 1, delta);
+            Move(Offsets, at, delta);
+        }
+
+        /// <summary>Moves the entries from the first moved position on; those of removed text go.</summary>
+        private static void Move<T>(Dictionary<int, T> marks, int first, int delta)
+        {
+            List<KeyValuePair<int, T>> behind = marks.Where(m => m.Key >= first).ToList();
+            foreach (KeyValuePair<int, T> m in behind) marks.Remove(m.Key);
+            foreach (KeyValuePair<int, T> m in behind) if (m.Key >= first - Math.Min(0, delta)) marks[m.Key + delta] = m.Value;
         }
 
         /// <summary>Sets a paragraph's format (the RichTextBox shows justified lines as left-aligned).</summary>
@@ -253,9 +281,7 @@ namespace TXTextControl
             Mark(Bulleted, start, start, p.Bullet);
             SelectionAlignment = p.Align == HorizontalAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center
                 : p.Align == HorizontalAlignment.Right ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
-            SelectionIndent = p.Left / 15;
-            SelectionRightIndent = p.Right / 15;
-            SelectionHangingIndent = p.Hanging / 15;
+            Indents[ParaStart(Text, start)] = p.CloneFormat();
         }
     }
 }

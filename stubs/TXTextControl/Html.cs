@@ -1,5 +1,5 @@
 // Stand-in for TX Text Control (not served): its HTML filter. Reading goes through HtmlAgilityPack:
-// blocks become paragraphs (alignment, left margin, lists as bullets, table rows as tab-separated
+// blocks become paragraphs (alignment, margins, line height, lists as bullets, table rows as tab-separated
 // cells), inline tags and styles become the character format. Writing gives one <p> a paragraph
 // with <span> styles, <ul> for bullets and <table> for table rows.
 using System;
@@ -89,7 +89,7 @@ namespace TXTextControl
                 if (block)
                 {
                     if (pendingBreak || Current.Runs.Count > 0) NewPara(para);
-                    else { Current.Align = para.Align; Current.Left = para.Left; Current.Bullet = para.Bullet; }
+                    else { Current.Align = para.Align; Current.Left = para.Left; Current.Right = para.Right; Current.Hanging = para.Hanging; Current.Spacing = para.Spacing; Current.Bullet = para.Bullet; }
                     pendingBreak = false;
                     if (tag == "tr")
                     {
@@ -155,6 +155,7 @@ namespace TXTextControl
                     case "margin-left": case "padding-left": if (para != null) para.Left = (int)(Length(v, 0, f.Size) * 20); break;
                     case "margin-right": case "padding-right": if (para != null) para.Right = (int)(Length(v, 0, f.Size) * 20); break;
                     case "text-indent": if (para != null) para.Hanging = -(int)(Length(v, 0, f.Size) * 20); break;
+                    case "line-height": if (para != null) para.Spacing = (int)Math.Round(v.EndsWith("%") || !Regex.IsMatch(v, "^[\\d.]+$") ? Length(v, f.Size, f.Size) * 100 / f.Size : Length(v, 1, 1) * 100); break;
                 }
             }
         }
@@ -229,6 +230,7 @@ namespace TXTextControl
                 if (p.Left != 0) style.Add(string.Format(CultureInfo.InvariantCulture, "margin-left:{0}pt", p.Left / 20f));
                 if (p.Right != 0) style.Add(string.Format(CultureInfo.InvariantCulture, "margin-right:{0}pt", p.Right / 20f));
                 if (p.Hanging != 0) style.Add(string.Format(CultureInfo.InvariantCulture, "text-indent:{0}pt", -p.Hanging / 20f));
+                if (p.Spacing != 100) style.Add("line-height:" + p.Spacing + "%");
                 string tag = p.Bullet ? "li" : "p";
                 b.Append('<').Append(tag);
                 if (style.Count > 0) b.Append(" style=\"").Append(string.Join(";", style)).Append('"');

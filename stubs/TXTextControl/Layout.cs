@@ -202,7 +202,7 @@ namespace TXTextControl
             }
             foreach (LineBox l in lines)
             {
-                l.Height = l.Items.Count == 0 ? FontOf(last).GetHeight(g) : l.Items.Max(i => i.H);
+                l.Height = (l.Items.Count == 0 ? FontOf(last).GetHeight(g) : l.Items.Max(i => i.H)) * p.Spacing / 100;
                 float ascent = l.Items.Count == 0 ? 0 : l.Items.Max(i => Ascent(i.Format, g));
                 foreach (Item i in l.Items) i.Y = ascent - Ascent(i.Format, g) - i.Format.Offset;
                 float used = l.Items.Count == 0 ? 0 : l.Items.Max(i => i.X + i.W - TrailingSpace(i, g));

@@ -1,10 +1,13 @@
 // Stand-in for TX Text Control (not served): its RTF filter. It reads and writes fonts, sizes, styles,
-// colours, baseline offsets, paragraph alignment, indents and bullets, fields ({\field}), simple
-// tables (\trowd ... \cell ... \row) and headers and footers (\header, \footer, \headerf, \footerf).
+// colours, baseline offsets, paragraph alignment, indents, line spacing and bullets, fields ({\field}),
+// simple tables (\trowd ... \cell ... \row) and headers and footers (\header, \footer, \headerf,
+// \footerf). Word files (.doc, .docx) are read and written through RTF by LibreOffice.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Text;
 
@@ -62,7 +65,7 @@ namespace TXTextControl
             {
                 Para p = flow.Paras[flow.Paras.Count - 1];
                 Para f = st.Para;
-                p.Align = f.Align; p.Left = f.Left; p.Right = f.Right; p.Hanging = f.Hanging; p.Bullet = f.Bullet;
+                p.Align = f.Align; p.Left = f.Left; p.Right = f.Right; p.Hanging = f.Hanging; p.Bullet = f.Bullet; p.Spacing = f.Spacing;
                 flow.Paras.Add(new Para());
             };
 
@@ -185,6 +188,7 @@ namespace TXTextControl
                     case "li": st.Para.Left = num; break;
                     case "ri": st.Para.Right = num; break;
                     case "fi": st.Para.Hanging = -num; break;
+                    case "sl": st.Para.Spacing = num == 0 ? 100 : Math.Abs(num) * 100 / 240; break;
                     case "ls": case "pnlvlblt": st.Para.Bullet = true; break;
                     case "par": case "line": case "sect": case "page": endPara(); break;
                     case "tab": text("\t"); break;
@@ -306,6 +310,7 @@ namespace TXTextControl
                     if (p.Left != 0) b.Append("\\li").Append(p.Left);
                     if (p.Right != 0) b.Append("\\ri").Append(p.Right);
                     if (p.Hanging != 0) b.Append("\\fi").Append(-p.Hanging);
+                    if (p.Spacing != 100) b.Append("\\sl").Append(p.Spacing * 240 / 100).Append("\\slmult1");
                     b.Append(' ');
                 }
                 ApplicationField open = null;
@@ -363,6 +368,32 @@ namespace TXTextControl
                 else b.Append(c);
             }
             return b.ToString();
+        }
+    }
+
+    /// <summary>Word formats: LibreOffice (soffice --headless --convert-to) turns them into RTF and back.</summary>
+    internal static class WordFilter
+    {
+        public static byte[] Convert(byte[] data, string from, string to)
+        {
+            string work = Path.Combine(Path.GetTempPath(), "txword-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(work);
+            try
+            {
+                string file = Path.Combine(work, "document." + from), outDir = Path.Combine(work, "out");
+                File.WriteAllBytes(file, data);
+                string args = string.Join(" ", new[] { "-env:UserInstallation=" + new Uri(Path.Combine(work, "profile")).AbsoluteUri, "--headless", "--convert-to", to, "--outdir", outDir, file }.Select(a => "\"" + a + "\""));
+                using (Process p = Process.Start(new ProcessStartInfo("soffice", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+                {
+                    p.StandardError.ReadToEndAsync();
+                    p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                }
+                string result = Path.Combine(outDir, "document." + to);
+                if (!File.Exists(result)) throw new IOException("LibreOffice hat " + from + " nicht in " + to + " umgewandelt.");
+                return File.ReadAllBytes(result);
+            }
+            finally { Directory.Delete(work, true); }
         }
     }
 }

@@ -73,7 +73,8 @@ namespace TXTextControl
         public PageCollection GetPages()
         {
             string key = base.Rtf + "|" + Landscape + PageSize.Width + PageSize.Height + PageMargins.Left + PageMargins.Top + PageMargins.Right + PageMargins.Bottom
-                + string.Concat(Sections.GetItem().HeadersAndFooters.Items.Select(h => h.Type + h.Body.Rtf)) + string.Join(",", Justified) + string.Join(",", Bulleted) + Images.Count;
+                + string.Concat(Sections.GetItem().HeadersAndFooters.Items.Select(h => h.Type + h.Body.Rtf)) + string.Join(",", Justified) + string.Join(",", Bulleted) + Images.Count
+                + string.Concat(Indents.Select(i => i.Key + ":" + i.Value.Left + " " + i.Value.Right + " " + i.Value.Hanging + " " + i.Value.Spacing + ",")) + string.Join(",", Offsets);
             if (key != _pagesOf) { _pages = new PageCollection(this); _pagesOf = key; }
             return _pages;
         }
@@ -83,6 +84,7 @@ namespace TXTextControl
         public RulerBar RulerBar { get; set; }
         public RulerBar VerticalRulerBar { get; set; }
         public ViewMode ViewMode { get; set; }
+        /// <summary>While false, edits leave no undo step: undo stops at what they made.</summary>
         public bool AllowUndo { get; set; }
         public bool AllowDrag { get; set; }
         public bool TextFrameMarkerLines { get; set; }
@@ -107,7 +109,7 @@ namespace TXTextControl
         public EditMode EditMode
         {
             get { return _editMode; }
-            set { _editMode = value; ReadOnly = value != EditMode.Edit; }
+            set { _editMode = value; ReadOnly = (value & ~EditMode.AllowResize) != EditMode.Edit; }
         }
 
         /// <summary>Zoom in percent.</summary>
@@ -188,6 +190,8 @@ namespace TXTextControl
                 int at = delta > 0 ? SelectionStart - delta : SelectionStart;
                 Moved(at, delta);
             }
+            if (!AllowUndo)
+                ClearUndo();
             if (!_loading)
                 Changed?.Invoke(this, EventArgs.Empty);
         }
@@ -239,6 +243,8 @@ namespace TXTextControl
                 Clear();
                 Justified.Clear();
                 Bulleted.Clear();
+                Indents.Clear();
+                Offsets.Clear();
                 ApplicationFields.Reset();
                 Tables.Reset();
                 Images.Reset();
@@ -248,6 +254,9 @@ namespace TXTextControl
         }
 
         public void ClearUndoBuffer() { ClearUndo(); }
+
+        /// <summary>Selects the whole text.</summary>
+        public new void SelectAll() { Select(0, TextLength); }
 
         // ----- loading -------------------------------------------------------------------------
 
@@ -344,6 +353,8 @@ namespace TXTextControl
                     Internal.Read(this, XElement.Parse(Encoding.UTF8.GetString(data)), at, shiftFields ? before : -1);
                     return;
                 }
+                if ((type & (StreamType.MSWord | StreamType.WordprocessingML)) != 0 && !Decode(data).TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
+                    data = WordFilter.Convert(data, data.Length > 1 && data[0] == 'P' && data[1] == 'K' ? "docx" : "doc", "rtf");
                 string text = Decode(data);
                 object[] old = Snapshot();
                 if ((type & (StreamType.RichTextFormat | StreamType.MSWord | StreamType.WordprocessingML)) != 0 && text.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
@@ -407,9 +418,10 @@ namespace TXTextControl
             switch (type)
             {
                 case StreamType.RichTextFormat:
+                    return Encoding.UTF8.GetBytes(RtfFilter.Write(Flow.Read(this, start, length, whole), true));
                 case StreamType.MSWord:
                 case StreamType.WordprocessingML:
-                    return Encoding.UTF8.GetBytes(RtfFilter.Write(Flow.Read(this, start, length, whole), true));
+                    return WordFilter.Convert(Serialize(start, length, StreamType.RichTextFormat, settings), "rtf", type == StreamType.MSWord ? "doc" : "docx");
                 case StreamType.HTMLFormat:
                     return Encoding.UTF8.GetBytes(Html.Write(Flow.Read(this, start, length, false)));
                 case StreamType.PlainText:
@@ -427,7 +439,9 @@ namespace TXTextControl
         {
             switch (Path.GetExtension(file).ToLowerInvariant())
             {
-                case ".rtf": case ".doc": case ".dot": case ".docx": return StreamType.RichTextFormat;
+                case ".rtf": return StreamType.RichTextFormat;
+                case ".doc": case ".dot": return StreamType.MSWord;
+                case ".docx": return StreamType.WordprocessingML;
                 case ".htm": case ".html": return StreamType.HTMLFormat;
                 case ".tx": return StreamType.InternalUnicodeFormat;
                 case ".pdf": return StreamType.AdobePDF;
@@ -485,6 +499,8 @@ namespace TXTextControl
             int i = Find(what, Math.Min(TextLength, SelectionStart + SelectionLength), RichTextBoxFinds.None);
             if (i < 0)
                 i = Find(what, 0, RichTextBoxFinds.None);
+            if (i >= 0)
+                Select(i, what.Length);   // Mono's RichTextBox finds without selecting
             return i < 0 ? DialogResult.Cancel : DialogResult.OK;
         }
 
@@ -498,6 +514,7 @@ namespace TXTextControl
             int i = Find(what, 0, RichTextBoxFinds.None);
             while (i >= 0)
             {
+                Select(i, what.Length);
                 SelectedText = with;
                 i = i + with.Length >= TextLength ? -1 : Find(what, i + with.Length, RichTextBoxFinds.None);
             }
