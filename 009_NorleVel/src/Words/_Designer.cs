@@ -358,6 +358,7 @@ namespace NorleVel.Words
             }
             finally
             {
+                UpdateFields(curFieldDisplayMode);
                 TxControlLoadAndSave(false);
             }
             return txt;
