@@ -73,11 +73,14 @@ namespace HydraHost
     ///                              name; an argument "@file" is the file's text, numbers of
     ///                              ChildMethodID and getGeyMethodID may be given by name; the answer
     ///                              is printed, or written to the file (a .pdf from Base64)
-    ///   Click &lt;item&gt;              clicks the ribbon item of that name (PerformClick)
+    ///   Click &lt;item&gt;              clicks the ribbon item of that name (PerformClick), the header of
+    ///                              a ribbon page, or the shown check box of a ribbon editor's settings
+    ///   Value &lt;item&gt; &lt;value&gt;      enters the value in the ribbon edit item of that name (font size, name)
     ///   Action &lt;name&gt;             runs the plug-in's keyboard action of that name
     ///   Pick &lt;name&gt;               clicks the shown control of that name (a cell of the table grid)
     ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
-    ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
+    ///   Answer &lt;file|text|OK|Cancel&gt;   answers the next dialog the plug-in opens (a file dialog gets the
+    ///                              name, a prompt such as Find/Replace the text)
     ///   Surface &lt;value&gt; &lt;text&gt;     the host shows the field value as this text (GetSurfaceValue)
     ///   Wait &lt;ms&gt; | Shot &lt;file.png&gt; | Keep    lets the window work, takes a picture, stays open
     ///   show [file] [shot.png] | text &lt;file&gt;   (short forms) shows a file, prints its text
@@ -159,7 +162,23 @@ namespace HydraHost
                     FieldInfo item = plugin.GetType().GetField(a[0], BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
                     if (item == null) throw new ArgumentException("kein Menüpunkt " + a[0]);
                     object bar = item.GetValue(plugin);
-                    bar.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(bar, null);
+                    MethodInfo click = bar.GetType().GetMethod("PerformClick", Type.EmptyTypes);
+                    if (click != null)
+                        click.Invoke(bar, null);
+                    else if (bar.GetType().Name == "RibbonPage")   // a page: its header is clicked
+                        All(form).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripButton>()).First(b => b.Text == (string)bar.GetType().GetProperty("Text").GetValue(bar)).PerformClick();
+                    else   // an editor's settings, such as a check box in the ribbon: its shown box is clicked
+                    {
+                        CheckBox box = All(form).OfType<CheckBox>().FirstOrDefault(c => c.Visible && c.Parent != null && Equals(c.Parent.GetType().GetProperty("Properties")?.GetValue(c.Parent), bar));
+                        if (box == null) throw new ArgumentException("kein sichtbares Kästchen " + a[0]);
+                        box.Checked = !box.Checked;
+                    }
+                    Pump(100);
+                    return 0;
+                case "Value":   // what the user enters in a ribbon edit item
+                    object edit = plugin.GetType().GetField(a[0], BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.GetValue(plugin);
+                    if (edit == null) throw new ArgumentException("kein Eingabefeld " + a[0]);
+                    edit.GetType().GetProperty("EditValue").SetValue(edit, a[1]);
                     Pump(100);
                     return 0;
                 case "Find":
@@ -260,6 +279,8 @@ namespace HydraHost
             List<Control> controls = All(dialog).ToList();
             ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
             if (name != null && answer != "Cancel") name.Text = Path.GetFullPath(answer);
+            TextBox prompt = controls.OfType<TextBox>().FirstOrDefault();
+            if (name == null && prompt != null && answer != "OK" && answer != "Cancel") prompt.Text = answer;   // a prompt such as Find's
             ComboBox types = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDownList && c.GetType() == typeof(ComboBox));
             int type = types == null ? -1 : types.Items.Cast<object>().ToList().FindIndex(t => t.ToString().Contains("*" + Path.GetExtension(answer) + ")"));
             if (type >= 0) types.SelectedIndex = type;   // the file type that the name's extension asks for
