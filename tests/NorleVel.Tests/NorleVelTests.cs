@@ -368,6 +368,151 @@ namespace NorleVel.Tests
         }
 
         [Fact]
+        public void TableRowsAreInsertedAndDeletedWithoutHarmToTheTextAround()
+        {
+            TxPlugin editor = new TxPlugin();
+            string rtf = null, text = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.RTFBuffer(@"{\rtf1\ansi{\colortbl ;\red255\green0\blue0;}Kosten\par\trowd\cellx2000\cellx6000\pard\intbl Klage\cell 120,00\cell\row"
+                    + @"\trowd\cellx2000\cellx6000\pard\intbl Termin\cell {\cf1 80,00}\cell\row\pard Summe laut Tabelle.\par}");
+                Document(editor).Select(words.SaveTXT().IndexOf("Klage"), 0);
+                Click(editor, "ribTabelleÄndernEinfDarunter");
+                rtf = words.SaveRTF();
+                Document(editor).Select(words.SaveTXT().Replace("\r\n", "\n").IndexOf("Termin"), 0);
+                Click(editor, "ribPopupMenuTabeleDeleteZeile");
+                text = words.SaveTXT();
+            });
+            Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(rtf, @"\\trowd\\cellx2000\\cellx6000\\pard").Count);
+            Assert.Contains(@"\cf1 80,00", rtf);
+            Assert.Contains("Summe laut Tabelle.", rtf);
+            Assert.DoesNotContain("Termin", text);
+            Assert.Contains("Summe laut Tabelle.", text);
+        }
+
+        [Fact]
+        public void UndoStopsAtTheLoadedLetter()
+        {
+            TxPlugin editor = new TxPlugin();
+            string text = null;
+            bool touched = true;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.RTFBuffer(@"{\rtf1\ansi Sehr geehrte Frau Huber\par}");
+                Pump(1000);
+                touched = words.isTouched();
+                Click(editor, "ribBearbeitenDateiZurueck");
+                text = words.SaveTXT();
+            });
+            Assert.False(touched);
+            Assert.Contains("Sehr geehrte Frau Huber", text);
+        }
+
+        [Fact]
+        public void ScriptIndentsAndLineSpacingAreKeptAndSet()
+        {
+            TxPlugin editor = new TxPlugin();
+            string rtf = null, htm = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.RTFBuffer(@"{\rtf1\ansi 25 m{\up6 2}\par\pard\li1440 Einzug\par\pard\sl480\slmult1 Zweizeilig\par\pard Wasser H2O\par}");
+                Document(editor).Select(words.SaveTXT().Replace("\r\n", "\n").IndexOf("H2O") + 1, 1);
+                Click(editor, "ribBearbeitenSchriftTiefgestellt");
+                Click(editor, "ribBearbeitenAbsatzIncrease");
+                rtf = words.SaveRTF();
+                htm = words.SaveHTM();
+            });
+            Assert.Contains(@"\up6 2}", rtf);
+            Assert.Contains(@"\li1440 ", rtf);
+            Assert.Contains(@"\sl480\slmult1 ", rtf);
+            Assert.Contains(@"\li360 {\f0\fs22 Wasser H}{\f0\fs22\dn6 2}", rtf);
+            Assert.Contains("line-height:200%", htm);
+            Assert.Contains("vertical-align:sub", htm);
+        }
+
+        [Fact]
+        public void WordFilesAreLoaded()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "norlevel-word"), rtf = Path.Combine(dir, "brief.rtf");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(rtf, @"{\rtf1\ansi Sehr geehrte Frau {\b Huber}\par}");
+            System.Diagnostics.ProcessStartInfo lo = new System.Diagnostics.ProcessStartInfo("soffice", "-env:UserInstallation=" + new Uri(Path.Combine(dir, "profile")).AbsoluteUri
+                + " --headless --convert-to docx --outdir " + dir + " " + rtf) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(lo)) { p.StandardOutput.ReadToEnd(); p.WaitForExit(); }   // a Word file as LibreOffice writes it
+            TxPlugin editor = new TxPlugin();
+            bool loaded = false;
+            string text = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                loaded = words.LoadFile(Path.Combine(dir, "brief.docx"));
+                text = words.SaveTXT();
+            });
+            Assert.True(loaded);
+            Assert.Contains("Sehr geehrte Frau Huber", text);
+        }
+
+        [Fact]
+        public void KeyboardActionsWorkAfterEditingIsAllowedAgain()
+        {
+            TxPlugin editor = new TxPlugin();
+            string rtf = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.RTFBuffer(@"{\rtf1\ansi Sehr geehrte Frau Huber\par}");
+                words.CanChangeTxContent(false);
+                words.CanChangeTxContent(true);
+                Document(editor).Select(0, 4);
+                editor.ExecuteAction("ribBearbeitenSchriftArtFett");
+                rtf = words.SaveRTF();
+            });
+            Assert.Contains(@"\b Sehr}", rtf);
+        }
+
+        [Fact]
+        public void FieldsShowTheirValuesAgainAfterSaveHtm()
+        {
+            TxPlugin editor = new TxPlugin();
+            string htm = null, text = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.SetFeldDefinitionen(Felder);
+                words.HTMBuffer("<p>Frist «id=7»</p>");
+                htm = words.SaveHTM();
+                text = words.SaveTXT();
+            });
+            Assert.Contains("&#171;id=7&#187;", htm);
+            Assert.Contains("Frist 31.01.2027", text);
+        }
+
+        [Fact]
+        public void LayoutTemplateLoadedEmptiesAnHtmlLetter()
+        {
+            TxPlugin editor = new TxPlugin();
+            string text = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.HTMBuffer("<p>Sehr geehrte Frau Huber</p><p>Mit freundlichen Grüßen</p>");
+                words.LayotvorlageLoaded();
+                text = words.SaveTXT();
+            });
+            Assert.Equal("", text.Trim());
+        }
+
+        [Fact]
         public void DragDropTakesExactlyOneDocumentFile()
         {
             string doc = Path.GetTempFileName() + ".rtf", other = Path.GetTempFileName() + ".exe";
