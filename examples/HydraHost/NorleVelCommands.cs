@@ -73,13 +73,16 @@ namespace HydraHost
     ///                              name; an argument "@file" is the file's text, numbers of
     ///                              ChildMethodID and getGeyMethodID may be given by name; the answer
     ///                              is printed, or written to the file (a .pdf from Base64)
-    ///   Click &lt;item&gt;              clicks the ribbon item of that name (PerformClick)
+    ///   Click &lt;item&gt;              clicks the ribbon item of that name (PerformClick), the header of
+    ///                              a ribbon page, or the shown check box of a ribbon editor's settings
+    ///   Value &lt;item&gt; &lt;value&gt;      enters the value in the ribbon edit item of that name (font size, name)
     ///   Action &lt;name&gt;             runs the plug-in's keyboard action of that name
     ///   Pick &lt;name&gt;               clicks the shown control of that name (a cell of the table grid)
     ///   Find &lt;text&gt; | Select &lt;start&gt; &lt;length&gt;   selects text in the document, as a user does
     ///   Menu &lt;item&gt;               opens the document's context menu at the caret and clicks its item
     ///   Set &lt;item&gt; &lt;value&gt;        types the value into the ribbon edit item (the shown page's), then leaves it
-    ///   Answer &lt;file|OK|Cancel&gt;     answers the next dialog the plug-in opens (a file dialog gets the name)
+    ///   Answer &lt;file|text|OK|Cancel&gt;   answers the next dialog the plug-in opens (a file dialog gets the
+    ///                              name, a prompt such as Find/Replace the text)
     ///   Answer &lt;field=value&gt;...    fills the fields of that name in the next dialog and confirms it
     ///   Surface &lt;value&gt; &lt;text&gt;     the host shows the field value as this text (GetSurfaceValue)
     ///   Wait &lt;ms&gt; | Shot &lt;file.png&gt; | Keep    lets the window work, takes a picture, stays open
@@ -163,8 +166,18 @@ namespace HydraHost
                 case "Click":
                     FieldInfo item = plugin.GetType().GetField(a[0], BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
                     if (item == null) throw new ArgumentException("kein Menüpunkt " + a[0]);
-                    object bar = item.GetValue(plugin);   // an item, or a ribbon group whose caption button is clicked
-                    (bar.GetType().GetMethod("PerformClick", Type.EmptyTypes) ?? bar.GetType().GetMethod("OnCaptionButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)).Invoke(bar, null);
+                    object bar = item.GetValue(plugin);
+                    MethodInfo click = bar.GetType().GetMethod("PerformClick", Type.EmptyTypes) ?? bar.GetType().GetMethod("OnCaptionButtonClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (click != null)   // an item, or a ribbon group whose caption button is clicked
+                        click.Invoke(bar, null);
+                    else if (bar.GetType().Name == "RibbonPage")   // a page: its header is clicked
+                        All(form).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripButton>()).First(b => b.Text == (string)bar.GetType().GetProperty("Text").GetValue(bar)).PerformClick();
+                    else   // an editor's settings, such as a check box in the ribbon: its shown box is clicked
+                    {
+                        CheckBox check = All(form).OfType<CheckBox>().FirstOrDefault(c => c.Visible && c.Parent != null && Equals(c.Parent.GetType().GetProperty("Properties")?.GetValue(c.Parent), bar));
+                        if (check == null) throw new ArgumentException("kein sichtbares Kästchen " + a[0]);
+                        check.Checked = !check.Checked;
+                    }
                     Pump(100);
                     return 0;
                 case "Find":
@@ -297,6 +310,8 @@ namespace HydraHost
             }
             ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
             if (name != null && answer != "Cancel") name.Text = Path.GetFullPath(answer);
+            TextBox prompt = controls.OfType<TextBox>().FirstOrDefault();
+            if (name == null && prompt != null && answer != "OK" && answer != "Cancel") prompt.Text = answer;   // a prompt such as Find's
             ComboBox types = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDownList && c.GetType() == typeof(ComboBox));
             int type = types == null ? -1 : types.Items.Cast<object>().ToList().FindIndex(t => t.ToString().Contains("*" + Path.GetExtension(answer) + ")"));
             if (type >= 0) types.SelectedIndex = type;   // the file type that the name's extension asks for
