@@ -360,8 +360,9 @@ namespace TXTextControl
         }
 
         /// <summary>Draws the page on a printer's graphics as GetImage does, scaled to the printer's resolution: Mono's print
-        /// graphics count a pixel as a point of the PostScript page, whatever DpiX they report.</summary>
-        internal void Print(Graphics g) { PageLayout.Draw(g, _box, Number, _count, 1); }
+        /// graphics count a pixel of text as a point of the PostScript page, whatever DpiX they report, but lines, fills and
+        /// pictures in the printer's pixels.</summary>
+        internal void Print(Graphics g) { PageLayout.Draw(g, _box, Number, _count, 1, g.DpiX / 72); }
     }
 
     /// <summary>The pages as laid out (1-based index).</summary>
@@ -554,11 +555,13 @@ namespace TXTextControl
         public int LeftBorderWidth { get; set; }
         public int RightBorderWidth { get; set; }
         public VerticalAlignment VerticalAlignment { get; set; }
+        internal TableCellFormat Clone() { return (TableCellFormat)MemberwiseClone(); }
+        internal string Key { get { return BackColor.ToArgb() + " " + TopBorderWidth + " " + BottomBorderWidth + " " + LeftBorderWidth + " " + RightBorderWidth + " " + VerticalAlignment; } }
     }
 
     public class TableCell
     {
-        private readonly Table _table;
+        internal Table _table;
         internal TableCell(Table table, int row, int column) { _table = table; Row = row; Column = column; CellFormat = new TableCellFormat(); }
         public int Row { get; internal set; }
         public int Column { get; internal set; }
@@ -684,7 +687,23 @@ namespace TXTextControl
 
         public void Select() { Owner.Select(StartPosition, TextLength); }
 
-        public bool Split(TableAddPosition position) { return false; }
+        /// <summary>Splits the table at the caret's row (Before: the row begins the second table); an empty paragraph parts them.</summary>
+        public bool Split(TableAddPosition position)
+        {
+            TableCell c = CurrentCell();
+            int at = c == null ? 0 : position == TableAddPosition.Before ? c.Row - 1 : c.Row;
+            if (at < 1 || at >= RowCount) return false;
+            int pos = CellStart(at + 1, 1) - 2, sel = Owner.SelectionStart;
+            Owner.Quiet(() => { Owner.Select(pos, 0); Owner.SelectedText = "\n"; Owner.Select(sel > pos ? sel + 1 : sel, 0); });
+            Owner.Moved(pos, 1);
+            Table t = new Table(Owner, ID, pos + 2, 0, 0);
+            foreach (List<TableCell> row in Grid.Skip(at)) { t.Grid.Add(row); row.ForEach(x => x._table = t); }
+            Grid.RemoveRange(at, RowCount - at);
+            t.Renumber();
+            Owner.Tables.Keep(t, new List<Para>());
+            Owner.RaiseChanged();
+            return true;
+        }
     }
 
     public class TableCellCollection : IEnumerable
@@ -766,12 +785,18 @@ namespace TXTextControl
         internal void Reset() { _items.Clear(); }
         public int Count { get { return _items.Count; } }
         public bool GridLines { get; set; } = true;
+        /// <summary>What the page layout of the tables depends on.</summary>
+        internal string Key { get { return string.Join(";", _items.SelectMany(t => t.Grid.SelectMany(r => r)).Select(c => c.Width + " " + c.CellFormat.Key)); } }
 
-        /// <summary>Takes a table whose rows were just written, with its cells' widths in twips.</summary>
-        internal void Keep(Table t, int[] widths)
+        /// <summary>Takes a table whose rows were just written, with the widths (twips) and formats of the rows' cells.</summary>
+        internal void Keep(Table t, List<Para> rows)
         {
-            for (int r = 0; r < t.RowCount; r++)
-                for (int c = 0; c < t.ColumnCount && c < widths.Length; c++) t.Grid[r][c].Width = widths[c];
+            for (int r = 0; r < t.RowCount && r < rows.Count; r++)
+                for (int c = 0; c < t.ColumnCount && c < rows[r].Cells.Length; c++)
+                {
+                    t.Grid[r][c].Width = rows[r].Cells[c];
+                    if (rows[r].Formats != null) t.Grid[r][c].CellFormat = rows[r].Formats[c].Clone();
+                }
             if (_items.Any(x => x.ID == t.ID)) t.ID = _items.Max(x => x.ID) + 1;
             _items.Add(t);
         }

@@ -35,13 +35,15 @@ namespace TXTextControl
         public Image Picture;
     }
 
-    /// <summary>A paragraph: alignment, indents in twips, line spacing in percent, bullet; a table row has its cell widths in twips.</summary>
+    /// <summary>A paragraph: alignment, indents in twips, line spacing in percent, bullet; a table row has its cell widths in twips
+    /// and the cells' formats.</summary>
     internal class Para
     {
         public HorizontalAlignment Align;
         public int Left, Right, Hanging, Spacing = 100;
         public bool Bullet;
         public int[] Cells;
+        public TableCellFormat[] Formats;
         public int TableId;
         public List<Run> Runs = new List<Run>();
         public string Text { get { return string.Concat(Runs.Select(r => r.Text)); } }
@@ -118,6 +120,7 @@ namespace TXTextControl
                     for (int r = 0; r < t.RowCount && first + r < flow.Paras.Count; r++)
                     {
                         flow.Paras[first + r].Cells = t.Grid[r].Select(c => c.Width).ToArray();
+                        flow.Paras[first + r].Formats = t.Grid[r].Select(c => c.CellFormat).ToArray();
                         flow.Paras[first + r].TableId = t.ID;
                     }
                 }
@@ -133,19 +136,19 @@ namespace TXTextControl
         public void Apply(TextControl tx, int at, bool take)
         {
             int pos = at;
-            Para tableRow = null;
-            int tableStart = 0, rows = 0;
+            List<Para> rows = new List<Para>();
+            int tableStart = 0;
             foreach (Para p in Paras.Concat(new Para[] { null }))
             {
-                if (take && (p == null || p.Cells == null || (tableRow != null && p.TableId != tableRow.TableId)))
+                if (take && (p == null || p.Cells == null || (rows.Count > 0 && p.TableId != rows[0].TableId)))
                 {
-                    if (tableRow != null)
-                        tx.Tables.Keep(new Table(tx, tableRow.TableId, tableStart, rows, tableRow.Cells.Length), tableRow.Cells);
-                    tableRow = null;
+                    if (rows.Count > 0)
+                        tx.Tables.Keep(new Table(tx, rows[0].TableId, tableStart, rows.Count, rows[0].Cells.Length), rows);
+                    rows = new List<Para>();
                 }
                 if (p == null) break;
-                if (p.Cells != null && tableRow == null) { tableRow = p; tableStart = pos; rows = 0; }
-                if (p.Cells != null) rows++;
+                if (p.Cells != null && rows.Count == 0) tableStart = pos;
+                if (p.Cells != null) rows.Add(p);
                 int paraStart = pos;
                 foreach (Run r in p.Runs)
                 {

@@ -1,7 +1,8 @@
 // Stand-in for TX Text Control (not served): its HTML filter. Reading goes through HtmlAgilityPack:
 // blocks become paragraphs (alignment, margins, line height, lists as bullets, table rows as tab-separated
 // cells), inline tags and styles become the character format. Writing gives one <p> a paragraph
-// with <span> styles, <ul> for bullets and <table> for table rows.
+// with <span> styles, <ul> for bullets and <table> for table rows (cell borders, back colours and vertical
+// alignment as <td> styles).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -216,11 +217,12 @@ namespace TXTextControl
                 if (table && p.Cells == null) { b.Append("</table>\n"); table = false; }
                 if (p.Cells != null)
                 {
-                    if (!table) b.Append("<table border=\"1\" cellspacing=\"0\">\n");
+                    if (!table) b.Append("<table style=\"border-collapse:collapse\">\n");
                     table = true;
                     b.Append("<tr>");
-                    foreach (string cell in Cells(p))
-                        b.Append("<td>").Append(cell).Append("</td>");
+                    string[] cells = Cells(p).ToArray();
+                    for (int k = 0; k < cells.Length; k++)
+                        b.Append("<td").Append(p.Formats != null && k < p.Formats.Length ? CellStyle(p.Formats[k]) : "").Append('>').Append(cells[k]).Append("</td>");
                     b.Append("</tr>\n");
                     continue;
                 }
@@ -256,6 +258,17 @@ namespace TXTextControl
                 }
             }
             yield return cell.ToString();
+        }
+
+        private static string CellStyle(TableCellFormat f)
+        {
+            List<string> s = new List<string> { "vertical-align:" + new[] { "top", "middle", "bottom" }[(int)f.VerticalAlignment] };
+            int[] borders = { f.TopBorderWidth, f.LeftBorderWidth, f.BottomBorderWidth, f.RightBorderWidth };
+            string[] sides = { "top", "left", "bottom", "right" };
+            for (int i = 0; i < 4; i++)
+                if (borders[i] > 0) s.Add(string.Format(CultureInfo.InvariantCulture, "border-{0}:{1}pt solid black", sides[i], borders[i] / 20f));
+            if (f.BackColor.A > 0) s.Add("background-color:" + Hex(f.BackColor));
+            return " style=\"" + string.Join(";", s) + "\"";
         }
 
         private static string Span(Run r)

@@ -1,7 +1,8 @@
 // Stand-in for TX Text Control (not served): page layout of the document (lines broken by word at
 // the measured width of each run's font, pages with their header and footer, table rows as cell
-// boxes, images and text frames as blocks before their paragraph), drawn on a GDI+ Graphics for page
-// images and printing, and written as PDF through PDFsharp.
+// boxes with the cells' borders, back colours and vertical alignment, images and text frames as
+// blocks before their paragraph), drawn on a GDI+ Graphics for page images and printing, and written
+// as PDF through PDFsharp.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -15,7 +16,7 @@ using PdfSharp.Pdf;
 
 namespace TXTextControl
 {
-    /// <summary>A thing on a page, in points from the page's top left: text of a format, a picture or a cell box.</summary>
+    /// <summary>A thing on a page, in points from the page's top left: text of a format, a picture, a frame's box or a table cell.</summary>
     internal class Item
     {
         public float X, Y, W, H;
@@ -24,6 +25,7 @@ namespace TXTextControl
         public System.Drawing.Image Picture;
         public ApplicationField Field;
         public bool Box;
+        public TableCellFormat Cell;
     }
 
     internal class PageBox
@@ -100,7 +102,7 @@ namespace TXTextControl
             foreach (LineBox l in lines)
             {
                 foreach (Item i in l.Items)
-                    page.Items.Add(new Item { X = i.X + x, Y = i.Y + y, W = i.W, H = i.H, Text = i.Text, Format = i.Format, Picture = i.Picture, Field = i.Field, Box = i.Box });
+                    page.Items.Add(new Item { X = i.X + x, Y = i.Y + y, W = i.W, H = i.H, Text = i.Text, Format = i.Format, Picture = i.Picture, Field = i.Field, Box = i.Box, Cell = i.Cell });
                 y += l.Height;
             }
             return y;
@@ -131,7 +133,7 @@ namespace TXTextControl
             return lines;
         }
 
-        /// <summary>A table row: each cell's text in a box of the cell's width.</summary>
+        /// <summary>A table row: each cell's text in a box of the cell's width, placed by the cell's vertical alignment.</summary>
         private static LineBox Row(Para p, Graphics g, int pos)
         {
             LineBox row = new LineBox { Pos = pos };
@@ -147,20 +149,30 @@ namespace TXTextControl
             }
             float x = 0;
             List<Item> boxes = new List<Item>();
+            List<List<Item>> texts = new List<List<Item>>();
             for (int c = 0; c < cells.Count; c++)
             {
                 float w = (c < p.Cells.Length ? p.Cells[c] : 1440) / 20f;
                 float y = 2;
+                texts.Add(new List<Item>());
                 foreach (LineBox l in Break(cells[c], w - 6, g, pos))
                 {
-                    foreach (Item i in l.Items) { i.X += x + 3; i.Y += y; row.Items.Add(i); }
+                    foreach (Item i in l.Items) { i.X += x + 3; i.Y += y; texts[c].Add(i); }
                     y += l.Height;
                 }
                 row.Height = Math.Max(row.Height, y + 2);
-                boxes.Add(new Item { X = x, Y = 0, W = w, Box = true });
+                boxes.Add(new Item { X = x, Y = y + 2, W = w, Cell = p.Formats != null && c < p.Formats.Length ? p.Formats[c] : new TableCellFormat() });
                 x += w;
             }
-            foreach (Item b in boxes) { b.H = row.Height; row.Items.Add(b); }
+            for (int c = 0; c < boxes.Count; c++)
+            {
+                float free = row.Height - boxes[c].Y;
+                foreach (Item i in texts[c]) i.Y += boxes[c].Cell.VerticalAlignment == VerticalAlignment.Center ? free / 2 : boxes[c].Cell.VerticalAlignment == VerticalAlignment.Bottom ? free : 0;
+                boxes[c].Y = 0;
+                boxes[c].H = row.Height;
+            }
+            row.Items.AddRange(boxes);   // before the text: a cell's back colour is under it
+            row.Items.AddRange(texts.SelectMany(t => t));
             return row;
         }
 
@@ -260,20 +272,42 @@ namespace TXTextControl
             return type == "PAGE" ? page.ToString() : type == "NUMPAGES" ? count.ToString() : i.Text;
         }
 
-        /// <summary>Draws a page on a graphics whose unit is set to points here, or, for a bitmap, scaled to its pixels.</summary>
-        public static void Draw(Graphics g, PageBox page, int number, int count, float pixelsPerPoint = 0)
+        /// <summary>The borders of a table cell as lines: width, x1, y1, x2, y2 in points.</summary>
+        internal static IEnumerable<float[]> Borders(Item i)
+        {
+            TableCellFormat f = i.Cell;
+            float right = i.X + i.W, bottom = i.Y + i.H;
+            if (f.TopBorderWidth > 0) yield return new[] { f.TopBorderWidth / 20f, i.X, i.Y, right, i.Y };
+            if (f.LeftBorderWidth > 0) yield return new[] { f.LeftBorderWidth / 20f, i.X, i.Y, i.X, bottom };
+            if (f.BottomBorderWidth > 0) yield return new[] { f.BottomBorderWidth / 20f, i.X, bottom, right, bottom };
+            if (f.RightBorderWidth > 0) yield return new[] { f.RightBorderWidth / 20f, right, i.Y, right, bottom };
+        }
+
+        /// <summary>Draws a page on a graphics whose unit is set to points here, or, for a bitmap, scaled to its pixels;
+        /// lines, fills and pictures scaled once more by shapeScale (pen widths not: they count in points there).</summary>
+        public static void Draw(Graphics g, PageBox page, int number, int count, float pixelsPerPoint = 0, float shapeScale = 1)
         {
             GraphicsUnit unit = g.PageUnit;
             System.Drawing.Drawing2D.Matrix transform = g.Transform;
             g.PageUnit = pixelsPerPoint > 0 ? GraphicsUnit.Pixel : GraphicsUnit.Point;
             if (pixelsPerPoint > 0) g.ScaleTransform(pixelsPerPoint, pixelsPerPoint);
+            System.Drawing.Drawing2D.Matrix words = g.Transform, shapes = g.Transform;
+            shapes.Scale(shapeScale, shapeScale);
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-            using (Pen line = new Pen(Color.Black, pixelsPerPoint > 0 ? 0.5f : 1))
+            using (Pen line = new Pen(Color.Black, (pixelsPerPoint > 0 ? 0.5f : 1) / shapeScale))
                 foreach (Item i in page.Items)
                 {
+                    g.Transform = shapes;
+                    if (i.Cell != null)
+                    {
+                        if (i.Cell.BackColor.A > 0) using (Brush b = new SolidBrush(i.Cell.BackColor)) g.FillRectangle(b, i.X, i.Y, i.W, i.H);
+                        foreach (float[] l in Borders(i)) using (Pen p = new Pen(Color.Black, l[0] / shapeScale)) g.DrawLine(p, l[1], l[2], l[3], l[4]);
+                        continue;
+                    }
                     if (i.Box) { g.DrawRectangle(line, i.X, i.Y, i.W, i.H); continue; }
                     if (i.Picture != null) { g.DrawImage(i.Picture, i.X, i.Y, i.W, i.H); continue; }
                     if (!i.Format.Back.IsEmpty) using (Brush b = new SolidBrush(i.Format.Back)) g.FillRectangle(b, i.X, i.Y, i.W, i.H);
+                    g.Transform = words;
                     using (Brush b = new SolidBrush(i.Format.Fore))
                     using (Font f = pixelsPerPoint > 0 ? new Font(i.Format.Font, Math.Max(1, i.Format.Size), i.Format.Style, GraphicsUnit.Pixel) : null)
                         g.DrawString(Shown(i, number, count), f ?? FontOf(i.Format), b, i.X, i.Y, Typographic);
@@ -313,6 +347,12 @@ namespace TXTextControl
                     using (XGraphics g = XGraphics.FromPdfPage(page))
                         foreach (Item i in box.Items)
                         {
+                            if (i.Cell != null)
+                            {
+                                if (i.Cell.BackColor.A > 0) g.DrawRectangle(new XSolidBrush(XColor.FromArgb(i.Cell.BackColor.ToArgb())), i.X, i.Y, i.W, i.H);
+                                foreach (float[] l in PageLayout.Borders(i)) g.DrawLine(new XPen(XColors.Black, l[0]), l[1], l[2], l[3], l[4]);
+                                continue;
+                            }
                             if (i.Box) { g.DrawRectangle(XPens.Black, i.X, i.Y, i.W, i.H); continue; }
                             if (i.Picture != null)
                             {

@@ -1,7 +1,8 @@
 // Stand-in for TX Text Control (not served): its RTF filter. It reads and writes fonts, sizes, styles,
 // colours, baseline offsets, paragraph alignment, indents, line spacing and bullets, fields ({\field}),
-// simple tables (\trowd ... \cell ... \row) and headers and footers (\header, \footer, \headerf,
-// \footerf). Word files (.doc, .docx) are read and written through RTF by LibreOffice.
+// simple tables (\trowd ... \cell ... \row, with the cells' borders, back colours and vertical
+// alignment) and headers and footers (\header, \footer, \headerf, \footerf). Word files (.doc, .docx)
+// are read and written through RTF by LibreOffice.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -47,6 +48,9 @@ namespace TXTextControl
             bool ignorable = false, colorSet = false;
             ApplicationField field = null;
             List<int> cellx = new List<int>();
+            List<TableCellFormat> cellFormats = new List<TableCellFormat>();
+            TableCellFormat cellFormat = new TableCellFormat();
+            char border = ' ';   // the side of the cell border that \brdrw sets
             int tableId = 0;
 
             Action<string> text = s =>
@@ -193,8 +197,18 @@ namespace TXTextControl
                     case "par": case "line": case "sect": case "page": endPara(); break;
                     case "tab": text("\t"); break;
                     // tables: a row is a paragraph of tab-separated cells
-                    case "trowd": cellx.Clear(); break;
-                    case "cellx": cellx.Add(num); break;
+                    case "trowd": cellx.Clear(); cellFormats.Clear(); cellFormat = new TableCellFormat(); break;
+                    case "cellx": cellx.Add(num); cellFormats.Add(cellFormat); cellFormat = new TableCellFormat(); border = ' '; break;
+                    case "clbrdrt": case "clbrdrl": case "clbrdrb": case "clbrdrr": border = word[6]; break;
+                    case "brdrw":
+                        if (border == 't') cellFormat.TopBorderWidth = num;
+                        if (border == 'l') cellFormat.LeftBorderWidth = num;
+                        if (border == 'b') cellFormat.BottomBorderWidth = num;
+                        if (border == 'r') cellFormat.RightBorderWidth = num;
+                        break;
+                    case "clcbpat": if (num > 0 && num < colors.Count) cellFormat.BackColor = colors[num]; break;
+                    case "clvertalc": cellFormat.VerticalAlignment = VerticalAlignment.Center; break;
+                    case "clvertalb": cellFormat.VerticalAlignment = VerticalAlignment.Bottom; break;
                     case "cell": text("\t"); break;
                     case "row":
                         {
@@ -206,6 +220,7 @@ namespace TXTextControl
                             if (!continued) tableId++;
                             p.Cells = cellx.Select((x, k) => x - (k == 0 ? 0 : cellx[k - 1])).ToArray();
                             p.TableId = tableId;
+                            p.Formats = cellFormats.ToArray();
                             endPara();
                             break;
                         }
@@ -299,7 +314,16 @@ namespace TXTextControl
                 {
                     b.Append("\\trowd");
                     int x = 0;
-                    foreach (int w in p.Cells) b.Append("\\cellx").Append(x += w);
+                    for (int k = 0; k < p.Cells.Length; k++)
+                    {
+                        TableCellFormat f = p.Formats == null ? new TableCellFormat() : p.Formats[k];
+                        int[] borders = { f.TopBorderWidth, f.LeftBorderWidth, f.BottomBorderWidth, f.RightBorderWidth };
+                        for (int side = 0; side < 4; side++)
+                            if (borders[side] > 0) b.Append("\\clbrdr").Append("tlbr"[side]).Append("\\brdrs\\brdrw").Append(borders[side]);
+                        if (f.BackColor.A > 0) b.Append("\\clcbpat").Append(ColorIndex(colors, f.BackColor));
+                        if (f.VerticalAlignment != VerticalAlignment.Top) b.Append("\\clvertal").Append("tcb"[(int)f.VerticalAlignment]);   // \clvertalt is RTF's default
+                        b.Append("\\cellx").Append(x += p.Cells[k]);
+                    }
                     b.Append("\\pard\\intbl ");
                 }
                 else

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NorleVel;
 using NorleVel.Words;
@@ -258,7 +259,7 @@ namespace NorleVel.Tests
             Assert.Contains(@"\trowd\cellx2000\cellx4000", rtf);
             Assert.Contains("font-weight:bold", htm);
             Assert.Contains("font-style:italic", htm);
-            Assert.Contains("<td>", htm);
+            Assert.Contains("<td style=\"vertical-align:top\">", htm);
             Assert.Equal(1, PdfSharp.Pdf.IO.PdfReader.Open(new MemoryStream(pdf), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
             Assert.Equal("", empty.Trim());
             Assert.Equal(2, twice.Split(new[] { "Kosten\t120" }, StringSplitOptions.None).Length - 1);
@@ -407,6 +408,46 @@ namespace NorleVel.Tests
             Assert.Contains("Summe laut Tabelle.", rtf);
             Assert.DoesNotContain("Termin", text);
             Assert.Contains("Summe laut Tabelle.", text);
+        }
+
+        [Fact]
+        public void TableSplitsAndItsCellFormatsAreKeptWrittenAndDrawn()
+        {
+            TxPlugin editor = new TxPlugin();
+            string rtf = null, html = null;
+            System.Drawing.Bitmap page = null;
+            Shown(editor, () =>
+            {
+                IHYTxWordsControl words = editor;
+                Focus(words);
+                words.SetFeldDefinitionen(Felder);
+                words.RTFBuffer(@"{\rtf1\ansi\trowd\cellx3000\cellx6000\pard\intbl Klage wegen Besitzst\'f6rung samt Antrag auf einstweilige Verf\'fcgung\cell 120,00\cell\row"
+                    + @"\trowd\cellx3000\cellx6000\pard\intbl Termin\cell 80,00\cell\row\pard Summe.\par}");
+                TXTextControl.TextControl doc = (TXTextControl.TextControl)Document(editor);
+                doc.Select(doc.Text.IndexOf("Termin"), 0);
+                Click(editor, "ribTabelleÄndernTabelleTeilen");
+                doc.Select(doc.Text.IndexOf("Klage"), 0);
+                Click(editor, "ribPopupMenuTabeleBorderAlle");
+                Click(editor, "ribPopupMenuTabeleBorderSelect");
+                doc.Select(doc.Text.IndexOf("120,00"), 0);
+                Click(editor, "ribTabelleAusrichtungUnten");
+                doc.Select(doc.Text.IndexOf("Termin"), 0);
+                object popup = typeof(TxPlugin).GetField("tabellehintergrundColorPopup", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor);
+                Control cells = All((Control)popup.GetType().GetProperty("Container").GetValue(popup)).First(c => c.GetType().Name == "ColorCellsControl");
+                typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(cells, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 4 * 18 + 5, 5, 0) });   // red
+                words.TxBuffer(words.SaveTx());
+                rtf = words.SaveRTF();
+                html = words.SaveHTM();
+                page = doc.GetPages()[1].GetImage(72, TXTextControl.Page.PageContent.All);
+            });
+            Assert.Matches(@"\\cell\\row\n\\pard\\ql \\par\n\\trowd", rtf);
+            Assert.Contains(@"\clbrdrt\brdrs\brdrw15\clbrdrl\brdrs\brdrw15\clbrdrb\brdrs\brdrw15\clbrdrr\brdrs\brdrw15\cellx3000\clvertalb\cellx6000", rtf);
+            Assert.Matches(@"\\colortbl ;\\red255\\green0\\blue0;}[\s\S]*\\clcbpat1\\cellx3000", rtf);
+            Assert.Contains("vertical-align:bottom", html);
+            Assert.Contains("border-top:0.75pt solid black", html);
+            Assert.Contains("background-color:#ff0000", html);
+            Assert.Contains(Enumerable.Range(0, page.Width * 200), i => page.GetPixel(i % page.Width, i / page.Width).ToArgb() == System.Drawing.Color.Red.ToArgb());
+            Assert.Contains(Enumerable.Range(0, 200), y => Enumerable.Range(65, 130).All(x => page.GetPixel(x, y).R < 128));   // a border line
         }
 
         [Fact]
