@@ -1,7 +1,8 @@
 // Part of the Office stand-in (stubs/Office): runs LibreOffice ("soffice" on PATH), which does the
 // work that Word, Excel and PowerPoint do for the plug-ins: PDF export (headless) and showing a
-// document. Each run gets its own LibreOffice profile, so a LibreOffice the user has open is left
-// alone and a shown document's program lives exactly as long as its window.
+// document; the TX Text Control stand-in (stubs/TXTextControl) converts Word files with it. Each run
+// gets its own LibreOffice profile, so a LibreOffice the user has open is left alone and a shown
+// document's program lives exactly as long as its window.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -21,27 +22,36 @@ namespace OfficeStandIn
             try
             {
                 string format = "pdf:" + filter + (pdfA ? ":{\"SelectPdfVersion\":{\"type\":\"long\",\"value\":\"1\"}}" : "");
-                var info = StartInfo(work, "--headless", "--convert-to", format, "--outdir", work, fileName);
-                info.RedirectStandardOutput = true;
-                info.RedirectStandardError = true;
-                string output;
-                using (var process = Process.Start(info))
-                {
-                    var error = process.StandardError.ReadToEndAsync();
-                    output = process.StandardOutput.ReadToEnd() + error.Result;
-                    process.WaitForExit();
-                }
-                string pdf = Path.Combine(work, Path.GetFileNameWithoutExtension(fileName) + ".pdf");
-                if (!File.Exists(pdf))
-                {
-                    throw new COMException("LibreOffice wrote no PDF for " + fileName + ": " + output.Trim());
-                }
-                File.Copy(pdf, pdfFileName, true);
+                File.Copy(Convert(work, fileName, format, "pdf"), pdfFileName, true);
             }
             finally
             {
                 Directory.Delete(work, true);
             }
+        }
+
+        /// <summary>
+        /// Converts fileName (headless, with the profile in work) to the given --convert-to format and
+        /// hands back the file LibreOffice wrote into work, named as fileName with the extension.
+        /// </summary>
+        public static string Convert(string work, string fileName, string format, string extension)
+        {
+            var info = StartInfo(work, "--headless", "--convert-to", format, "--outdir", work, fileName);
+            info.RedirectStandardOutput = true;
+            info.RedirectStandardError = true;
+            string output;
+            using (var process = Process.Start(info))
+            {
+                var error = process.StandardError.ReadToEndAsync();
+                output = process.StandardOutput.ReadToEnd() + error.Result;
+                process.WaitForExit();
+            }
+            string result = Path.Combine(work, Path.GetFileNameWithoutExtension(fileName) + "." + extension);
+            if (!File.Exists(result))
+            {
+                throw new COMException("LibreOffice wrote no " + extension.ToUpperInvariant() + " for " + fileName + ": " + output.Trim());
+            }
+            return result;
         }
 
         /// <summary>
@@ -65,7 +75,7 @@ namespace OfficeStandIn
             }
         }
 
-        private static string NewWorkFolder()
+        public static string NewWorkFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "OfficeStandIn-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);

@@ -5,7 +5,6 @@
 // are read and written through RTF by LibreOffice.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -396,27 +395,17 @@ namespace TXTextControl
         }
     }
 
-    /// <summary>Word formats: LibreOffice (soffice --headless --convert-to) turns them into RTF and back.</summary>
+    /// <summary>Word formats: LibreOffice (soffice --headless --convert-to, run by the Office stand-in's LibreOffice.cs) turns them into RTF and back.</summary>
     internal static class WordFilter
     {
         public static byte[] Convert(byte[] data, string from, string to)
         {
-            string work = Path.Combine(Path.GetTempPath(), "txword-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(work);
+            string work = OfficeStandIn.LibreOffice.NewWorkFolder();
             try
             {
-                string file = Path.Combine(work, "document." + from), outDir = Path.Combine(work, "out");
+                string file = Path.Combine(work, "document." + from);
                 File.WriteAllBytes(file, data);
-                string args = string.Join(" ", new[] { "-env:UserInstallation=" + new Uri(Path.Combine(work, "profile")).AbsoluteUri, "--headless", "--convert-to", to, "--outdir", outDir, file }.Select(a => "\"" + a + "\""));
-                using (Process p = Process.Start(new ProcessStartInfo("soffice", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
-                {
-                    p.StandardError.ReadToEndAsync();
-                    p.StandardOutput.ReadToEnd();
-                    p.WaitForExit();
-                }
-                string result = Path.Combine(outDir, "document." + to);
-                if (!File.Exists(result)) throw new IOException("LibreOffice hat " + from + " nicht in " + to + " umgewandelt.");
-                return File.ReadAllBytes(result);
+                return File.ReadAllBytes(OfficeStandIn.LibreOffice.Convert(work, file, to, to));
             }
             finally { Directory.Delete(work, true); }
         }
