@@ -316,7 +316,7 @@ namespace DevExpress.XtraBars
         {
             BaseEdit ed = Edit == null ? new TextEdit() : Edit.CreateEditor();
             ed.Width = Width > 0 ? Width : 100;
-            ed.EditValue = _editValue;
+            ed.ShowStart(_editValue);
             ed.EditValueChanged += (o, e) => { if (!_setting) EditValue = ed.EditValue; };
             ed.Enter += (o, e) =>
             {

@@ -77,6 +77,7 @@ namespace DevExpress.XtraEditors
 
         private object _value;
         private RepositoryItem _properties;
+        private bool _showing;
 
         protected BaseEdit(RepositoryItem properties) { _properties = properties; Height = 21; }
 
@@ -90,7 +91,7 @@ namespace DevExpress.XtraEditors
             get { return _value; }
             set
             {
-                if (Equals(_value, value))
+                if (_showing || Equals(_value, value))
                     return;
                 ChangingEventArgs a = new ChangingEventArgs(_value, value);
                 EditValueChanging?.Invoke(this, a);
@@ -105,6 +106,14 @@ namespace DevExpress.XtraEditors
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
                 _properties?.RaiseEditValueChanged(this);
             }
+        }
+
+        /// <summary>Shows a value in a new editor: no user's edit, so no edit events.</summary>
+        internal void ShowStart(object value)
+        {
+            _showing = true;
+            try { _value = value; ShowValue(value); }
+            finally { _showing = false; }
         }
 
         /// <summary>Shows the value in the inner control.</summary>

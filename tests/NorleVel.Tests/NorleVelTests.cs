@@ -351,6 +351,7 @@ namespace NorleVel.Tests
                 Pump(200);
                 words.SetLayoutvorlageMode(true);
                 Pump(300);
+                ((DevExpress.XtraBars.BarEditItem)typeof(TxPlugin).GetField("ribLayoutSchriftArtSchriftgröße", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(editor)).EditValue = "12";   // the standard size
                 layout = words.SaveTXT();
                 words.RTFBuffer(@"{\rtf1 Briefkopf\par}");
                 letter = words.SaveTXT();
