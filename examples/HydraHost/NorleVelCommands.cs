@@ -189,11 +189,19 @@ namespace HydraHost
                     text.Select(start, command == "Find" ? a[0].Length : int.Parse(a[1]));
                     Pump(100);
                     return 0;
-                case "Pick":   // a click on a control of that name, as in the table grid of "insert table"
-                    IEnumerable<Control> popups = plugin.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(plugin)).OfType<Control>();
-                    Control picked = Application.OpenForms.Cast<Form>().Concat(popups).SelectMany(All).FirstOrDefault(c => c.Name == a[0] && c.Visible);
+                case "Pick":   // a click on a control of that name or type (at x y), as in the table grid of "insert table"
+                    IEnumerable<Control> popups = plugin.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(plugin))
+                        .SelectMany(v => new[] { v, (v as DevExpress.XtraBars.BarButtonItem)?.DropDownControl }).OfType<Control>();
+                    Control picked = Application.OpenForms.Cast<Form>().Concat(popups).SelectMany(All).FirstOrDefault(c => (c.Name == a[0] || c.GetType().Name == a[0]) && c.Visible);
                     if (picked == null) throw new ArgumentException("kein sichtbares Element " + a[0]);
-                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picked, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picked, new object[] { new MouseEventArgs(MouseButtons.Left, 1, a.Length > 2 ? int.Parse(a[1]) : 2, a.Length > 2 ? int.Parse(a[2]) : 2, 0) });
+                    Pump(100);
+                    return 0;
+                case "Drop":   // a click on the arrow of a drop-down button the page shows: its pop-up opens
+                    object dropping = plugin.GetType().GetField(a[0], BindingFlags.Instance | BindingFlags.NonPublic).GetValue(plugin);
+                    ToolStripSplitButton arrow = All(form).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripSplitButton>()).FirstOrDefault(b => b.Tag == dropping && b.Visible);
+                    if (arrow == null) throw new ArgumentException("kein sichtbarer Pfeil " + a[0]);
+                    arrow.ShowDropDown();
                     Pump(100);
                     return 0;
                 case "Action":   // a keyboard action of the plug-in, as the host runs it on its shortcut

@@ -213,11 +213,29 @@ namespace DevExpress.XtraBars
                 Down = !Down;
             if (ActAsDropDown && DropDownControl != null)
             {
-                ToolStripItem s = link == null ? null : link.StripItem;
-                DropDownControl.ShowPopup(s != null && s.Owner != null ? s.Owner.PointToScreen(new Point(s.Bounds.Left, s.Bounds.Bottom)) : Control.MousePosition);
+                DropDown(link);
                 return;
             }
             base.OnClick(link);
+        }
+
+        private void DropDown(BarItemLink link)
+        {
+            ToolStripItem s = link == null ? null : link.StripItem;
+            DropDownControl.ShowPopup(s != null && s.Owner != null ? s.Owner.PointToScreen(new Point(s.Bounds.Left, s.Bounds.Bottom)) : Control.MousePosition);
+        }
+
+        /// <summary>A drop-down button that does not act as one is a split button: its body clicks, its arrow drops down.</summary>
+        protected override ToolStripItem CreateStrip(BarItemLink link, bool large)
+        {
+            if (ActAsDropDown || (ButtonStyle != BarButtonStyle.DropDown && ButtonStyle != BarButtonStyle.CheckDropDown))
+                return base.CreateStrip(link, large);
+            ToolStripSplitButton b = new ToolStripSplitButton();
+            b.ButtonClick += (o, e) => OnClick(link);
+            b.DropDownOpening += (o, e) => { if (DropDownControl != null) DropDown(link); };
+            if (large && RibbonStyle == DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large)
+                b.TextImageRelation = TextImageRelation.ImageAboveText;
+            return b;
         }
 
         protected override void SyncStrip(ToolStripItem s)
@@ -269,6 +287,9 @@ namespace DevExpress.XtraBars
         {
             ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.None, AutoSize = true, BackColor = Color.Transparent };
             ItemLinks.Fill(strip.Items, false);
+            // Mono sizes a hosted strip by none of its buttons nor lays them out: sized here and after each change
+            strip.Layout += (o, e) => strip.Size = strip.GetPreferredSize(Size.Empty);
+            strip.Size = strip.GetPreferredSize(Size.Empty);
             return new ToolStripControlHost(strip) { AutoSize = true };
         }
 

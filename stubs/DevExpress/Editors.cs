@@ -377,7 +377,7 @@ namespace DevExpress.XtraEditors
         };
         private const int Cell = 18;
 
-        public ColorCellsControl(object owner) { DoubleBuffered = true; }
+        public ColorCellsControl(object owner) { }   // not double-buffered: Mono finalizes the buffer of a pop-up after X has gone, and fails
 
         public RepositoryItemColorEdit Properties { get; set; }
         public event EnterColorEventHandler EnterColor;

@@ -143,7 +143,7 @@ namespace TXTextControl
         public ParagraphFormat ParagraphFormat { get; private set; }
         public ListFormat ListFormat { get; private set; }
         public Color ForeColor { get { return Box.SelectionColor; } set { Box.SelectionColor = value; } }
-        public Color TextBackColor { get { return Box.SelectionBackColor; } set { Box.SelectionBackColor = value; } }
+        public Color TextBackColor { get { Color c; return Owner.Backs.TryGetValue(Start, out c) ? c : Owner.BackColor; } set { Owner.SetBack(Start, Length, value); } }
         /// <summary>The kinds of value IsCommonValueSelected can test.</summary>
         public enum Attribute { All, FontName, FontSize, Bold, Italic, Underline, ForeColor }
 

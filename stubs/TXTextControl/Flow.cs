@@ -103,10 +103,12 @@ namespace TXTextControl
                         Font f = tx.FontHere();
                         int offset;
                         tx.Offsets.TryGetValue(k, out offset);
+                        Color back;
+                        tx.Backs.TryGetValue(k, out back);
                         RunFormat format = new RunFormat
                         {
                             Font = f.Name, Size = f.SizeInPoints, Style = f.Style, Fore = tx.SelectionColor.A == 0 ? Color.Black : tx.SelectionColor,
-                            Back = TextControl.Plain(tx, tx.SelectionBackColor) ? Color.Empty : tx.SelectionBackColor, Offset = offset
+                            Back = back, Offset = offset
                         };
                         p.Add(text[k].ToString(), format, tx.ApplicationFields.Covering(k));
                     }
@@ -155,7 +157,7 @@ namespace TXTextControl
                     tx.Select(pos, r.Text.Length);
                     tx.SelectionFont = new Font(r.Format.Font, r.Format.Size, r.Format.Style);
                     tx.SelectionColor = r.Format.Fore;
-                    if (!r.Format.Back.IsEmpty) tx.SelectionBackColor = r.Format.Back;
+                    tx.SetBack(pos, r.Text.Length, r.Format.Back);
                     tx.SetOffset(pos, r.Text.Length, r.Format.Offset);
                     if (take && r.Field != null && r.Field.Owner != tx)
                         tx.ApplicationFields.Keep(r.Field, pos, r.Text);
@@ -201,10 +203,11 @@ namespace TXTextControl
         /// <summary>The starts of the paragraphs that are justified or bulleted: the RichTextBox keeps neither.</summary>
         internal readonly List<int> Justified = new List<int>(), Bulleted = new List<int>();
 
-        /// <summary>The indents and line spacing of paragraphs by their starts, the baseline offsets (points) of characters
-        /// by their positions: the RichTextBox of Mono keeps none of them.</summary>
+        /// <summary>The indents and line spacing of paragraphs by their starts, the baseline offsets (points) and back colours
+        /// of characters by their positions: the RichTextBox of Mono keeps none of them.</summary>
         internal readonly Dictionary<int, Para> Indents = new Dictionary<int, Para>();
         internal readonly Dictionary<int, int> Offsets = new Dictionary<int, int>();
+        internal readonly Dictionary<int, Color> Backs = new Dictionary<int, Color>();
 
         internal void RaiseChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
@@ -214,6 +217,12 @@ namespace TXTextControl
         {
             for (int k = start; k < start + length; k++)
                 if (offset == 0) Offsets.Remove(k); else Offsets[k] = offset;
+        }
+
+        internal void SetBack(int start, int length, Color back)
+        {
+            for (int k = start; k < start + length; k++)
+                if (Plain(this, back)) Backs.Remove(k); else Backs[k] = back;
         }
 
         /// <summary>The font of the selection (the RichTextBox fails on some places, which take the control's font).</summary>
@@ -268,6 +277,7 @@ namespace TXTextControl
             }
             Move(Indents, at + 1, delta);
             Move(Offsets, at, delta);
+            Move(Backs, at, delta);
         }
 
         /// <summary>Moves the entries from the first moved position on; those of removed text go.</summary>

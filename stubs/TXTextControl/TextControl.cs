@@ -75,7 +75,7 @@ namespace TXTextControl
         {
             string key = base.Rtf + "|" + Landscape + PageSize.Width + PageSize.Height + PageMargins.Left + PageMargins.Top + PageMargins.Right + PageMargins.Bottom
                 + string.Concat(Sections.GetItem().HeadersAndFooters.Items.Select(h => h.Type + h.Body.Rtf)) + string.Join(",", Justified) + string.Join(",", Bulleted) + Images.Key + Tables.Key
-                + string.Concat(Indents.Select(i => i.Key + ":" + i.Value.Left + " " + i.Value.Right + " " + i.Value.Hanging + " " + i.Value.Spacing + ",")) + string.Join(",", Offsets);
+                + string.Concat(Indents.Select(i => i.Key + ":" + i.Value.Left + " " + i.Value.Right + " " + i.Value.Hanging + " " + i.Value.Spacing + ",")) + string.Join(",", Offsets) + string.Join(",", Backs);
             if (key != _pagesOf) { _pages = new PageCollection(this); _pagesOf = key; }
             return _pages;
         }
@@ -247,6 +247,7 @@ namespace TXTextControl
                 Bulleted.Clear();
                 Indents.Clear();
                 Offsets.Clear();
+                Backs.Clear();
                 ApplicationFields.Reset();
                 Tables.Reset();
                 Images.Reset();
