@@ -90,18 +90,18 @@ namespace TXTextControl
         public int LineSpacing { get { return Here.Spacing; } set { Set(p => p.Spacing = value); } }
         private Para Here { get { return _sel.Owner.Indent(ParagraphStart); } }
 
-        /// <summary>Changes the indents of each paragraph the selection touches.</summary>
-        private void Set(Action<Para> change)
+        /// <summary>Changes the format of each paragraph the selection touches.</summary>
+        internal void Set(Action<Para> change)
         {
             TextControl tx = _sel.Owner;
             tx.EachParagraph(Box.SelectionStart, Box.SelectionStart + Box.SelectionLength, s => { Para p = tx.Indent(s).CloneFormat(); change(p); tx.Indents[s] = p; });
             tx.RaiseParagraphFormatChanged();
         }
         public int Frame { get; set; }
-        /// <summary>Space before and after the paragraph and tab positions in twips (held here, not kept by the document).</summary>
-        public int SpaceBefore { get; set; }
-        public int SpaceAfter { get; set; }
-        public int[] TabPositions { get; set; } = new int[0];
+        /// <summary>Space before and after the paragraph and tab positions in twips (kept in the document).</summary>
+        public int SpaceBefore { get { return Here.Before; } set { Set(p => p.Before = value); } }
+        public int SpaceAfter { get { return Here.After; } set { Set(p => p.After = value); } }
+        public int[] TabPositions { get { return Here.Tabs; } set { Set(p => p.Tabs = value ?? new int[0]); } }
     }
 
     public class ListFormat
@@ -113,17 +113,16 @@ namespace TXTextControl
             get
             {
                 TextControl tx = _sel.Owner;
-                bool on = tx.Marked(tx.Bulleted, TextControl.ParaStart(tx.Text, tx.SelectionStart));
-                return on ? (_type == ListType.None || _type == ListType.NoList ? ListType.Bulleted : _type) : ListType.None;
+                int start = TextControl.ParaStart(tx.Text, tx.SelectionStart);
+                return tx.Marked(tx.Bulleted, start) ? (tx.Indent(start).Numbered ? ListType.Numbered : ListType.Bulleted) : ListType.None;
             }
             set
             {
-                _type = value;
                 TextControl tx = _sel.Owner;
                 tx.Mark(tx.Bulleted, tx.SelectionStart, tx.SelectionStart + tx.SelectionLength, value != ListType.None && value != ListType.NoList);
+                _sel.ParagraphFormat.Set(p => p.Numbered = value == ListType.Numbered || value == ListType.Structured || value == ListType.StructuredList);
             }
         }
-        private ListType _type;
         public int Level { get; set; } = 1;
         public NumberFormat NumberFormat { get; set; }
         public int HangingIndent { get; set; } = 360;

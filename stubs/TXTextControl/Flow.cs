@@ -35,20 +35,23 @@ namespace TXTextControl
         public Image Picture;
     }
 
-    /// <summary>A paragraph: alignment, indents in twips, line spacing in percent, bullet; a table row has its cell widths in twips
-    /// and the cells' formats.</summary>
+    /// <summary>A paragraph: alignment, indents, space before and after and tab stops in twips, line spacing in percent, bullet or
+    /// number; a table row has its cell widths in twips and the cells' formats.</summary>
     internal class Para
     {
         public HorizontalAlignment Align;
-        public int Left, Right, Hanging, Spacing = 100;
-        public bool Bullet;
+        public int Left, Right, Hanging, Spacing = 100, Before, After;
+        public int[] Tabs = new int[0];
+        public bool Bullet, Numbered;
         public int[] Cells;
         public TableCellFormat[] Formats;
         public int TableId;
         public List<Run> Runs = new List<Run>();
         public string Text { get { return string.Concat(Runs.Select(r => r.Text)); } }
 
-        public Para CloneFormat() { return new Para { Align = Align, Left = Left, Right = Right, Hanging = Hanging, Spacing = Spacing, Bullet = Bullet }; }
+        public Para CloneFormat() { return new Para().CopyFormat(this); }
+        public Para CopyFormat(Para f) { Align = f.Align; Left = f.Left; Right = f.Right; Hanging = f.Hanging; Spacing = f.Spacing; Before = f.Before; After = f.After; Tabs = f.Tabs; Bullet = f.Bullet; Numbered = f.Numbered; return this; }
+        public string Key { get { return string.Join(" ", Left, Right, Hanging, Spacing, Before, After, Numbered, string.Join(",", Tabs)); } }
 
         public void Add(string text, RunFormat format, ApplicationField field)
         {
@@ -60,11 +63,14 @@ namespace TXTextControl
         }
     }
 
-    /// <summary>A document part: its paragraphs, and for the main text its headers and footers.</summary>
+    /// <summary>A document part: its paragraphs, and for the main text its headers and footers, its text frames (each before the
+    /// paragraph of the number, of its size in twips) and its page settings (RTF's words and values).</summary>
     internal class Flow
     {
         public List<Para> Paras = new List<Para> { new Para() };
         public Dictionary<HeaderFooterType, Flow> HeadersAndFooters = new Dictionary<HeaderFooterType, Flow>();
+        public List<Tuple<int, Size, Flow>> Frames = new List<Tuple<int, Size, Flow>>();
+        public Dictionary<string, int> Page = new Dictionary<string, int>();
 
         public string Text { get { return string.Join("\n", Paras.Select(p => p.Text)); } }
 
@@ -89,11 +95,10 @@ namespace TXTextControl
                     tx.Select(lineStart, 0);
                     try
                     {
+                        p.CopyFormat(tx.Indent(lineStart));
                         p.Align = tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center
                             : tx.SelectionAlignment == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right
                             : tx.Marked(tx.Justified, lineStart) ? HorizontalAlignment.Justify : HorizontalAlignment.Left;
-                        Para indent = tx.Indent(lineStart);
-                        p.Left = indent.Left; p.Right = indent.Right; p.Hanging = indent.Hanging; p.Spacing = indent.Spacing;
                         p.Bullet = tx.Marked(tx.Bulleted, lineStart);
                     }
                     catch (NullReferenceException) { }   // the RichTextBox has no line there yet
@@ -126,9 +131,12 @@ namespace TXTextControl
                 }
                 tx.Select(selStart, selLength);
             });
-            if (withParts)
-                foreach (HeaderFooter hf in tx.Sections.GetItem().HeadersAndFooters.Items)
-                    flow.HeadersAndFooters[hf.Type] = Read(hf.Body, 0, hf.Body.TextLength, false);
+            if (!withParts) return flow;
+            foreach (HeaderFooter hf in tx.Sections.GetItem().HeadersAndFooters.Items)
+                flow.HeadersAndFooters[hf.Type] = Read(hf.Body, 0, hf.Body.TextLength, false);
+            foreach (TextFrame f in tx.TextFrames.Items)
+                flow.Frames.Add(Tuple.Create(text.Substring(0, f.TextPosition).Count(c => c == '\n'), f.Size, Read(f.Body, 0, f.Body.TextLength, false)));
+            flow.Page = tx.PageRtf;
             return flow;
         }
 
@@ -180,6 +188,13 @@ namespace TXTextControl
                 Apply(tx, at, true);
                 tx.Select(at + text.Length, 0);
             });
+            foreach (Tuple<int, Size, Flow> f in Frames)
+            {
+                TextFrame frame = new TextFrame(f.Item2);
+                tx.TextFrames.Keep(frame, at + Paras.Take(f.Item1).Sum(p => p.Text.Length + 1));
+                frame.Body.Quiet(() => f.Item3.Insert(frame.Body));
+            }
+            if (Page.Count > 0 && tx.TextLength == text.Length) tx.PageRtf = Page;   // a whole document's
             HeaderFooterCollection hfs = tx.Sections.GetItem().HeadersAndFooters;
             foreach (KeyValuePair<HeaderFooterType, Flow> part in HeadersAndFooters)
             {
@@ -201,12 +216,34 @@ namespace TXTextControl
         /// <summary>The starts of the paragraphs that are justified or bulleted: the RichTextBox keeps neither.</summary>
         internal readonly List<int> Justified = new List<int>(), Bulleted = new List<int>();
 
-        /// <summary>The indents and line spacing of paragraphs by their starts, the baseline offsets (points) of characters
+        /// <summary>The indents, spacing, tab stops and list type of paragraphs by their starts, the baseline offsets (points) of characters
         /// by their positions: the RichTextBox of Mono keeps none of them.</summary>
         internal readonly Dictionary<int, Para> Indents = new Dictionary<int, Para>();
         internal readonly Dictionary<int, int> Offsets = new Dictionary<int, int>();
 
         internal void RaiseChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        private static readonly string[] PageWords = { "paperw", "paperh", "margl", "margt", "margr", "margb" };
+
+        /// <summary>The page settings as RTF's words and values (twips); set, those a document has.</summary>
+        internal Dictionary<string, int> PageRtf
+        {
+            get
+            {
+                double[] v = { PageSize.Width, PageSize.Height, PageMargins.Left, PageMargins.Top, PageMargins.Right, PageMargins.Bottom };
+                Dictionary<string, int> page = Enumerable.Range(0, 6).ToDictionary(k => PageWords[k], k => (int)Math.Round(v[k] * 14.4));
+                if (Landscape) page["landscape"] = 1;
+                return page;
+            }
+            set
+            {
+                double[] v = { PageSize.Width, PageSize.Height, PageMargins.Left, PageMargins.Top, PageMargins.Right, PageMargins.Bottom };
+                for (int k = 0; k < 6; k++) if (value.ContainsKey(PageWords[k])) v[k] = value[PageWords[k]] / 14.4;
+                Landscape = value.ContainsKey("landscape");
+                PageSize = Landscape ? new PageSize(v[1], v[0]) : new PageSize(v[0], v[1]);
+                PageMargins = new PageMargins(v[2], v[3], v[4], v[5]);
+            }
+        }
 
         internal Para Indent(int paragraphStart) { Para p; return Indents.TryGetValue(paragraphStart, out p) ? p : new Para(); }
 

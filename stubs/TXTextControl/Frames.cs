@@ -57,9 +57,9 @@ namespace TXTextControl
         internal void Reset() { Active = null; foreach (TextFrame f in _items.ToArray()) Drop(f, false); }
 
         /// <summary>Moves the frames behind an edit; an edit that removes the text on both sides of a frame (or all text) removes it.</summary>
-        internal void Shift(int at, int delta, bool edit)
+        internal void Shift(int at, int delta, bool edit, List<TextFrame> only)
         {
-            foreach (TextFrame f in _items.ToArray())
+            foreach (TextFrame f in _items.Where(f => only == null || only.Contains(f)).ToArray())
             {
                 if (edit && delta < 0 && f.TextPosition >= at && f.TextPosition < at - delta && (f.TextPosition > at || _tx.TextLength == 0))
                     Drop(f, true);

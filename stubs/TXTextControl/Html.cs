@@ -1,7 +1,7 @@
 // Stand-in for TX Text Control (not served): its HTML filter. Reading goes through HtmlAgilityPack:
-// blocks become paragraphs (alignment, margins, line height, lists as bullets, table rows as tab-separated
+// blocks become paragraphs (alignment, margins, line height, tab stops, lists as bullets or numbers, table rows as tab-separated
 // cells), inline tags and styles become the character format. Writing gives one <p> a paragraph
-// with <span> styles, <ul> for bullets and <table> for table rows (cell borders, back colours and vertical
+// with <span> styles, <ul> for bullets, <ol> for numbers and <table> for table rows (cell borders, back colours and vertical
 // alignment as <td> styles).
 using System;
 using System.Collections.Generic;
@@ -83,14 +83,14 @@ namespace TXTextControl
                     string align = node.GetAttributeValue("align", null);
                     if (align != null) para.Align = Align(align, para.Align);
                     if (tag == "center") para.Align = HorizontalAlignment.Center;
-                    if (tag == "li") para.Bullet = true;
+                    if (tag == "li") { para.Bullet = true; para.Numbered = node.ParentNode != null && node.ParentNode.Name == "ol"; }
                     if (tag == "blockquote") para.Left += 720;
                 }
                 Styles(node.GetAttributeValue("style", ""), f, block ? para : null);
                 if (block)
                 {
                     if (pendingBreak || Current.Runs.Count > 0) NewPara(para);
-                    else { Current.Align = para.Align; Current.Left = para.Left; Current.Right = para.Right; Current.Hanging = para.Hanging; Current.Spacing = para.Spacing; Current.Bullet = para.Bullet; }
+                    else Current.CopyFormat(para);
                     pendingBreak = false;
                     if (tag == "tr")
                     {
@@ -156,6 +156,9 @@ namespace TXTextControl
                     case "margin-left": case "padding-left": if (para != null) para.Left = (int)(Length(v, 0, f.Size) * 20); break;
                     case "margin-right": case "padding-right": if (para != null) para.Right = (int)(Length(v, 0, f.Size) * 20); break;
                     case "text-indent": if (para != null) para.Hanging = -(int)(Length(v, 0, f.Size) * 20); break;
+                    case "margin-top": if (para != null) para.Before = (int)(Length(v, 0, f.Size) * 20); break;
+                    case "margin-bottom": if (para != null) para.After = (int)(Length(v, 0, f.Size) * 20); break;
+                    case "tab-stops": if (para != null) para.Tabs = v.Split(' ').Select(t => (int)(Length(t, 0, f.Size) * 20)).Where(t => t > 0).ToArray(); break;
                     case "line-height": if (para != null) para.Spacing = (int)Math.Round(v.EndsWith("%") || !Regex.IsMatch(v, "^[\\d.]+$") ? Length(v, f.Size, f.Size) * 100 / f.Size : Length(v, 1, 1) * 100); break;
                 }
             }
@@ -210,10 +213,14 @@ namespace TXTextControl
         public static string Write(Flow flow)
         {
             StringBuilder b = new StringBuilder("<html><head><meta charset=\"utf-8\"></head><body>\n");
-            bool list = false, table = false;
+            bool table = false;
+            string list = null;   // the open list: ul or ol
             foreach (Para p in flow.Paras)
             {
-                if (list && !p.Bullet) { b.Append("</ul>\n"); list = false; }
+                string kind = p.Bullet && p.Cells == null ? (p.Numbered ? "ol" : "ul") : null;
+                if (list != kind && list != null) b.Append("</").Append(list).Append(">\n");
+                if (list != kind && kind != null) b.Append('<').Append(kind).Append(">\n");
+                list = kind;
                 if (table && p.Cells == null) { b.Append("</table>\n"); table = false; }
                 if (p.Cells != null)
                 {
@@ -226,13 +233,15 @@ namespace TXTextControl
                     b.Append("</tr>\n");
                     continue;
                 }
-                if (p.Bullet && !list) { b.Append("<ul>\n"); list = true; }
                 List<string> style = new List<string>();
                 if (p.Align != HorizontalAlignment.Left) style.Add("text-align:" + p.Align.ToString().ToLowerInvariant());
                 if (p.Left != 0) style.Add(string.Format(CultureInfo.InvariantCulture, "margin-left:{0}pt", p.Left / 20f));
                 if (p.Right != 0) style.Add(string.Format(CultureInfo.InvariantCulture, "margin-right:{0}pt", p.Right / 20f));
                 if (p.Hanging != 0) style.Add(string.Format(CultureInfo.InvariantCulture, "text-indent:{0}pt", -p.Hanging / 20f));
                 if (p.Spacing != 100) style.Add("line-height:" + p.Spacing + "%");
+                if (p.Before != 0) style.Add(string.Format(CultureInfo.InvariantCulture, "margin-top:{0}pt", p.Before / 20f));
+                if (p.After != 0) style.Add(string.Format(CultureInfo.InvariantCulture, "margin-bottom:{0}pt", p.After / 20f));
+                if (p.Tabs.Length > 0) style.Add("tab-stops:" + string.Join(" ", p.Tabs.Select(t => (t / 20f).ToString(CultureInfo.InvariantCulture) + "pt")));
                 string tag = p.Bullet ? "li" : "p";
                 b.Append('<').Append(tag);
                 if (style.Count > 0) b.Append(" style=\"").Append(string.Join(";", style)).Append('"');
@@ -240,7 +249,7 @@ namespace TXTextControl
                 foreach (Run r in p.Runs) b.Append(Span(r));
                 b.Append("</").Append(tag).Append(">\n");
             }
-            if (list) b.Append("</ul>\n");
+            if (list != null) b.Append("</").Append(list).Append(">\n");
             if (table) b.Append("</table>\n");
             return b.Append("</body></html>\n").ToString();
         }

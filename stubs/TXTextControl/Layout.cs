@@ -112,10 +112,11 @@ namespace TXTextControl
         private static List<LineBox> Lines(Flow flow, ImageCollection images, float width, Graphics g)
         {
             List<LineBox> lines = new List<LineBox>();
-            int pos = 0;
+            int pos = 0, number = 0;
             foreach (Para p in flow.Paras)
             {
                 int length = p.Text.Length;
+                number = p.Bullet && p.Numbered ? number + 1 : 0;
                 foreach (Image img in images.Cast<Image>().Where(i => i.Picture != null && i.TextPosition >= pos && i.TextPosition <= pos + length))
                 {
                     float w = img.Size.Width / 20f * img.HorizontalScaling / 100, h = img.Size.Height / 20f * img.VerticalScaling / 100;
@@ -127,7 +128,7 @@ namespace TXTextControl
                 if (p.Cells != null)
                     lines.Add(Row(p, g, pos));
                 else
-                    lines.AddRange(Break(p, width, g, pos));
+                    lines.AddRange(Break(p, width, g, pos, number));
                 pos += length + 1;
             }
             return lines;
@@ -137,13 +138,13 @@ namespace TXTextControl
         private static LineBox Row(Para p, Graphics g, int pos)
         {
             LineBox row = new LineBox { Pos = pos };
-            List<Para> cells = new List<Para> { new Para() };
+            List<Para> cells = new List<Para> { p.CloneFormat() };
             foreach (Run r in p.Runs)
             {
                 string[] parts = r.Text.Split('\t');
                 for (int i = 0; i < parts.Length; i++)
                 {
-                    if (i > 0) cells.Add(new Para());
+                    if (i > 0) cells.Add(p.CloneFormat());
                     if (parts[i].Length > 0) cells[cells.Count - 1].Runs.Add(new Run { Text = parts[i], Format = r.Format, Field = r.Field });
                 }
             }
@@ -176,8 +177,8 @@ namespace TXTextControl
             return row;
         }
 
-        /// <summary>Breaks a paragraph into lines at word ends.</summary>
-        private static List<LineBox> Break(Para p, float width, Graphics g, int pos)
+        /// <summary>Breaks a paragraph (of a list, its number) into lines at word ends; a tab goes to the next tab stop.</summary>
+        private static List<LineBox> Break(Para p, float width, Graphics g, int pos, int number = 0)
         {
             List<LineBox> lines = new List<LineBox>();
             float indent = p.Left / 20f + (p.Bullet ? 18 : 0), right = p.Right / 20f;
@@ -186,7 +187,7 @@ namespace TXTextControl
             float x = indent;
             RunFormat last = p.Runs.Count > 0 ? p.Runs[0].Format : new RunFormat();
             if (p.Bullet)
-                line.Items.Add(Measure("•", last, null, p.Left / 20f, g));
+                line.Items.Add(Measure(p.Numbered ? number + "." : "•", last, null, p.Left / 20f, g));
             foreach (Run r in p.Runs)
             {
                 last = r.Format;
@@ -195,7 +196,7 @@ namespace TXTextControl
                     Item item;
                     if (m.Value == "\t")
                     {
-                        float next = (float)Math.Floor((x + 36) / 36) * 36;
+                        float stop = p.Tabs.Select(t => t / 20f).FirstOrDefault(t => t > x), next = stop > 0 ? stop : (float)Math.Floor((x + 36) / 36) * 36;
                         item = new Item { X = x, W = next - x, Text = "", Format = r.Format, H = FontOf(r.Format).GetHeight(g) };
                     }
                     else
@@ -222,6 +223,9 @@ namespace TXTextControl
                 float shift = p.Align == HorizontalAlignment.Center ? (width - right - used) / 2 : p.Align == HorizontalAlignment.Right ? width - right - used : 0;
                 foreach (Item i in l.Items) i.X += Math.Max(0, shift);
             }
+            lines[0].Height += p.Before / 20f;
+            lines[0].Items.ForEach(i => i.Y += p.Before / 20f);
+            lines[lines.Count - 1].Height += p.After / 20f;
             return lines;
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for TX Text Control (not served): its RTF filter. It reads and writes fonts, sizes, styles,
-// colours, baseline offsets, paragraph alignment, indents, line spacing and bullets, fields ({\field}),
+// colours, baseline offsets, paragraph alignment, indents, spacing, tab stops, bullets and numbers, fields ({\field}),
 // simple tables (\trowd ... \cell ... \row, with the cells' borders, back colours and vertical
-// alignment) and headers and footers (\header, \footer, \headerf, \footerf). Word files (.doc, .docx)
+// alignment), headers and footers (\header, \footer, \headerf, \footerf), page settings (\paperw ... \landscape)
+// and text frames (positioned paragraphs: \absw, \absh). Word files (.doc, .docx)
 // are read and written through RTF by LibreOffice.
 using System;
 using System.Collections.Generic;
@@ -24,6 +25,7 @@ namespace TXTextControl
             public string Destination = "";
             public bool Skip;
             public int UnicodeSkip = 1;
+            public Size Frame;   // of a positioned paragraph (\absw, \absh)
             public State Clone()
             {
                 State s = (State)MemberwiseClone();
@@ -59,6 +61,7 @@ namespace TXTextControl
                 {
                     case "fonttbl": fontName.Append(s); return;
                     case "fldinst": instruction.Append(s); return;
+                    case "listtext": if (s.Any(char.IsDigit)) stack.Peek().Para.Numbered = true; return;
                     case "colortbl": return;
                 }
                 Para p = flow.Paras[flow.Paras.Count - 1];
@@ -67,8 +70,14 @@ namespace TXTextControl
             Action endPara = () =>
             {
                 Para p = flow.Paras[flow.Paras.Count - 1];
-                Para f = st.Para;
-                p.Align = f.Align; p.Left = f.Left; p.Right = f.Right; p.Hanging = f.Hanging; p.Bullet = f.Bullet; p.Spacing = f.Spacing;
+                p.CopyFormat(st.Para);
+                if (st.Frame.Width > 0 && flow == main)   // a frame's text, before the next paragraph
+                {
+                    Tuple<int, Size, Flow> f = main.Frames.LastOrDefault();
+                    if (f == null || f.Item1 != main.Paras.Count - 1 || f.Item2 != st.Frame) main.Frames.Add(f = Tuple.Create(main.Paras.Count - 1, st.Frame, new Flow { Paras = new List<Para>() }));
+                    f.Item3.Paras.Add(p);
+                    main.Paras.Remove(p);
+                }
                 flow.Paras.Add(new Para());
             };
 
@@ -139,7 +148,7 @@ namespace TXTextControl
                 switch (word)
                 {
                     // destinations
-                    case "fonttbl": case "colortbl": case "fldinst": case "fldrslt":
+                    case "fonttbl": case "colortbl": case "fldinst": case "fldrslt": case "listtext":
                         st.Destination = word; break;
                     case "field":
                         st.Destination = word;
@@ -183,7 +192,7 @@ namespace TXTextControl
                     case "sub": st.Format.Offset = -2; break;
                     case "nosupersub": st.Format.Offset = 0; break;
                     // paragraphs
-                    case "pard": st.Para = new Para(); break;
+                    case "pard": st.Para = new Para(); st.Frame = Size.Empty; break;
                     case "ql": st.Para.Align = HorizontalAlignment.Left; break;
                     case "qc": st.Para.Align = HorizontalAlignment.Center; break;
                     case "qr": st.Para.Align = HorizontalAlignment.Right; break;
@@ -193,6 +202,13 @@ namespace TXTextControl
                     case "fi": st.Para.Hanging = -num; break;
                     case "sl": st.Para.Spacing = num == 0 ? 100 : Math.Abs(num) * 100 / 240; break;
                     case "ls": case "pnlvlblt": st.Para.Bullet = true; break;
+                    case "pnlvlbody": case "pndec": if (stack.Count > 0) stack.Peek().Para.Numbered = true; break;
+                    case "sb": st.Para.Before = num; break;
+                    case "sa": st.Para.After = num; break;
+                    case "tx": st.Para.Tabs = st.Para.Tabs.Concat(new[] { num }).ToArray(); break;
+                    case "absw": st.Frame.Width = num; break;
+                    case "absh": st.Frame.Height = Math.Abs(num); break;
+                    case "paperw": case "paperh": case "margl": case "margr": case "margt": case "margb": case "landscape": main.Page[word] = num; break;
                     case "par": case "line": case "sect": case "page": endPara(); break;
                     case "tab": text("\t"); break;
                     // tables: a row is a paragraph of tab-separated cells
@@ -301,14 +317,20 @@ namespace TXTextControl
                 rtf.Append("{\\f").Append(f).Append("\\fnil ").Append(Escape(fonts.Count > 0 ? fonts[f] : "Arial", false)).Append(";}");
             rtf.Append("}\n{\\colortbl ;");
             foreach (Color c in colors.Skip(1)) rtf.AppendFormat("\\red{0}\\green{1}\\blue{2};", c.R, c.G, c.B);
-            return rtf.Append("}\n").Append(body).Append("}\n").ToString();
+            rtf.Append("}\n");
+            foreach (KeyValuePair<string, int> k in flow.Page) rtf.Append('\\').Append(k.Key).Append(k.Key == "landscape" ? "" : k.Value.ToString());
+            return rtf.Append(flow.Page.Count > 0 ? "\n" : "").Append(body).Append("}\n").ToString();
         }
 
-        private static void Body(StringBuilder b, Flow flow, List<string> fonts, List<Color> colors, bool withFields)
+        /// <summary>The paragraphs; a frame's before the paragraph of its place, positioned (the frame's settings).</summary>
+        private static void Body(StringBuilder b, Flow flow, List<string> fonts, List<Color> colors, bool withFields, string frame = "")
         {
-            for (int n = 0; n < flow.Paras.Count; n++)
+            for (int n = 0, number = 0; n < flow.Paras.Count; n++)
             {
                 Para p = flow.Paras[n];
+                foreach (Tuple<int, Size, Flow> f in flow.Frames.Where(f => f.Item1 == n))
+                    Body(b, f.Item3, fonts, colors, withFields, "\\pvpara\\nowrap\\absw" + f.Item2.Width + "\\absh-" + f.Item2.Height);
+                number = p.Bullet && p.Numbered ? number + 1 : 0;
                 if (p.Cells != null)
                 {
                     b.Append("\\trowd");
@@ -323,19 +345,18 @@ namespace TXTextControl
                         if (f.VerticalAlignment != VerticalAlignment.Top) b.Append("\\clvertal").Append("tcb"[(int)f.VerticalAlignment]);   // \clvertalt is RTF's default
                         b.Append("\\cellx").Append(x += p.Cells[k]);
                     }
-                    b.Append("\\pard\\intbl ");
                 }
-                else
-                {
-                    b.Append("\\pard");
-                    if (p.Bullet) b.Append("{\\pntext\\'b7\\tab}{\\*\\pn\\pnlvlblt\\pnindent360{\\pntxtb\\'b7}}");
-                    b.Append(p.Align == HorizontalAlignment.Center ? "\\qc" : p.Align == HorizontalAlignment.Right ? "\\qr" : p.Align == HorizontalAlignment.Justify ? "\\qj" : "\\ql");
-                    if (p.Left != 0) b.Append("\\li").Append(p.Left);
-                    if (p.Right != 0) b.Append("\\ri").Append(p.Right);
-                    if (p.Hanging != 0) b.Append("\\fi").Append(-p.Hanging);
-                    if (p.Spacing != 100) b.Append("\\sl").Append(p.Spacing * 240 / 100).Append("\\slmult1");
-                    b.Append(' ');
-                }
+                b.Append("\\pard").Append(p.Cells != null ? "\\intbl" : frame);
+                if (p.Bullet) b.Append(p.Numbered ? "{\\pntext " + number + ".\\tab}{\\*\\pn\\pnlvlbody\\pndec\\pnindent360{\\pntxta .}}" : "{\\pntext\\'b7\\tab}{\\*\\pn\\pnlvlblt\\pnindent360{\\pntxtb\\'b7}}");
+                b.Append(p.Align == HorizontalAlignment.Center ? "\\qc" : p.Align == HorizontalAlignment.Right ? "\\qr" : p.Align == HorizontalAlignment.Justify ? "\\qj" : "\\ql");
+                if (p.Left != 0) b.Append("\\li").Append(p.Left);
+                if (p.Right != 0) b.Append("\\ri").Append(p.Right);
+                if (p.Hanging != 0) b.Append("\\fi").Append(-p.Hanging);
+                if (p.Spacing != 100) b.Append("\\sl").Append(p.Spacing * 240 / 100).Append("\\slmult1");
+                if (p.Before != 0) b.Append("\\sb").Append(p.Before);
+                if (p.After != 0) b.Append("\\sa").Append(p.After);
+                foreach (int t in p.Tabs) b.Append("\\tx").Append(t);
+                b.Append(' ');
                 ApplicationField open = null;
                 foreach (Run r in p.Runs)
                 {

@@ -75,7 +75,7 @@ namespace TXTextControl
         {
             string key = base.Rtf + "|" + Landscape + PageSize.Width + PageSize.Height + PageMargins.Left + PageMargins.Top + PageMargins.Right + PageMargins.Bottom
                 + string.Concat(Sections.GetItem().HeadersAndFooters.Items.Select(h => h.Type + h.Body.Rtf)) + string.Join(",", Justified) + string.Join(",", Bulleted) + Images.Key + Tables.Key
-                + string.Concat(Indents.Select(i => i.Key + ":" + i.Value.Left + " " + i.Value.Right + " " + i.Value.Hanging + " " + i.Value.Spacing + ",")) + string.Join(",", Offsets);
+                + string.Concat(Indents.Select(i => i.Key + ":" + i.Value.Key + ",")) + string.Join(",", Offsets);
             if (key != _pagesOf) { _pages = new PageCollection(this); _pagesOf = key; }
             return _pages;
         }
@@ -196,20 +196,20 @@ namespace TXTextControl
                 Changed?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Moves fields, tables and images behind a change of the text (of those in a snapshot, if given).</summary>
+        /// <summary>Moves fields, tables, images and text frames behind a change of the text (of those in a snapshot, if given).</summary>
         internal void Moved(int at, int delta, TextField except = null, object[] snapshot = null)
         {
             ApplicationFields.Shift(at, delta, except, snapshot == null ? null : (List<ApplicationField>)snapshot[0]);
             Tables.Shift(at, delta, snapshot == null ? null : (List<Table>)snapshot[1]);
             Images.Shift(at, delta, snapshot == null ? null : (List<Image>)snapshot[2]);
             if (snapshot == null) MoveMarks(at, delta);
-            TextFrames.Shift(at, delta, except == null && snapshot == null);
+            TextFrames.Shift(at, delta, except == null && snapshot == null, snapshot == null ? null : (List<TextFrame>)snapshot[3]);
         }
 
-        /// <summary>The fields, tables and images there are now.</summary>
+        /// <summary>The fields, tables, images and text frames there are now.</summary>
         internal object[] Snapshot()
         {
-            return new object[] { ApplicationFields.Cast<ApplicationField>().ToList(), Tables.Cast<Table>().ToList(), Images.Cast<Image>().ToList() };
+            return new object[] { ApplicationFields.Cast<ApplicationField>().ToList(), Tables.Cast<Table>().ToList(), Images.Cast<Image>().ToList(), TextFrames.Items.ToList() };
         }
 
         /// <summary>Runs a change of the text that is not a user edit: fields keep their places.</summary>
