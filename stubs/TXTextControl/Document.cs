@@ -360,7 +360,8 @@ namespace TXTextControl
 
         /// <summary>Draws the page on a printer's graphics as GetImage does, scaled to the printer's resolution: Mono's print
         /// graphics count a pixel of text as a point of the PostScript page, whatever DpiX they report, but lines, fills and
-        /// pictures in the printer's pixels.</summary>
+        /// pictures in the printer's pixels; text is measured in the printer's pixels too (a font that much larger at that much
+        /// smaller a scale), as on a page image, else its glyphs are spaced by whole points.</summary>
         internal void Print(Graphics g) { PageLayout.Draw(g, _box, Number, _count, 1, g.DpiX / 72); }
     }
 

@@ -288,7 +288,8 @@ namespace TXTextControl
         }
 
         /// <summary>Draws a page on a graphics whose unit is set to points here, or, for a bitmap, scaled to its pixels;
-        /// lines, fills and pictures scaled once more by shapeScale (pen widths not: they count in points there).</summary>
+        /// lines, fills and pictures scaled once more by shapeScale (pen widths not: they count in points there), text in a font
+        /// that much larger at that much smaller a scale (measured in the device's pixels, as on a bitmap).</summary>
         public static void Draw(Graphics g, PageBox page, int number, int count, float pixelsPerPoint = 0, float shapeScale = 1)
         {
             GraphicsUnit unit = g.PageUnit;
@@ -297,6 +298,7 @@ namespace TXTextControl
             if (pixelsPerPoint > 0) g.ScaleTransform(pixelsPerPoint, pixelsPerPoint);
             System.Drawing.Drawing2D.Matrix words = g.Transform, shapes = g.Transform;
             shapes.Scale(shapeScale, shapeScale);
+            words.Scale(1 / shapeScale, 1 / shapeScale);
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
             using (Pen line = new Pen(Color.Black, (pixelsPerPoint > 0 ? 0.5f : 1) / shapeScale))
                 foreach (Item i in page.Items)
@@ -313,8 +315,8 @@ namespace TXTextControl
                     if (!i.Format.Back.IsEmpty) using (Brush b = new SolidBrush(i.Format.Back)) g.FillRectangle(b, i.X, i.Y, i.W, i.H);
                     g.Transform = words;
                     using (Brush b = new SolidBrush(i.Format.Fore))
-                    using (Font f = pixelsPerPoint > 0 ? new Font(i.Format.Font, Math.Max(1, i.Format.Size), i.Format.Style, GraphicsUnit.Pixel) : null)
-                        g.DrawString(Shown(i, number, count), f ?? FontOf(i.Format), b, i.X, i.Y, Typographic);
+                    using (Font f = pixelsPerPoint > 0 ? new Font(i.Format.Font, Math.Max(1, i.Format.Size) * shapeScale, i.Format.Style, GraphicsUnit.Pixel) : null)
+                        g.DrawString(Shown(i, number, count), f ?? FontOf(i.Format), b, i.X * shapeScale, i.Y * shapeScale, Typographic);
                 }
             g.Transform = transform;
             g.PageUnit = unit;
