@@ -347,7 +347,7 @@ namespace TXTextControl
                     }
                 }
                 b.Append("\\pard").Append(p.Cells != null ? "\\intbl" : frame);
-                if (p.Bullet) b.Append(p.Numbered ? "{\\pntext " + number + ".\\tab}{\\*\\pn\\pnlvlbody\\pndec\\pnindent360{\\pntxta .}}" : "{\\pntext\\'b7\\tab}{\\*\\pn\\pnlvlblt\\pnindent360{\\pntxtb\\'b7}}");
+                if (p.Bullet) b.Append(p.Numbered ? "{\\pntext " + number + ".\\tab}{\\*\\pn\\pnlvlbody\\pndec\\pnstart1\\pnindent360{\\pntxta .}}" : "{\\pntext\\'b7\\tab}{\\*\\pn\\pnlvlblt\\pnindent360{\\pntxtb\\'b7}}");
                 b.Append(p.Align == HorizontalAlignment.Center ? "\\qc" : p.Align == HorizontalAlignment.Right ? "\\qr" : p.Align == HorizontalAlignment.Justify ? "\\qj" : "\\ql");
                 if (p.Left != 0) b.Append("\\li").Append(p.Left);
                 if (p.Right != 0) b.Append("\\ri").Append(p.Right);
