@@ -661,7 +661,7 @@ namespace TXTextControl
             {
                 Owner.Select(Math.Max(StartPosition, at - 1), 1);
                 Font font = Owner.FontHere();   // new cells take the font of the text before them
-                Owner.Select(at, removed);
+                Owner.Range(at, removed);
                 Owner.SelectedText = added;
                 Owner.Select(at, added.Length);
                 Owner.SelectionFont = font;

@@ -232,6 +232,9 @@ namespace TXTextControl
             }
         }
 
+        /// <summary>Selects a range (Mono's RichTextBox misplaces one that follows another selection at a line end).</summary>
+        internal void Range(int start, int length) { Select(start, 0); Select(start, length); }
+
         /// <summary>Where the paragraph of a text position starts.</summary>
         internal static int ParaStart(string text, int pos)
         {
