@@ -142,8 +142,8 @@ namespace TXTextControl
         public string Text { get { return Box.SelectedText; } set { Box.SelectedText = value ?? ""; } }
         public ParagraphFormat ParagraphFormat { get; private set; }
         public ListFormat ListFormat { get; private set; }
-        public Color ForeColor { get { return Box.SelectionColor; } set { Box.SelectionColor = value; } }
-        public Color TextBackColor { get { return Box.SelectionBackColor; } set { Box.SelectionBackColor = value; } }
+        public Color ForeColor { get { return Box.SelectionColor; } set { Change(f => { Box.SelectionColor = value; return f; }); } }
+        public Color TextBackColor { get { return Box.SelectionBackColor; } set { Change(f => { Box.SelectionBackColor = value; return f; }); } }
         /// <summary>The kinds of value IsCommonValueSelected can test.</summary>
         public enum Attribute { All, FontName, FontSize, Bold, Italic, Underline, ForeColor }
 
@@ -154,20 +154,22 @@ namespace TXTextControl
         /// <summary>Changes the font of each piece of the selection, keeping what the change leaves alone.</summary>
         private void Change(Func<Font, Font> change)
         {
-            int start = Box.SelectionStart, length = Box.SelectionLength;
+            int start = Box.SelectionStart, length = Box.SelectedText.Length;   // Mono's SelectionLength over line ends is too long
             if (length == 0) { Box.SelectionFont = change(Current); return; }
+            string text = Box.Text;
             Owner.Quiet(() =>
             {
                 for (int i = start, j; i < start + length; i = j)
                 {
-                    Box.Select(i, 1);
+                    if (text[i] == '\n') { j = i + 1; continue; }   // Mono's RichTextBox formats a character more for each line end in a range
+                    Owner.Range(i, 1);
                     Font f = Owner.FontHere();
-                    for (j = i + 1; j < start + length; j++)
+                    for (j = i + 1; j < start + length && text[j] != '\n'; j++)
                     {
-                        Box.Select(j, 1);
+                        Owner.Range(j, 1);
                         if (!f.Equals(Owner.FontHere())) break;
                     }
-                    Box.Select(i, j - i);
+                    Owner.Range(i, j - i);
                     Box.SelectionFont = change(f);
                 }
                 Box.Select(start, length);
