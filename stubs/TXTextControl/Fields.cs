@@ -203,6 +203,7 @@ namespace TXTextControl
         internal void Shift(int at, int delta, TextField except = null, ICollection<ApplicationField> only = null)
         {
             if (delta == 0) return;
+            if (delta < 0) _items.RemoveAll(f => f != except && f.Start > 0 && f.Start - 1 >= at && f.Start - 1 + f.Length <= at - delta);   // a field whose text is deleted goes with it
             foreach (ApplicationField f in _items.ToArray())
             {
                 if (f == except || (only != null && !only.Contains(f))) continue;
@@ -218,7 +219,6 @@ namespace TXTextControl
                 else if (delta > 0 && s < at && s + f.Length > at)
                     f.SetText(_tx.Text.Substring(s, f.Length + delta));
             }
-            _items.RemoveAll(f => f != except && f.Length == 0 && f.Start > 0 && delta < 0 && f.Start - 1 >= at && f.Start - 1 <= at - delta);
         }
 
         internal void Restore(XElement e, int offset)
