@@ -106,8 +106,11 @@ namespace TXTextControl
                         RunFormat format = new RunFormat
                         {
                             Font = f.Name, Size = f.SizeInPoints, Style = f.Style, Fore = tx.SelectionColor.A == 0 ? Color.Black : tx.SelectionColor,
-                            Back = TextControl.Plain(tx, tx.SelectionBackColor) ? Color.Empty : tx.SelectionBackColor, Offset = offset
+                            Back = TextControl.Plain(tx, tx.SelectionBackColor) ? Color.Empty : tx.SelectionBackColor
                         };
+                        if (k > 0 && k == text.Length - 1)   // the RichTextBox tells the last character's format from the one before; its RTF has it
+                            format = (RtfFilter.Read(tx.SelectedRtf).Paras[0].Runs.LastOrDefault()?.Format ?? format).Clone();
+                        format.Offset = offset;
                         p.Add(text[k].ToString(), format, tx.ApplicationFields.Covering(k));
                     }
                     if (pe >= end) break;
