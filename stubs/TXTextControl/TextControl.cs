@@ -271,6 +271,7 @@ namespace TXTextControl
             ResetContents();
             Quiet(() => Insert(data, type, false));
             if (settings != null) { settings.LoadedFile = fileName; settings.LoadedStreamType = type; }
+            ClearUndo();   // a loaded document is where undo starts
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
@@ -367,7 +368,8 @@ namespace TXTextControl
                 else if ((type & (StreamType.PlainText | StreamType.PlainAnsiText)) != 0)
                     SelectedText = text.Replace("\r\n", "\n");
                 else
-                    throw new NotSupportedException("Diese Ersatz-TextControl liest " + type + " nicht.");
+                    throw new NotSupportedException((type & (StreamType.RichTextFormat | StreamType.MSWord | StreamType.WordprocessingML)) != 0
+                        ? "Die Daten sind kein " + type + "." : "Diese Ersatz-TextControl liest " + type + " nicht.");
                 if (shiftFields)
                     Moved(at, TextLength - before, null, old);
             });
