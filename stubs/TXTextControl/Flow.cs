@@ -113,8 +113,12 @@ namespace TXTextControl
                         RunFormat format = new RunFormat
                         {
                             Font = f.Name, Size = f.SizeInPoints, Style = f.Style, Fore = tx.SelectionColor.A == 0 ? Color.Black : tx.SelectionColor,
-                            Back = back, Offset = offset
+                            Back = back
                         };
+                        if (k > 0 && k == text.Length - 1)   // the RichTextBox tells the last character's format from the one before; its RTF has it
+                            format = (RtfFilter.Read(tx.SelectedRtf).Paras[0].Runs.LastOrDefault()?.Format ?? format).Clone();
+                        format.Offset = offset;
+                        format.Back = back;
                         p.Add(text[k].ToString(), format, tx.ApplicationFields.Covering(k));
                     }
                     if (pe >= end) break;
@@ -277,6 +281,9 @@ namespace TXTextControl
                 finally { Select(start, length); _loading = was; }
             }
         }
+
+        /// <summary>Selects a range (Mono's RichTextBox misplaces one that follows another selection at a line end).</summary>
+        internal void Range(int start, int length) { Select(start, 0); Select(start, length); }
 
         /// <summary>Where the paragraph of a text position starts.</summary>
         internal static int ParaStart(string text, int pos)
