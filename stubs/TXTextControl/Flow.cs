@@ -232,19 +232,22 @@ namespace TXTextControl
 
         private static readonly string[] PageWords = { "paperw", "paperh", "margl", "margt", "margr", "margb" };
 
+        /// <summary>The page's size and margins in the order of PageWords (hundredths of an inch).</summary>
+        private double[] PageValues { get { return new[] { PageSize.Width, PageSize.Height, PageMargins.Left, PageMargins.Top, PageMargins.Right, PageMargins.Bottom }; } }
+
         /// <summary>The page settings as RTF's words and values (twips); set, those a document has.</summary>
         internal Dictionary<string, int> PageRtf
         {
             get
             {
-                double[] v = { PageSize.Width, PageSize.Height, PageMargins.Left, PageMargins.Top, PageMargins.Right, PageMargins.Bottom };
+                double[] v = PageValues;
                 Dictionary<string, int> page = Enumerable.Range(0, 6).ToDictionary(k => PageWords[k], k => (int)Math.Round(v[k] * 14.4));
                 if (Landscape) page["landscape"] = 1;
                 return page;
             }
             set
             {
-                double[] v = { PageSize.Width, PageSize.Height, PageMargins.Left, PageMargins.Top, PageMargins.Right, PageMargins.Bottom };
+                double[] v = PageValues;
                 for (int k = 0; k < 6; k++) if (value.ContainsKey(PageWords[k])) v[k] = value[PageWords[k]] / 14.4;
                 Landscape = value.ContainsKey("landscape");
                 PageSize = Landscape ? new PageSize(v[1], v[0]) : new PageSize(v[0], v[1]);
