@@ -23,9 +23,9 @@ public class IntegerValue {
 	 */
 	public static System.String encode(System.Int32 value, XBContext xbContext) {
 		System.String str;
-		// ToString of Int32 uses the current culture; the usual digits and minus sign come out for
+		// ToString of Int32 uses the invariant culture; the usual digits and minus sign come out for
 		// plain integers.
-		str = value.ToString();
+		str = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		return str;
 	}
 
