@@ -131,7 +131,7 @@ namespace Talravo.Dortarex.Eum.V12.XML
 			}
 		}
 
-		public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.w3.org/XML/1998/namespace", "anyType");
+		public readonly static XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.w3.org/2001/XMLSchema", "anyType");
 
 		public virtual void encode (XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent)
 		{
