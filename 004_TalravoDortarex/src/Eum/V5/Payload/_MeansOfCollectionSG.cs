@@ -174,11 +174,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
                 }
                 return this.meansOfCollectionAccount;
             }
-            // Unlike setMeansOfCollectionAccount, the property setter does not change _whichField,
-            // so the getter may still throw after a set.
+            // Like setMeansOfCollectionAccount, the property setter switches _whichField.
             set
             {
                 this.meansOfCollectionAccount = value;
+                this._whichField = Choice.meansOfCollectionAccount;
             }
         }
 
@@ -192,10 +192,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
                 }
                 return this.meansOfCollectionCard;
             }
-            // As above, this setter leaves _whichField unchanged.
+            // As above, this setter switches _whichField.
             set
             {
                 this.meansOfCollectionCard = value;
+                this._whichField = Choice.meansOfCollectionCard;
             }
         }
 
