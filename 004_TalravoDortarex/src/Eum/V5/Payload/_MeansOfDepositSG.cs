@@ -108,11 +108,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
                 }
                 return this.meansOfDepositAccount;
             }
-            // The property setter does not update _whichField; the getter keeps throwing until
-            // setMeansOfDepositAccount or decode has run.
+            // The property setter selects this alternative, as setMeansOfDepositAccount does.
             set
             {
                 this.meansOfDepositAccount = value;
+                this._whichField = Choice.meansOfDepositAccount;
             }
         }
 
