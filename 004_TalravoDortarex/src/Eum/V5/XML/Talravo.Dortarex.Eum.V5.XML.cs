@@ -45,7 +45,7 @@ namespace Talravo.Dortarex.Eum.V5.XML {
         
         protected string mixedContent;
         
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 
         public string getMixedContent() {
             return this.mixedContent;
