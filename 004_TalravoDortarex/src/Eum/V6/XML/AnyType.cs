@@ -18,7 +18,7 @@ namespace Talravo.Dortarex.Eum.V6.XML
         /// Root codecs pass null as the declared type, so encode compares this name only when a
         /// caller supplies one.
         /// </summary>
-        public static readonly com.objsys.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.objsys.xbinder.runtime.XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+        public static readonly com.objsys.xbinder.runtime.XBQualifiedName XSD_TYPE = new com.objsys.xbinder.runtime.XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
         protected bool elementEmpty;
         protected string mixedContent;
         protected System.Collections.Generic.IList<com.objsys.xbinder.runtime.XBAttributeBase> anyAttr;
