@@ -12,7 +12,7 @@ namespace Talravo.Dortarex.Eum.V8.Payload {
 		/// </summary>
 		public static String encode(int value, XBContext xbContext) {
 			// encode an XSD simple type
-			String retVal = Convert.ToString(value);
+			String retVal = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 			return retVal;
 		}
 
