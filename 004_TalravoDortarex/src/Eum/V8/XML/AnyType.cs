@@ -13,7 +13,7 @@ namespace Talravo.Dortarex.Eum.V8.XML {
 public class AnyType : com.objsys.xbinder.runtime.XBComplexType
 {
 	public static readonly com.objsys.xbinder.runtime.XBQualifiedName XSD_TYPE
-		= new com.objsys.xbinder.runtime.XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+		= new com.objsys.xbinder.runtime.XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 
 	/// <summary>
 	/// Stays null until an attribute is decoded or getAnyAttr is called. isSetAnyAttr therefore
