@@ -149,7 +149,7 @@ namespace Talravo.Dortarex.Eum.V9.XML {
                 decodeContent(reader, xbContext, true);
             }
         }
-        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+        public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
         public new virtual void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) 
         {
             base.encodeNamespaces(encoder);
