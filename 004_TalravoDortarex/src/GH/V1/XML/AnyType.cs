@@ -12,7 +12,7 @@ namespace Talravo.Dortarex.GH.V1.XML {
      /// </summary>
      public class AnyType : XBComplexType {
         public static readonly XBQualifiedName XSD_TYPE = 
-            new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType"); 
+            new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType"); 
          protected IList<XBAttributeBase> anyAttr;
          /// <summary>
          /// Creates the list on first access, so calling the getter makes isSetAnyAttr return true
