@@ -8,7 +8,7 @@ namespace Talravo.Dortarex.GH.V2.XML {
     /// raw string.
     /// </summary>
     public class AnyType : XBComplexType {
-        new public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+        new public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
         
         protected System.Collections.Generic.IList<XBAttributeBase> anyAttr;
         
