@@ -74,7 +74,7 @@ namespace Talravo.Dortarex.GH.V3.Ausgang_GH_V1_2 {
 
             // The first element must be AktenzeichenRueckmeldungVfgh; any other root name throws
             // an unexpected element error.
-            if (remainingParticles && XBQualifiedName.namesMatch(particleInfo[0],namespaceURI,localName)) {
+            if (remainingParticles && XBQualifiedName.namesMatch((XBQualifiedName)particleInfo[0],namespaceURI,localName)) {
              aktenzeichenRueckmeldungVfgh = new AktenzeichenRueckmeldungVfghTyp();
              xbContext.decodeSchemaLocationAttrs(reader);
              aktenzeichenRueckmeldungVfgh.decode(reader, xbContext, false, false);
