@@ -11,7 +11,7 @@ namespace Talravo.Dortarex.GH.V4.XML
  */
 public class AnyType : XBComplexType {
 
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
 
 
     /// <summary>
