@@ -747,8 +747,8 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen {
 	
 		public override void encode(XBXmlEncoder encoder, XBContext xbContext, XBQualifiedName elemDeclType, bool ignoreContent) {
 			base.encodeNamespaces(encoder);
-			// xsi:type is written here when the declared type differs, then written again before
-			// the content whenever ignoreContent is false.
+			// xsi:type is written here when the declared type differs; otherwise it is written
+			// before the content whenever ignoreContent is false.
 			if (elemDeclType != null && !XSD_TYPE.equals(elemDeclType)) {
 				encoder.encodeXsiType(XSD_TYPE);
 			}
@@ -759,7 +759,9 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen {
 				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
-			encoder.encodeXsiType(XSD_TYPE);
+			if (elemDeclType == null || XSD_TYPE.equals(elemDeclType)) {
+				encoder.encodeXsiType(XSD_TYPE);
+			}
 			encodeContent(encoder, xbContext);
 		}
 
