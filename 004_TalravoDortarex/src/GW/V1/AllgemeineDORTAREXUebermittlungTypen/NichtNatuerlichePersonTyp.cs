@@ -273,7 +273,9 @@ namespace Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlungTypen {
 				encoder.encodeAttr("nil", "http://www.w3.org/2001/XMLSchema-instance", "xsi", "true");
 				return;
 			}
-			encoder.encodeXsiType(XSD_TYPE);
+			if (elemDeclType == null || XSD_TYPE.equals(elemDeclType)) {
+				encoder.encodeXsiType(XSD_TYPE);
+			}
 			encodeContent(encoder, xbContext);
 		}
 
