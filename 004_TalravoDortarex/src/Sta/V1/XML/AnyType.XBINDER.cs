@@ -10,7 +10,7 @@ namespace Talravo.Dortarex.Sta.V1.XML
 /// </summary>
 public class AnyType : XBComplexType 
 {
-  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.w3.org/XML/1998/namespace", "anyType");
+  public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName ("http://www.w3.org/2001/XMLSchema", "anyType");
 
   protected IList<XBAttributeBase> anyAttr;
   protected bool elementEmpty;
