@@ -20,7 +20,7 @@ namespace Talravo.Dortarex.Sta.V4.XML
      * The XML Schema type for this complex type.  May be used in
      * situations where an "xsi:type" attribute must be created.
      */
-    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/XML/1998/namespace", "anyType");
+    public static readonly XBQualifiedName XSD_TYPE = new XBQualifiedName("http://www.w3.org/2001/XMLSchema", "anyType");
     protected IList<XBAttributeBase> anyAttr;
     protected bool elementEmpty;
     protected System.String mixedContent;
