@@ -169,7 +169,7 @@ namespace VU_Rev1
             {
                 MdxERVVUPerson p = vu.Personen[i - 1];
                 // A null GegnerUnbekannt is treated as false.
-                if (p.GegnerUnbekannt != null && (bool)p.GegnerUnbekannt)
+                if (!String.IsNullOrEmpty(p.GegnerIdentifikation) || (p.GegnerUnbekannt != null && (bool)p.GegnerUnbekannt))
                 {
                     n2 = n2 - 1;
                 }
