@@ -190,6 +190,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
             {"PRY", "Paraguay"},
             {"PER", "Peru"},
             {"PHL", "Philippinen"},
+            {"POL", "Polen"},
+            {"PRT", "Portugal"},
             {"CIV", "Republik Côte d’Ivoire"},
             {"COG", "Republik Kongo"},
             {"REU", "Réunion"},
