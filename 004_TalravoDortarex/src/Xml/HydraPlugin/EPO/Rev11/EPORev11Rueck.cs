@@ -56,7 +56,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
 			// The XML string is written to a temp file as UTF-16 and read back. The byte order
 			// mark written by StreamWriter lets XmlTextReader detect the encoding.
 			string tempFile = Path.GetTempFileName();
-			
+			try
+			{
 			using (FileStream fs=new FileStream(tempFile, FileMode.Create))
 			{
 				Encoding enc = Encoding.Unicode;
@@ -94,6 +95,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
 				}
 				
 				return rueckverkehr;
+			}
+			}
+			finally
+			{
+				File.Delete(tempFile);
 			}
 		}
 		
@@ -163,6 +169,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
 			{
 				pl = op_sg.OutgoingFormGPayload;
 				rv = CreateFormsheetG(op_sg.OutgoingFormGPayload);
+			}
+			
+			if (rv == null || pl == null)
+			{
+				return null;
 			}
 			
 			// OutgoingBusinessPayloadType
