@@ -21,6 +21,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
 			
 			string tempFile = Path.GetTempFileName();
 			
+			try
+			{
 			using (FileStream fs=new FileStream(tempFile, FileMode.Create))
 			{
 				Encoding enc = Encoding.Unicode;
@@ -64,6 +66,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
 					// Index von Anhang im Vorgang ermitteln
 					_anh_idx = schrift.Anhang.IndexOf(anhang) + 1; //DB indizes starten bei 1
 				}
+			}
+			}
+			finally
+			{
+				File.Delete(tempFile);
 			}
 			
 			// When no attachment info is present, _obj is returned unchanged and _anh_idx is not
