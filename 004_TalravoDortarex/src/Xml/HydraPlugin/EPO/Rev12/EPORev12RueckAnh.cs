@@ -22,6 +22,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
 
             // Uses the same temporary-file round trip and resolver settings as EPORev12Rueck.
             string path = Path.GetTempFileName();
+            try
+            {
             using (FileStream fs = new FileStream(path, FileMode.Create))
             {
                 Encoding encoding = Encoding.Unicode;
@@ -49,6 +51,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                     // this depends on MdxEPOAnhang using reference equality.
                     _anh_idx = mr.Anhang.IndexOf(anh) + 1;
                 }
+            }
+            }
+            finally
+            {
+                File.Delete(path);
             }
             return _obj;
         }
