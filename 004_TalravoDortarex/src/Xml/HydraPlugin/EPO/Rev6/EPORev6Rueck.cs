@@ -195,6 +195,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6 {
         private MdxEPOParty CreateParty(PartyType pt) {
             if (pt != null) {
                 MdxEPOParty party = new MdxEPOParty();
+                party.Id = RefToInt(pt.Id);
 
                 if (pt.isSetAddress()) {
                     foreach (var addr in pt.Address) {
