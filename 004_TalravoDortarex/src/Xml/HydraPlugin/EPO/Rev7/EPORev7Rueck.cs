@@ -42,7 +42,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             codec_om_cc = new OutgoingPayload_CC();
 
          // The XML string is written to a temporary file and read back through XmlTextReader.
-         // Nothing shown here deletes that file afterwards.
+         // The file is deleted once decoding has finished.
          string test = System.IO.Path.GetTempFileName();
 
          using (FileStream fs = new FileStream(test, FileMode.Create))
@@ -56,7 +56,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
             }
          }
 
-         using (XmlTextReader textReader = new XmlTextReader(test) { WhitespaceHandling = WhitespaceHandling.None })
+         using (XmlTextReader textReader = new XmlTextReader(test) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null })
          {
             {
                try
@@ -81,7 +81,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev7
                }
                finally
                {
-
+                  textReader.Close();
+                  File.Delete(test);
                }
 
                return rueckverkehr;
