@@ -37,6 +37,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 
             // Create a temp file to punch in order to preserve encoding settings etc.
             string tempFileName = System.IO.Path.GetTempFileName();
+            try
+            {
             // The XML is written as UTF-16 and read back from the file, so the reader takes the
             // encoding from the file rather than from the string.
             using (System.IO.FileStream stream = new System.IO.FileStream(tempFileName, System.IO.FileMode.Create))
@@ -56,6 +58,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 // With no resolver, external DTDs and entities are not fetched while decoding.
                 xRed.XmlResolver = null;
                 doc.decodeDocument(xRed);
+            }
+            }
+            finally
+            {
+                System.IO.File.Delete(tempFileName);
             }
 
 
