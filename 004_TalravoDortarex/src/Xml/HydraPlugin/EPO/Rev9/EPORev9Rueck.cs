@@ -38,8 +38,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
             }
 
             // The XML is written to a temporary file as UTF-16 and decoded from there. The file is
-            // never deleted here.
+            // deleted once decoding has finished or failed.
             String tempfile = Path.GetTempFileName();
+            try
+            {
             using (FileStream stream = new FileStream(tempfile, FileMode.Create))
             {
                 Encoding encoding = Encoding.Unicode;
@@ -55,6 +57,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
             using (var decStream = new XmlTextReader(tempfile) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null })
             {
                 cc.decodeDocument(decStream);
+            }
+            }
+            finally
+            {
+                File.Delete(tempfile);
             }
 
             // Resets the reference numbering before building objects, so numbers start at 1 for
