@@ -65,6 +65,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
 
                 // jetzt wird die XML-Struktur in einer Datei gesichert und wieder eingelesen
                 string file = Path.GetTempFileName();
+                try
+                {
                 // Writes DortarexXml to the temp file as UTF-16 so the reader sees a byte order mark
                 // that matches the encoding.
                 using (FileStream fs = new FileStream(file, FileMode.Create))
@@ -108,6 +110,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                             mdx = CreateRueckverkehr(op_cc._OutgoingPayloadSGProperty);
                         }
                     }
+                }
+                }
+                finally
+                {
+                    File.Delete(file);
                 }
 
                 return mdx;
@@ -182,10 +189,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                 // If none of the five payload kinds is set, obp and rv are both null here. The
                 // same happens if the chosen Create method returned null because its inner form
                 // element was missing.
-                rv.ReferenceNumber = obp.ReferenceNumber;
-                if (obp.isSetCourt())
+                if (rv != null)
                 {
-                    SetCourt(rv, obp.Court);
+                    rv.ReferenceNumber = obp.ReferenceNumber;
+                    if (obp.isSetCourt())
+                    {
+                        SetCourt(rv, obp.Court);
+                    }
                 }
 
                 return rv;
@@ -220,8 +230,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
             /// <returns></returns>
             private MdxEPOLetter CreateLetter(OutgoingLetterPayloadType letter_payload)
             {
-                // Returns null when the payload or its Letter element is absent. The caller relies
-                // on a non-null result.
+                // Returns null when the payload or its Letter element is absent. The caller then
+                // returns null as well.
                 MdxEPOLetter l = null;
 
                 if (letter_payload != null)
