@@ -37,6 +37,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
 
                 // As in the payload decoder, the external resolver is disabled and whitespace-only
                 // nodes are skipped.
+                try
+                {
                 using (XmlTextReader tr = new XmlTextReader(file)
                 {
                     WhitespaceHandling = WhitespaceHandling.None,
@@ -70,6 +72,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin
                         _anh_idx = sch.Anhang.IndexOf(anh) + 1;
 
                     }
+                }
+                }
+                finally
+                {
+                    File.Delete(file);
                 }
 
                 // _obj is always returned. It stays unchanged when the document holds no
