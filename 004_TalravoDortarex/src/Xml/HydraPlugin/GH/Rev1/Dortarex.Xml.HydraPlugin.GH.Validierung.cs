@@ -27,7 +27,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev1
 					sw.Write(DortarexXml);
 				}
 			}			
-			using (var reader = new XmlTextReader(tmpPath) { WhitespaceHandling = WhitespaceHandling.None }) {
+			using (var reader = new XmlTextReader(tmpPath) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null }) {
 
 				_cc.decodeDocument(reader);
 				if (_cc.isSetErgebnis() &&
