@@ -35,6 +35,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev1
       // The XML is written to a temporary file as UTF-16 and read back from there, so the reader
       // sees the same characters that DortarexXml holds.
       String ftemp = Path.GetTempFileName();
+      try
+      {
       using (var fs = new FileStream(ftemp, FileMode.Create))
       {
         var c = Encoding.Unicode;
@@ -67,6 +69,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev1
           }
         }
         return mdx_rueck;
+      }
+      }
+      finally
+      {
+        File.Delete(ftemp);
       }
     }
 
