@@ -20,6 +20,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev1
     {
       Talravo.Dortarex.GH.V1.AnhangInfo_GH_V1_1.AnhangInfo_CC neu = new Talravo.Dortarex.GH.V1.AnhangInfo_GH_V1_1.AnhangInfo_CC();
       String ftemp = Path.GetTempFileName();
+      try
+      {
       using (var fs = new FileStream(ftemp, FileMode.Create))
       {
         var c = Encoding.Unicode;
@@ -62,6 +64,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev1
         }
         // Returns _obj unchanged when the document has no attachment info.
         return _obj;
+      }
+      }
+      finally
+      {
+        File.Delete(ftemp);
       }
     }
 
