@@ -212,9 +212,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev2
                 _objParGh.DORTAREXKey = this.RefToInt(_pt.ID);
                 this.SetAdressen(_objParGh, _pt);
                 if (_pt.isSetVerfahrensbeteiligung()) _objParGh.Verfahrensbeteiligung = _pt.Verfahrensbeteiligung.ToString();
-                // VertretenDurch is computed from the party's own ID, so it always equals DORTAREXKey
-                // when set.
-                if (_pt.isSetVertretenDurch()) _objParGh.VertretenDurch = this.RefToInt(_pt.ID);
+                // VertretenDurch is the key of the representative party referenced by the party,
+                // numbered through the same refList.
+                if (_pt.isSetVertretenDurch()) _objParGh.VertretenDurch = this.RefToInt(_pt.VertretenDurch);
             }
             return _objParGh;
         }
