@@ -31,9 +31,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
             MdxGHRueckverkehr brimelor_rv = null;
 
             Ausgang_CC xml = new Ausgang_CC();
-            // The temp file is not deleted here, so each call leaves one file behind in the temp
-            // folder.
+            // The temp file is deleted once decoding has finished.
             string tmpFilename = Path.GetTempFileName();
+            try
+            {
             using (FileStream fs = new FileStream(tmpFilename, FileMode.Create))
             {
                 Encoding enc = Encoding.Unicode;
@@ -66,6 +67,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
                     }
                 }
                 return brimelor_rv;
+            }
+            }
+            finally
+            {
+                File.Delete(tmpFilename);
             }
         }
 
@@ -290,9 +296,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
                 }
                 if (pt.isSetVertretenDurch())
                 {
-                    // This uses the party's own ID, so VertretenDurch always equals the party's
-                    // DORTAREXKey.
-                    brimelor_pt.VertretenDurch = RefToInt(pt.ID);
+                    // This uses the representative's reference, so VertretenDurch equals that
+                    // party's DORTAREXKey.
+                    brimelor_pt.VertretenDurch = RefToInt(pt.VertretenDurch);
                 }
             }
             return brimelor_pt;
