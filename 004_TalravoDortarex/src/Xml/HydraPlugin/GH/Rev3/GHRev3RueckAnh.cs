@@ -21,8 +21,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
         public override MdxObject CreateMdxObject()
         {
             AnhangInfo_CC xml = new AnhangInfo_CC();
-            // As in the reply reader, the temp file stays after decoding.
+            // The temp file is deleted after decoding.
             string tmpFilename = Path.GetTempFileName();
+            try
+            {
             using (FileStream fs = new FileStream(tmpFilename, FileMode.Create))
             {
                 Encoding enc = Encoding.Unicode;
@@ -69,6 +71,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev3
                     _anh_idx = brimelor_ss.Anhang.IndexOf(ms_anh) + 1;
                 }
                 return _obj;
+            }
+            }
+            finally
+            {
+                File.Delete(tmpFilename);
             }
         }
 
