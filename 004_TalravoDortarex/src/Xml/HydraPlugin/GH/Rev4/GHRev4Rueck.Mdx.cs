@@ -295,8 +295,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev4
 				}
 				if( pt.isSetVertretenDurch() )
 				{
-					// Uses the party's own ID, so VertretenDurch equals DORTAREXKey.
-					mdx_pt.VertretenDurch = this.RefToInt( pt.ID );
+					// Uses the representative's ID, so VertretenDurch points to the representative's key.
+					mdx_pt.VertretenDurch = this.RefToInt( pt.VertretenDurch );
 				}
 			}
 			return mdx_pt;
