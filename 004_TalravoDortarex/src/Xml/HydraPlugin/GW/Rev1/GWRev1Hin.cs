@@ -138,7 +138,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GW.Rev1
         /// </summary>
         void Set_ervcode(AbstractParteiTyp partei, string dortarex_code)
         {
-            if (dortarex_code != null)
+            if (dortarex_code != null && partei != null)
                 partei.setAnschriftcode(dortarex_code);
         }
 
