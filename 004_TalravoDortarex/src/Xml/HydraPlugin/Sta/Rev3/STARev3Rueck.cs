@@ -16,6 +16,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev3
             Talravo.Dortarex.Sta.V3.Ausgang_Sta.SonstigeErledigungElias_CC cc = new Talravo.Dortarex.Sta.V3.Ausgang_Sta.SonstigeErledigungElias_CC();
 
             string tmp = Path.GetTempFileName();
+            try
+            {
             using (var fs = new FileStream(tmp, FileMode.Create))
             using (var sw = new StreamWriter(fs, Encoding.Unicode))
             {
@@ -49,6 +51,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev3
                     }
                     _obj = erledigung;
                 }
+            }
+            }
+            finally
+            {
+                File.Delete(tmp);
             }
 
             return _obj;
