@@ -23,7 +23,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.Sta.Rev3
                 sw.Write(this.DortarexXml);
             }
 
-            using (var rdr = new XmlTextReader(tmp))
+            using (var rdr = new XmlTextReader(new FileStream(tmp, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, FileOptions.DeleteOnClose)))
             {
                 rdr.WhitespaceHandling = WhitespaceHandling.None;
                 rdr.XmlResolver = null;
