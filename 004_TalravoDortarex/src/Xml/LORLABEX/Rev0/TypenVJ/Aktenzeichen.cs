@@ -140,9 +140,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
             this.ContentField = ((AktenzeichenType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             // Gives the content element this element's name instead of the head element's name.
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            // Hands the original argument, not the possibly cloned field, to the base so the
-            // substitution head sees it as its content.
-            this.SetSubstitutionMember(ContentField);
+            // Hands the possibly cloned field to the base so the substitution head sees the
+            // same content as this element.
+            this.SetSubstitutionMember(this.ContentField);
         }
 
 
