@@ -157,9 +157,8 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
             // Rooted content is cloned so it stays with its current parent.
             this.ContentField = ((InternetAdresseTyp)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // The base receives the argument rather than the field, so after a clone they may be
-            // different objects.
-            this.SetSubstitutionMember(ContentField);
+            // The base receives the field, so both refer to the same object.
+            this.SetSubstitutionMember(this.ContentField);
         }
         #region IXMetaData Members
 
