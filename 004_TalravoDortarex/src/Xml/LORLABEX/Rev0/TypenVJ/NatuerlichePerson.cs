@@ -221,9 +221,8 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
             // Rooted content is cloned instead of moved, leaving its current parent intact.
             this.ContentField = ((NatuerlichePersonTyp)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // The base receives the argument, not the field, so after a clone the two can refer to
-            // different objects.
-            this.SetSubstitutionMember(ContentField);
+            // The base receives the field, so after a clone both refer to the same object.
+            this.SetSubstitutionMember(this.ContentField);
         }
         #region IXMetaData Members
 
