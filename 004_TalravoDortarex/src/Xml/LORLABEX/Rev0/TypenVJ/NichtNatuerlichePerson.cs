@@ -198,9 +198,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
             // tree keeps its element.
             this.ContentField = ((NichtNatuerlichePersonTyp)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // The base class is handed the argument, not the possibly cloned field, so base and
-            // derived may hold different instances when a clone was made.
-            this.SetSubstitutionMember(ContentField);
+            // The base class is handed the possibly cloned field, so base and derived always hold
+            // the same instance.
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         #region IXMetaData Members
