@@ -146,7 +146,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
 		{
 			this.ContentField = (NichtVollqualifiziertesAktenzeichenType)global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
 			global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-			base.SetSubstitutionMember(ContentField);
+			base.SetSubstitutionMember(this.ContentField);
 		}
 
 		global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
