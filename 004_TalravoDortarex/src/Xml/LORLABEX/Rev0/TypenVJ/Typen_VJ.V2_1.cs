@@ -135,7 +135,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
 			// Only this class registers substitution, because it derives from Address and its
 			// element may stand in for that base element; the other wrappers derive straight from
 			// XTypedElement and skip this step.
-			base.SetSubstitutionMember(ContentField);
+			base.SetSubstitutionMember(this.ContentField);
 		}
 
 		ContentModelEntity IXMetaData.GetContentModel()
