@@ -188,9 +188,8 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
             // Rooted content is cloned rather than moved.
             this.ContentField = ((TypisiertePostAdresseTyp)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // The base gets the argument, not the possibly cloned field, so the two may differ
-            // after a clone.
-            this.SetSubstitutionMember(ContentField);
+            // The base gets the possibly cloned field, so the two share one instance.
+            this.SetSubstitutionMember(this.ContentField);
         }
         #region IXMetaData Members
 
