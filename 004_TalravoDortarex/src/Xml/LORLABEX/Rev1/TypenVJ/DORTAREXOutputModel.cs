@@ -210,7 +210,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ
 			// This registers the content as a substitution member of the Address base, so the base
 			// class sees this element in place of its own. It runs last because it needs the final
 			// content.
-			SetSubstitutionMember( ContentField );
+			SetSubstitutionMember( this.ContentField );
 		}
 		
 		global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel () {
