@@ -391,9 +391,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
         private void SetInnerType(AktenzeichenType ContentField) {
             this.ContentField = ((AktenzeichenType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            // Passes the parameter as received, which may be a different object from the possibly
-            // cloned this.ContentField.
-            base.SetSubstitutionMember(ContentField);
+            // Passes this.ContentField, so the base and this wrapper share the same, possibly
+            // cloned, content.
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
