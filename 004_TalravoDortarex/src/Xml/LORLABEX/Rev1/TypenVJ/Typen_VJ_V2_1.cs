@@ -611,8 +611,8 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             this.ContentField = (TypisiertePostAdresseTyp)XTypedServices.GetCloneIfRooted(ContentField);
             XTypedServices.SetName(this, this.ContentField);
             // Runs after the field is set so Address.Content and this Content return the same
-            // object; reversing the order would hand the base the uncloned content.
-            base.SetSubstitutionMember(ContentField);
+            // object; reversing the order would hand the base a field not yet set.
+            base.SetSubstitutionMember(this.ContentField);
         }
     }
 }
@@ -714,7 +714,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             XTypedServices.SetName(this, this.ContentField);
             // Shares the content with the Address base so that Address.Content, used by Save and
             // Clone there, sees this element's data.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
     }
 }
