@@ -1007,7 +1007,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             // This call is required. Without it, the base ContentField stays null, and
             // Dienststelle, Gattung, Aktenzahl and the other inherited accessors throw
             // NullReferenceException.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
