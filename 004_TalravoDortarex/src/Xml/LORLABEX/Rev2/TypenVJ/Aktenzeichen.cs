@@ -118,9 +118,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         private void SetInnerType(AktenzeichenType ContentField) {
             this.ContentField = ((AktenzeichenType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // The base field gets the argument, not the possibly cloned ContentField, so the two
-            // can differ when the content was already rooted elsewhere.
-            this.SetSubstitutionMember(ContentField);
+            // The base field gets the possibly cloned ContentField, so both refer to the same
+            // content.
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
