@@ -119,9 +119,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         private void SetInnerType(NichtVollqualifiziertesAktenzeichenType ContentField) {
             this.ContentField = ((NichtVollqualifiziertesAktenzeichenType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // The argument is passed as given, not the possibly cloned ContentField, so the base
-            // field can differ from this one when the content was already rooted elsewhere.
-            this.SetSubstitutionMember(ContentField);
+            // The possibly cloned ContentField is passed, so the base field always matches this
+            // one, even when the content was already rooted elsewhere.
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
