@@ -194,7 +194,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
             this.ContentField = (AktenzeichenType) XTypedServices.GetCloneIfRooted(ContentField);
             XTypedServices.SetName(this, this.ContentField);
             // Must run last, so the inherited base properties work against this content.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
