@@ -194,13 +194,13 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
         }
         
         private void SetInnerType(NichtVollqualifiziertesAktenzeichenType ContentField) {
-            // The field may hold a clone, while the base receives the parameter as passed on the
+            // The field may hold a clone, and the base receives that same object on the
             // next lines.
             this.ContentField = (NichtVollqualifiziertesAktenzeichenType) XTypedServices.GetCloneIfRooted(ContentField);
             XTypedServices.SetName(this, this.ContentField);
             // This must follow the assignment above so that the base properties, Dienststelle
             // through Jahr, see content.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
