@@ -480,7 +480,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
         private void SetInnerType(NichtNatuerlichePersonTyp ContentField) {
             this.ContentField = ((NichtNatuerlichePersonTyp)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -649,7 +649,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
         private void SetInnerType(NatuerlichePersonTyp ContentField) {
             this.ContentField = ((NatuerlichePersonTyp)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
