@@ -358,7 +358,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev4.TypenVJ {
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // This gives the base class the content it reads Dienststelle, Gattung, Aktenzahl and
             // Jahr from. Without it those inherited properties throw.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }        
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -760,7 +760,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev4.TypenVJ {
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // This gives the base class the content behind its inherited properties. Leaving it
             // out makes them throw a NullReferenceException.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }        
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
