@@ -142,7 +142,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev4.TypenVJ {
         private void SetInnerType(TypisiertePostAdresseTyp ContentField) {
             this.ContentField = (TypisiertePostAdresseTyp)global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
