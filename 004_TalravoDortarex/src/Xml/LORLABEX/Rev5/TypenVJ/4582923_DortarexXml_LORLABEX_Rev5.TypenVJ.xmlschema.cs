@@ -235,7 +235,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ {
             // This registers the content as the member standing in for the Address head. It runs
             // last, so the member already carries the final name and points at the content
             // actually stored, which may be a clone.
-            this.SetSubstitutionMember(TypisiertePostAdresseTyp);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         /// <summary>
@@ -440,7 +440,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ {
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // This records the content as the substitute for the Address head, after the name has
             // been fixed on the line above.
-            this.SetSubstitutionMember(InternetAdresseTyp);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         /// <summary>
@@ -655,7 +655,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ {
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // The member that substitutes for the Address head is recorded last, once naming is
             // complete.
-            this.SetSubstitutionMember(TelefonAdresseTyp);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         /// <summary>
