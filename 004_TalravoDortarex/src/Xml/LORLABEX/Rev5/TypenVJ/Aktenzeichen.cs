@@ -134,7 +134,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ {
 			global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
 			// Without this call the inherited Dienststelle, Gattung, Aktenzahl and Jahr properties
 			// would throw on null content.
-			base.SetSubstitutionMember(ContentField);
+			base.SetSubstitutionMember(this.ContentField);
 		}
 
 		/// <summary>
