@@ -136,10 +136,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ {
 		private void SetInnerType(NichtVollqualifiziertesAktenzeichenType ContentField) {
 			this.ContentField =  (NichtVollqualifiziertesAktenzeichenType) global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
 			global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-			// Passes the base the unshadowed parameter, not the clone stored above; if the content
-			// was rooted, the base ends up reading the caller's object while this class reads the
-			// copy.
-			base.SetSubstitutionMember(ContentField);
+			// Passes the base the content stored above, so the base and this class read the same
+			// object.
+			base.SetSubstitutionMember(this.ContentField);
 		}
 
 		/// <summary>
