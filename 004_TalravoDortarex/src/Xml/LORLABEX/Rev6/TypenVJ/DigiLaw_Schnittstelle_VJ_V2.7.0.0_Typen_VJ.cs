@@ -354,10 +354,10 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ {
         private void SetInnerType(NichtVollqualifiziertesAktenzeichenType ContentField) {
             this.ContentField = ((NichtVollqualifiziertesAktenzeichenType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            // This passes the parameter, not this.ContentField. When GetCloneIfRooted returned a
-            // clone, the base therefore holds the uncloned object while this class holds the
-            // clone. Keep the two in step if this line is changed.
-            base.SetSubstitutionMember(ContentField);
+            // This passes this.ContentField, not the parameter. When GetCloneIfRooted returned a
+            // clone, the base therefore holds the same clone as this class. Keep the two in step
+            // if this line is changed.
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -781,10 +781,10 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ {
         private void SetInnerType(AktenzeichenType ContentField) {
             this.ContentField = ((AktenzeichenType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            // This passes the parameter, not this.ContentField. When GetCloneIfRooted returned a
-            // clone, the base therefore holds the uncloned object while this class holds the
-            // clone. Keep the two in step if this line is changed.
-            base.SetSubstitutionMember(ContentField);
+            // This passes this.ContentField, not the parameter. When GetCloneIfRooted returned a
+            // clone, the base therefore holds the same clone as this class. Keep the two in step
+            // if this line is changed.
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
