@@ -448,7 +448,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ {
                     // Keeps Person.Content in step with this class's content. This must run after
                     // the field is set; if it were dropped, code that holds the object as a Person
                     // would see no content.
-                    SetSubstitutionMember(ContentField);
+                    SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -607,7 +607,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ {
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
                     // Same as in NichtNatuerlichePerson: this aligns the base Person field with
                     // the typed content so that both views agree.
-                    SetSubstitutionMember(ContentField);
+                    SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
