@@ -134,6 +134,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set {
                 gENERALI_Deckungsanfrage_Art = value;
+                _whichField = Choice.gENERALI_Deckungsanfrage_Art;
             }
         }
         
@@ -186,6 +187,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set {
                 gENERALI_RS_KFZ_Angelegenheit = value;
+                _whichField = Choice.gENERALI_RS_KFZ_Angelegenheit;
             }
         }
         
@@ -415,6 +417,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set {
                 deckungsanfrage_Art = value;
+                _whichField = Choice.deckungsanfrage_Art;
             }
         }
         
@@ -467,6 +470,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set {
                 kFZ_Angelegenheit = value;
+                _whichField = Choice.kFZ_Angelegenheit;
             }
         }
         
