@@ -72,6 +72,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set{
                 deckungsanfrage_ELEM_2 = value;
+                _whichField = Choice.deckungsanfrage_ELEM_2;
             }
         }
         public Deckungsanfrage_ELEM_5 getDeckungsanfrage_ELEM_5() {
@@ -99,6 +100,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set{
                 deckungsanfrage_ELEM_5 = value;
+                _whichField = Choice.deckungsanfrage_ELEM_5;
             }
         }
         public Choice getWhichField() {
@@ -538,6 +540,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set{
                 gENERALI_KFZ_Haftpflicht = value;
+                _whichField = Choice.gENERALI_KFZ_Haftpflicht;
             }
         }
         public TIS_Basis_DORTAREX_V14.GENERALI_Schadenursachen_Haushalt_Privathaftpflicht getGENERALI_Haushalt_Privathaftpflicht() {
@@ -565,6 +568,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set{
                 gENERALI_Haushalt_Privathaftpflicht = value;
+                _whichField = Choice.gENERALI_Haushalt_Privathaftpflicht;
             }
         }
         public TIS_Basis_DORTAREX_V14.GENERALI_Schadenursachen_Allgemeine_Haftpflicht getGENERALI_Allgemeine_Betriebs_Berufs_Haftpflicht() {
@@ -592,6 +596,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14
             }
             set{
                 gENERALI_Allgemeine_Betriebs_Berufs_Haftpflicht = value;
+                _whichField = Choice.gENERALI_Allgemeine_Betriebs_Berufs_Haftpflicht;
             }
         }
         public Choice getWhichField() {
