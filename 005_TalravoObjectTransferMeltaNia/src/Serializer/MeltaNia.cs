@@ -89,7 +89,10 @@ namespace Talravo.ObjectTransfer.MeltaNia
         /// </summary>
         public object Clone()
         {
-            return this.MemberwiseClone();
+            MdxObjectBase clone = (MdxObjectBase)this.MemberwiseClone();
+            clone.PropertyChanged = null;
+            clone.PropertyChanged += new PropertyChangedEventHandler(clone.MdxObjectBase_PropertyChanged);
+            return clone;
         }
                 
         #region INotifyPropertyChanged Members
