@@ -93,7 +93,7 @@ namespace GarraNex
 				// Copies exactly idevMode bytes, the same count captured by setPrinterSettings,
 				// into zero-initialized memory.
 				Marshal.Copy(buffer_devMode, 0, lpDevMode, idevMode);
-				ps.SetHdevmode(lpDevMode);
+				ps.SetHdevmode(hDevMode);
                 Marshal.PtrToStructure(lpDevMode, devMode);
 			}
 			
@@ -108,7 +108,7 @@ namespace GarraNex
 			if (!System.IntPtr.Zero.Equals(lpDevNames))
 			{
 				Marshal.Copy(buffer_devNames, 0, lpDevNames, idevNames);
-				ps.SetHdevnames(lpDevNames);
+				ps.SetHdevnames(hDevNames);
                 Marshal.PtrToStructure(lpDevNames, devNames);
 			}
 
