@@ -62,11 +62,11 @@ namespace NorleVel.TxTools
                 }
                 else
                 {
-                    // Characters that are invalid in Windows file names are stripped after
+                    // Characters that are invalid in Windows paths are stripped after
                     // trimming, so "a?b.rtf " becomes "a?b.rtf" without the question mark, giving
                     // "ab.rtf". A null or empty value is stored as "" so the rest of the class can
                     // compare against "" alone.
-                    m_DocumentFileName = Regex.Replace(value.Trim(), @"[?:\/*""<>|]", "");
+                    m_DocumentFileName = Regex.Replace(value.Trim(), @"[?*""<>|]", "");
                 }
             }
         }
@@ -479,6 +479,11 @@ namespace NorleVel.TxTools
 					this.m_DocumentFileName = saveSettings.SavedFile;
 					this.m_DocumentStreamType = saveSettings.SavedStreamType;
 				}
+			}
+			else if (saveSettings.SavedFile != "")
+			{
+				this.m_DocumentFileName = saveSettings.SavedFile;
+				this.m_DocumentStreamType = saveSettings.SavedStreamType;
 			}
 		}
         private string exportFileName = "";
