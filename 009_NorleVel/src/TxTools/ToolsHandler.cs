@@ -320,7 +320,7 @@ namespace NorleVel.TxTools
                         int XX = startX;
                         while (true)
                         {
-                            txControl.InputPosition = new InputPosition(txControl.Selection.Start - 1, TextFieldPosition.Before);   //ide u unazad selekt-ima NO FIELD
+                            txControl.InputPosition = new InputPosition(XX, TextFieldPosition.Before);   //ide naprijed selekt-ima NO FIELD
                             txControl.Selection.Length = 1;         //za app fields nema smisla
                             // The length stays below 1 once the position runs off the text, which
                             // ends the loop.
@@ -400,7 +400,7 @@ namespace NorleVel.TxTools
                         {
                             txControl.Selection.Start = xx;
                             txControl.Selection.Length = 1;         //za app fields nema smisla
-                            if ((IsSpaceRet(txControl.Selection.Text[0])) || (IsControlChar(txControl.Selection.Text[0]))) break; //1 slovo,yes ovo su slova
+                            if ((txControl.Selection.Text.Length < 1) || (IsSpaceRet(txControl.Selection.Text[0])) || (IsControlChar(txControl.Selection.Text[0]))) break; //1 slovo,yes ovo su slova
                             curSelLength++;         //next slov
                         }
                         txControl.Selection.Start = x;                 //poslije mog slova
