@@ -220,7 +220,7 @@ namespace NorleVel.Viewer
 
                 // pageIndex must be reset before Print because pd_PrintPage advances it across
                 // pages; a stale value would skip the start.
-                pageIndex = 0;
+                pageIndex = pd.PrinterSettings.PrintRange == PrintRange.SomePages ? pd.PrinterSettings.FromPage - 1 : 0;
 
                 // print and avoid rotating the paper
                 pd.PrinterSettings.DefaultPageSettings.Landscape = txControl.Landscape;
@@ -245,7 +245,9 @@ namespace NorleVel.Viewer
 
             // Printing goes on while pages remain; a three-page document prints pages 1, 2 and 3
             // and then stops.
-            if (pageIndex + 1 < txControl.GetPages().Count)
+            PrinterSettings ps = ((PrintDocument)sender).PrinterSettings;
+            int lastPage = ps.PrintRange == PrintRange.SomePages ? Math.Min(ps.ToPage, txControl.GetPages().Count) : txControl.GetPages().Count;
+            if (pageIndex + 1 < lastPage)
             {
                 e.HasMorePages = true;
                 pageIndex++;
@@ -312,6 +314,7 @@ namespace NorleVel.Viewer
 
                 foreach (object part in txControl.TextParts)
                 {
+                    List<ApplicationField> removeFields = new List<ApplicationField>();
                     foreach (ApplicationField field in ((IFormattedText)part).ApplicationFields)
                     {
                         field.ShowActivated = false;
@@ -349,7 +352,7 @@ namespace NorleVel.Viewer
                         {
                             txControl.Select(field.Start, field.Length);
                             field.ShowActivated = false;
-                            if (field.Text != null && field.Text[0] == 0xAB)
+                            if (!string.IsNullOrEmpty(field.Text) && field.Text[0] == 0xAB)
                             {
                                 // Splitting on both '=' and '»' means "«PAGE=3»" yields "3" as the
                                 // visible page number.
@@ -362,8 +365,12 @@ namespace NorleVel.Viewer
                         }
                         else if (field.TypeName == "STANDARDSCHRIFT")
                         {
-                            ((IFormattedText)part).ApplicationFields.Remove(field);
+                            removeFields.Add(field);
                         }
+                    }
+                    foreach (ApplicationField oldField in removeFields)
+                    {
+                        ((IFormattedText)part).ApplicationFields.Remove(oldField);
                     }
                 }
             }
