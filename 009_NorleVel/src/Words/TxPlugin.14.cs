@@ -212,7 +212,7 @@ namespace NorleVel.Words
                                     tmpSurface += mpf.surface[i];
                                 }
 
-                                if (!String.IsNullOrEmpty(tmpSurface.Trim())) mpf.surface = null;
+                                if (String.IsNullOrEmpty(tmpSurface.Trim())) mpf.surface = null;
                                 else mpf.surface = tmpSurface;
                             }
                         }
