@@ -750,6 +750,8 @@ namespace NorleVel.Words
 
             // zelle greifen, wo der Cursor gerade drin ist
             TableCell cell = table.Cells.GetItem();
+            if (cell == null)
+                return;
 
             // Gesamtbreite der Tabelle ohne Spalte minus neue Spalte ergibt die jetzige Gesamtbreite
             int aktuelleBreite = 0;
@@ -783,6 +785,8 @@ namespace NorleVel.Words
 
             // zelle greifen, wo der Cursor gerade drin ist
             TableCell cell = table.Cells.GetItem();
+            if (cell == null)
+                return;
 
             // Gesamtbreite der Tabelle ohne Spalte minus neue Spalte ergibt die jetzige Gesamtbreite
             int aktuelleBreite = 0;
