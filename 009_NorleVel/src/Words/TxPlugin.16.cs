@@ -535,16 +535,18 @@ namespace NorleVel.Words
                         CallParentMethod(ParentMethodID.ShellExecute, "open", fileHandler.ExportFileName, "");
                     }
                 }
-
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "Error when saving document", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
                 TxControlLoadAndSave(false, false);
 
                 this.HandleRedrewMessage = true;
                 fileHandler.TextControl = txControl;
                 Application.DoEvents();
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show(x.Message, "Error when saving document", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // This sits outside the try, so the read-only state is restored even when the export
             // threw.
@@ -574,16 +576,18 @@ namespace NorleVel.Words
                         CallParentMethod(ParentMethodID.ShellExecute, "open", fileHandler.ExportFileName, "");
                     }
                 }
-
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "Error when saving document", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
                 TxControlLoadAndSave(false, false);
 
                 this.HandleRedrewMessage = true;
                 fileHandler.TextControl = txControl;
                 Application.DoEvents();
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show(x.Message, "Error when saving document", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             setTxControlReadOnly(txControlReadOnly);
         }
@@ -696,16 +700,25 @@ namespace NorleVel.Words
 
                                 // Each page is rendered at 300 DPI into its own TIFF stream. All
                                 // streams stay in memory until the multipage file is written.
-                                Bitmap bmp = page.GetImage(300, Page.PageContent.All);
-                                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Tiff);
+                                using (Bitmap bmp = page.GetImage(300, Page.PageContent.All))
+                                {
+                                    bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Tiff);
+                                }
                                 muster.Add(ms);
                             }
                             CreateMultipageTIF(muster, sd.FileName);
+                            foreach (MemoryStream stream in muster)
+                            {
+                                stream.Dispose();
+                            }
                             break;
                     }
                 }
             }
-            catch { }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "Error when saving document", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             TxControlLoadAndSave(false, false);
             this.HandleRedrewMessage = true;
             setTxControlReadOnly(txControlReadOnly);
