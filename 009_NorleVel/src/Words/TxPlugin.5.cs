@@ -549,9 +549,9 @@ namespace NorleVel.Words
             this.txControl.HeaderFooterActivated += new TXTextControl.HeaderFooterEventHandler(this.txControl_HeaderFooterActivated);
             this.txControl.HeaderFooterDeactivated += new TXTextControl.HeaderFooterEventHandler(this.txControl_HeaderFooterDeactivated);
             this.txControl.TableFormatChanged += new TXTextControl.TableEventHandler(this.txControl_TableFormatChanged);
-            this.txControl.DragDrop += new System.Windows.Forms.DragEventHandler(this.txControl_DragEnter);
+            this.txControl.DragDrop += new System.Windows.Forms.DragEventHandler(this.txControl_DragDrop);
             this.txControl.DragEnter += new System.Windows.Forms.DragEventHandler(this.txControl_DragEnter);
-            this.txControl.DragOver += new DragEventHandler(this.txControl_DragDrop);
+            this.txControl.DragOver += new DragEventHandler(this.txControl_DragEnter);
             this.txControl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txControl_KeyDown);
             this.txControl.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txControl_KeyUp);
             this.txControl.MouseDown += new System.Windows.Forms.MouseEventHandler(this.txControl_MouseDown);
