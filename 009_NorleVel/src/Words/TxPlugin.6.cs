@@ -95,7 +95,7 @@ namespace NorleVel.Words
 
             zoomTrackBarControl.EditValue = 4;
             schriftfarbeColorPopup = new ColorPopup(ribBearbeitenSchriftArtSchriftfarbe, Color.Black);
-            ribTabelleDarstellungTableBackColor.DropDownControl = schriftfarbeColorPopup.Container;
+            ribBearbeitenSchriftArtSchriftfarbe.DropDownControl = schriftfarbeColorPopup.Container;
             ribBearbeitenSchriftArtSchriftfarbe.DropDownControl.Popup += new System.EventHandler(ribBearbeitenSchriftArtSchriftfarbe_Popup);
 
             schrifthintergrundColorPopup = new ColorPopup(ribBearbeitenSchriftArtHintergrundfarbe, Color.White);
@@ -344,12 +344,17 @@ namespace NorleVel.Words
                     {
                         var row = curTable.Rows.GetItem().Row;
                         var col = curTable.Columns.GetItem().Column;
-                        // In a header/footer table the caret is set to the start of the cell found
-                        // by the current row and column indexes.
-                        if (col <= colCount)
+                        // In a header/footer table the caret is set to the start of the next cell,
+                        // continuing with the first cell of the next row after the last column.
+                        if (col < colCount)
                         {
                             m_ActiveHeaderFooter.Selection.Start =
-                                curTable.Cells.GetItem(row, col).Start;
+                                curTable.Cells.GetItem(row, col + 1).Start - 1;
+                        }
+                        else
+                        {
+                            m_ActiveHeaderFooter.Selection.Start =
+                                curTable.Cells.GetItem(row + 1, 1).Start - 1;
                         }
                     }
                 }
@@ -609,9 +614,13 @@ namespace NorleVel.Words
                     // than an empty run.
                     if (txControl.Selection.Start > 0 && txControl.Selection.Length == 0)
                     {
-                        if (tools.IsSpaceRet(txControl.Selection.Text[0]) || tools.IsControlChar(txControl.Selection.Text[0]))
+                        txControl.Selection.Start = start - 1;
+                        txControl.Selection.Length = 1;
+                        string prevChar = txControl.Selection.Text;
+                        txControl.Selection.Length = 0;
+                        if (String.IsNullOrEmpty(prevChar) || !(tools.IsSpaceRet(prevChar[0]) || tools.IsControlChar(prevChar[0])))
                         {
-                            txControl.Selection.Start = txControl.Selection.Start - 1;
+                            txControl.Selection.Start = start;
                         }
                     }
                     tools.SelectLastWord();
