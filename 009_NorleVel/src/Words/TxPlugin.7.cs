@@ -788,6 +788,8 @@ namespace NorleVel.Words
           if (result == DialogResult.Yes)
           {
             fileHandler.FileSave();
+            if (fileHandler.DocumentFileName == "")
+              return;
           }
           else 
             if (result == DialogResult.Cancel)
