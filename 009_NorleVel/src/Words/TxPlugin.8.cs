@@ -465,6 +465,7 @@ namespace NorleVel.Words
             }
             finally
             {
+                txControl.AllowUndo = true;
                 fileHandler.setDocumentDirty(false, txControl.CanUndo);
             }
         }
@@ -773,6 +774,7 @@ namespace NorleVel.Words
 				                txControl.Selection.Start = -1;
 				                txControl.Paste();
 								txControl.Selection.Start = -1;
+								Ergebnis = true;
 							}
 						}
 				    }
@@ -808,7 +810,8 @@ namespace NorleVel.Words
 				par.Select();
 				// The window of search.Length characters moves from the paragraph start. The first
 				// exact match is left selected.
-				for (int i = txControl.Selection.Start; i < txControl.Selection.Start + par.Text.Length - search.Length; i++)
+				int start = txControl.Selection.Start;
+				for (int i = start; i <= start + par.Text.Length - search.Length; i++)
 				{
 					txControl.Selection.Start = i;
 					txControl.Selection.Length = search.Length;
