@@ -559,9 +559,9 @@ namespace NorleVel.Words
             txControl.Redo();
             if (RedoAction == "Tabellenattribute" || RedoAction == "Absatz formatieren")
             {
-                // The loop checks UndoActionName, the step that was just redone, and stops once no
-                // redo is left or a step of another kind was redone.
-                while (txControl.CanRedo && (txControl.UndoActionName == "Tabellenattribute" || txControl.UndoActionName == "Absatz formatieren"))
+                // The loop checks RedoActionName, the next step to redo, and stops once no redo is
+                // left or the next step is of another kind.
+                while (txControl.CanRedo && (txControl.RedoActionName == "Tabellenattribute" || txControl.RedoActionName == "Absatz formatieren"))
                 {
                     txControl.Redo();
                 }
