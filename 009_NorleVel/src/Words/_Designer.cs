@@ -50,12 +50,17 @@ namespace NorleVel.Words
 
                 foreach (TXTextControl.IFormattedText item in txControl.TextParts)
                 {
+                    List<TXTextControl.ApplicationField> removeFields = new List<TXTextControl.ApplicationField>();
                     foreach (TXTextControl.ApplicationField txField in item.ApplicationFields)
                     {
                         if (tools.testAppFieldType(txField, "STANDARDSCHRIFT"))
                         {
-                            item.ApplicationFields.Remove(txField);
+                            removeFields.Add(txField);
                         }
+                    }
+                    foreach (TXTextControl.ApplicationField txField in removeFields)
+                    {
+                        item.ApplicationFields.Remove(txField);
                     }
                 }
                 txControl.SelectAll();
@@ -435,7 +440,7 @@ namespace NorleVel.Words
                         pnlInfoTextfeldInfo.ForeColor = Color.Green;
                         if (fieldTalravoFeld != null)
                         {
-                            fieldValue = fieldTalravoFeld.surface;
+                            fieldValue = fieldTalravoFeld.surface ?? "";
                         }
                         if (string.IsNullOrEmpty(fieldValue) &&  (curFieldDisplayMode == FieldDisplayMode.ValueOrNull) && editField.ShowActivated)
                         {
