@@ -15,7 +15,7 @@ namespace OfficeRemote
             {
                 // The offset is the local zone's offset at that instant, so dates in summer and
                 // winter get different suffixes, e.g. +02:00 and +01:00.
-                var dateTimeOffset = new DateTimeOffset(dateTime, TimeZoneInfo.Local.GetUtcOffset(dateTime));
+                var dateTimeOffset = new DateTimeOffset(dateTime).ToLocalTime();
                 return dateTimeOffset.ToString(@"yyyy'-'MM'-'ddzzz");
             }
             else
@@ -28,7 +28,7 @@ namespace OfficeRemote
         {
             if (utcOffset)
             {
-                var dateTimeOffset = new DateTimeOffset(dateTime, TimeZoneInfo.Local.GetUtcOffset(dateTime));
+                var dateTimeOffset = new DateTimeOffset(dateTime).ToLocalTime();
                 return dateTimeOffset.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss'.'fffzzz");
             }
             else
