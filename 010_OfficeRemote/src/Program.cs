@@ -413,9 +413,9 @@ namespace OfficeRemote
                         officeApplicationType = OfficeApplicationHelpers.FilenameToOfficeApplication(filePath);
                     }
 
-                    // Only the exact strings are compared, so a relative target that points to the
-                    // source file is not caught. The check has to come before the delete below.
-                    if (string.Equals(filePath, pdfFile, StringComparison.InvariantCultureIgnoreCase))
+                    // Both paths are compared in their full form, so a relative target that points
+                    // to the source file is caught too. The check has to come before the delete below.
+                    if (string.Equals(Path.GetFullPath(filePath), Path.GetFullPath(pdfFile), StringComparison.InvariantCultureIgnoreCase))
                     {
                         throw new ArgumentException("Quell- und Zieldatei dürfen nicht identisch sein");
                     }
