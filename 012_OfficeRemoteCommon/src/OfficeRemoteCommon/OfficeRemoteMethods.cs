@@ -155,7 +155,7 @@ namespace OfficeRemoteCommon
                     // The item must be saved before Move can place it into another folder.
                     appointment.Save();
                     saved = true;
-                    appointment.Move(folder);
+                    appointment = appointment.Move(folder) as DocOutlook.AppointmentItem;
                 }
             }
             if (newAppointmentParams.Option == OutlookAppointmentOption.View)
