@@ -31,7 +31,7 @@ namespace Talravo.Dortarex.GW.V1.XML
     /// </summary>
     protected bool elementEmpty;
     public static readonly XBQualifiedName XSD_TYPE =
-      new XBQualifiedName ("http://www.w3.org/XML/1998/namespace",
+      new XBQualifiedName ("http://www.w3.org/2001/XMLSchema",
          "anyType");
 
     /// <summary>
