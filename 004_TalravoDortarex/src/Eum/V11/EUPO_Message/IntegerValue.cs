@@ -10,7 +10,7 @@ namespace Talravo.Dortarex.Eum.V11.EUPO_Message
 
         public static string encode(int value, XBContext xbContext)
         {
-            string lexicalValue = value.ToString();
+            string lexicalValue = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             return lexicalValue;
         }
 

@@ -34,7 +34,7 @@ namespace Talravo.Dortarex.Eum.V11.Payload {
         public static   string encode(int value, XBContext xbContext)  {
             // This is an unbounded int value written with ToString; decode accepts anything
             // parseInt32 accepts.
-            return value.ToString();
+            return value.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 
 

@@ -11,7 +11,7 @@ namespace Talravo.Dortarex.Eum.V12.Payload
 		}
 
 		public static string encode (int value, XBContext xbContext) {
-			string lexicalValue = value.ToString ();
+			string lexicalValue = value.ToString (System.Globalization.CultureInfo.InvariantCulture);
 			return lexicalValue;
 		}
 

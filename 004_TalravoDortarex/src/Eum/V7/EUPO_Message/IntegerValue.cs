@@ -11,7 +11,7 @@ namespace Talravo.Dortarex.Eum.V7.EUPO_Message
 
     public static string encode( int value,com.objsys.xbinder.runtime.XBContext xbContext )
     {
-      string xb_text = value.ToString();
+      string xb_text = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
       return xb_text;
     }
 

@@ -9,8 +9,8 @@ namespace Talravo.Dortarex.Eum.V8.EUPO_Message {
 	    }
 	
         public static string encode(int value, com.objsys.xbinder.runtime.XBContext xbContext) {
-	        // Uses current-culture ToString. Negative values carry the culture's sign.
-	        string text = value.ToString();
+	        // Uses invariant-culture ToString, so negative values carry the ASCII minus sign.
+	        string text = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 	        return text;
 	    }
 	

@@ -10,8 +10,8 @@ namespace Talravo.Dortarex.Eum.V9.Payload{
 			//
 			// No patterns, or length available -- return text argument
 			//
-			string val_str = value.ToString();
-			// The text comes from int.ToString(); no range check applies on encode.
+			string val_str = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+			// The text comes from int.ToString in the invariant culture; no range check applies on encode.
 			return val_str;
 		}
 
