@@ -126,7 +126,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             XTypedServices.SetName(this, this.ContentField);
             // Must follow the assignment above, as the base class stores this same content object
             // for its own view of the element.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
     }
 }
@@ -260,7 +260,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             XTypedServices.SetName(this, this.ContentField);
             // Keeps the Person base pointing at the same content object, so base and derived
             // accessors read one element.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
     }
 }

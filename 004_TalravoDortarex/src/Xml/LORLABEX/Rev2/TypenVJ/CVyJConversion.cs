@@ -225,7 +225,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
             // Registers the content as the member of the Address substitution group. Only the
             // Address-derived wrappers, which pass true to the base constructor, make this call;
             // the Bankverbindung, Staatsangehoerigkeit and PersonenName wrappers do not.
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -393,7 +393,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // Joins the Address substitution group; this pairs with the base(true) constructor
             // call.
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -571,7 +571,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
             // Renames the content element to TelefonAdresse after it has been stored.
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // Joins the Address substitution group, as with the other Address-derived wrappers.
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()

@@ -291,7 +291,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
     {
       this.ContentField = (NatuerlichePersonTyp)XTypedServices.GetCloneIfRooted(ContentField);
       XTypedServices.SetName(this, this.ContentField);
-      base.SetSubstitutionMember(ContentField);
+      base.SetSubstitutionMember(this.ContentField);
     }
 
     ContentModelEntity IXMetaData.GetContentModel()
@@ -432,7 +432,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
     {
       this.ContentField = (NichtNatuerlichePersonTyp)XTypedServices.GetCloneIfRooted(ContentField);
       XTypedServices.SetName(this, this.ContentField);
-      base.SetSubstitutionMember(ContentField);
+      base.SetSubstitutionMember(this.ContentField);
     }
 
     ContentModelEntity IXMetaData.GetContentModel()

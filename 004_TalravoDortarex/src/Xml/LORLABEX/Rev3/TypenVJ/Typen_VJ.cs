@@ -149,9 +149,8 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
             XTypedServices.SetName(this, this.ContentField);
             // Registers the content with the Address base as the concrete member standing in for
             // it, so code that holds only an Address still reaches this element's data. This call
-            // passes the argument, not the field, so when line 109 cloned it the base sees the
-            // original object.
-            base.SetSubstitutionMember(ContentField);
+            // passes the field, so after a clone the base sees the same copy.
+            base.SetSubstitutionMember(this.ContentField);
         }
         /// <summary>
         /// No content model is declared at this level; the default is returned.
@@ -253,10 +252,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
             // Gives the content element this wrapper's name, TelefonAdresse, InternetAdresse and
             // so on, instead of the content type's name.
             XTypedServices.SetName(this, this.ContentField);
-            // Registers the content as the Address base's substitution member. The argument is
-            // passed rather than the field, so after a clone on line 195 the base holds the
-            // original object.
-            base.SetSubstitutionMember(ContentField);
+            // Registers the content as the Address base's substitution member. The field is
+            // passed, so after a clone the base holds the same copy.
+            base.SetSubstitutionMember(this.ContentField);
         }
         ContentModelEntity IXMetaData.GetContentModel() {
             return ContentModelEntity.Default;
@@ -362,9 +360,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
             // Renames the content element to TelefonAdresse so the saved XML uses the element
             // name.
             XTypedServices.SetName(this, this.ContentField);
-            // Registers the content as the substitution member of the Address base. The argument
-            // is passed, not the possibly cloned field.
-            base.SetSubstitutionMember(ContentField);
+            // Registers the content as the substitution member of the Address base. The possibly
+            // cloned field is passed.
+            base.SetSubstitutionMember(this.ContentField);
         }
         ContentModelEntity IXMetaData.GetContentModel() {
             return ContentModelEntity.Default;

@@ -475,7 +475,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev4.TypenVJ {
     private void SetInnerType(NichtNatuerlichePersonTyp ContentField) {
       this.ContentField = (NichtNatuerlichePersonTyp)global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
       global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-      base.SetSubstitutionMember(ContentField);
+      base.SetSubstitutionMember(this.ContentField);
     }
 
     global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -641,7 +641,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev4.TypenVJ {
     private void SetInnerType(NatuerlichePersonTyp ContentField) {
       this.ContentField = (NatuerlichePersonTyp)global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
       global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-      base.SetSubstitutionMember(ContentField);
+      base.SetSubstitutionMember(this.ContentField);
     }
 
     global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {

@@ -439,10 +439,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ {
             this.ContentField = (NichtNatuerlichePersonTyp)global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // Hands the same content object to the base Person, so code holding this as a Person
-            // sees the concrete content through Person.Content. It passes the parameter, not the
-            // field set above, so if GetCloneIfRooted returned a clone, the base and this class
-            // hold different objects.
-            base.SetSubstitutionMember(ContentField);
+            // sees the concrete content through Person.Content. It passes the field set above, so
+            // if GetCloneIfRooted returned a clone, the base and this class hold that same clone.
+            base.SetSubstitutionMember(this.ContentField);
         }
         /// <summary>
         ///Ruft das ContentModel für diesen Typ ab.</summary>
@@ -609,10 +608,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ {
             this.ContentField = (NatuerlichePersonTyp)global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // Hands the same content object to the base Person, so code holding this as a Person
-            // sees the concrete content through Person.Content. It passes the parameter, not the
-            // field set above, so if GetCloneIfRooted returned a clone, the base and this class
-            // hold different objects.
-            base.SetSubstitutionMember(ContentField);
+            // sees the concrete content through Person.Content. It passes the field set above, so
+            // if GetCloneIfRooted returned a clone, the base and this class hold that same clone.
+            base.SetSubstitutionMember(this.ContentField);
         }
         /// <summary>
         ///Ruft das ContentModel für diesen Typ ab.</summary>

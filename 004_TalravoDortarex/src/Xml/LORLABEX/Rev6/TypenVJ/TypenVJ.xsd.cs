@@ -201,9 +201,9 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
             // it has to run after the field is assigned because it reads this.ContentField.
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // This registers the content with the Address base so this element can stand in for an
-            // Address in a substitution group; note that it passes the parameter, not the possibly
-            // cloned field, so the two differ when the argument was rooted.
-            base.SetSubstitutionMember(ContentField);
+            // Address in a substitution group; it passes the possibly cloned field, so the two
+            // agree when the argument was rooted.
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel()
@@ -367,8 +367,8 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
             // the inner type's element name.
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
             // Links the content to the Address base for substitution-group handling, using the
-            // argument passed in rather than the stored field.
-            base.SetSubstitutionMember(ContentField);
+            // stored field.
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel()
@@ -542,8 +542,8 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
             // Gives the inner element the TelefonAdresse name from the schema before the base is
             // told about the substitution member.
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            // Substitution registration with Address, using the argument as passed.
-            base.SetSubstitutionMember(ContentField);
+            // Substitution registration with Address, using the stored field.
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel()
