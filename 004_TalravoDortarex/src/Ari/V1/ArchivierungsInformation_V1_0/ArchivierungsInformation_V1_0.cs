@@ -496,10 +496,8 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (_whichField != Choice.natuerlichePerson) { throw new XBException("field natuerlichePerson not set"); }
                 return natuerlichePerson;
             }
-            // Unlike setNatuerlichePerson, this setter does not change _whichField. A value
-            // assigned this way is not seen by the getter or by encode unless the choice already
-            // points to this field.
-            set { natuerlichePerson = value; }
+            // Like setNatuerlichePerson, this setter switches _whichField.
+            set { natuerlichePerson = value; _whichField = Choice.natuerlichePerson; }
         }
         public JurPersonTyp getJuristischePerson()
         {
@@ -522,8 +520,8 @@ namespace Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0
                 if (_whichField != Choice.juristischePerson) { throw new XBException("field juristischePerson not set"); }
                 return juristischePerson;
             }
-            // Does not change _whichField either, unlike setJuristischePerson.
-            set { juristischePerson = value; }
+            // Switches _whichField too, like setJuristischePerson.
+            set { juristischePerson = value; _whichField = Choice.juristischePerson; }
         }
         public Choice getWhichField()
         {

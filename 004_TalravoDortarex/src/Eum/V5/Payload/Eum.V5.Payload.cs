@@ -670,11 +670,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
 					throw new XBException( "field newFormA not set");
 				return newFormA;
 			}
-			// Assigning here does not change _whichField, so the NewFormA getter still throws
-			// unless setNewFormA or decode chose this branch.
+			// Assigning here selects this branch, as setNewFormA does.
 			set
 			{
 				newFormA = value;
+				_whichField = Choice.newFormA;
 			}
 		}
 		
@@ -708,11 +708,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
 					throw new XBException( "field updateFormA not set");
 				return updateFormA;
 			}
-			// Like NewFormA, this setter leaves _whichField unchanged; call setUpdateFormA to
-			// select this branch.
+			// Like NewFormA, this setter selects this branch.
 			set
 			{
 				updateFormA = value;
+				_whichField = Choice.updateFormA;
 			}
 		}
 		
@@ -746,11 +746,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
 					throw new XBException( "field completionFormA not set");
 				return completionFormA;
 			}
-			// Leaves _whichField unchanged; only setCompletionFormA or decode makes
-			// CompletionFormA readable.
+			// Selects this branch, as setCompletionFormA does.
 			set
 			{
 				completionFormA = value;
+				_whichField = Choice.completionFormA;
 			}
 		}
 		
@@ -784,11 +784,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
 					throw new XBException( "field acceptanceOfProposal not set");
 				return acceptanceOfProposal;
 			}
-			// Leaves _whichField unchanged; only setAcceptanceOfProposal or decode makes
-			// AcceptanceOfProposal readable.
+			// Selects this branch, as setAcceptanceOfProposal does.
 			set
 			{
 				acceptanceOfProposal = value;
+				_whichField = Choice.acceptanceOfProposal;
 			}
 		}
 		
@@ -822,11 +822,11 @@ namespace Talravo.Dortarex.Eum.V5.Payload
 					throw new XBException( "field entryOfAppendix2 not set");
 				return entryOfAppendix2;
 			}
-			// Leaves _whichField unchanged; only setEntryOfAppendix2 or decode makes
-			// EntryOfAppendix2 readable.
+			// Selects this branch, as setEntryOfAppendix2 does.
 			set
 			{
 				entryOfAppendix2 = value;
+				_whichField = Choice.entryOfAppendix2;
 			}
 		}
 		

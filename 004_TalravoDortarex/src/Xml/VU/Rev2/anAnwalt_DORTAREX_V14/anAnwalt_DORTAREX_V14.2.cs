@@ -416,10 +416,10 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anAnwalt_DORTAREX_V14 {
                 }
                 return this.beauftragung;
             }
-            // Unlike setBeauftragung, this setter does not change _whichField, so the getter still
-            // throws unless this alternative was already selected.
+            // Like setBeauftragung, this setter selects this alternative.
             set {
                 this.beauftragung = value;
+                this._whichField = Choice.beauftragung;
             }
         }
         
@@ -448,6 +448,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anAnwalt_DORTAREX_V14 {
             }
             set {
                 this.weitere_Informationen = value;
+                this._whichField = Choice.weitere_Informationen;
             }
         }
         
@@ -476,6 +477,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anAnwalt_DORTAREX_V14 {
             }
             set {
                 this.deckungsinformation = value;
+                this._whichField = Choice.deckungsinformation;
             }
         }
         
@@ -504,6 +506,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anAnwalt_DORTAREX_V14 {
             }
             set {
                 this.inkassobeauftragung = value;
+                this._whichField = Choice.inkassobeauftragung;
             }
         }
         
@@ -532,6 +535,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anAnwalt_DORTAREX_V14 {
             }
             set {
                 this.zur_Info = value;
+                this._whichField = Choice.zur_Info;
             }
         }
         

@@ -494,6 +494,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14 {
             }
             set {
                 this.schadenmeldung = value;
+                this._whichField = Choice.schadenmeldung;
             }
         }
         
@@ -526,6 +527,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14 {
             }
             set {
                 this.beratung = value;
+                this._whichField = Choice.beratung;
             }
         }
         
@@ -558,6 +560,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14 {
             }
             set {
                 this.weiterung = value;
+                this._whichField = Choice.weiterung;
             }
         }
         
@@ -590,6 +593,7 @@ namespace Talravo.Dortarex.Xml.VU.Rev2.anVU_DORTAREX_V14 {
             }
             set {
                 this.inkassoanfrage = value;
+                this._whichField = Choice.inkassoanfrage;
             }
         }
         
