@@ -29,7 +29,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6 {
             using (StreamWriter w = new StreamWriter(fs, Encoding.Unicode))
                 w.Write(this.DortarexXml);
 
-            using (var vr = new XmlTextReader(path) { WhitespaceHandling = WhitespaceHandling.None }) {
+            using (var vr = new XmlTextReader(path) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null }) {
                 outBP_CC.decodeDocument(vr);
 
                 if (outBP_CC.isSetOutgoingBusinessPayload()) {

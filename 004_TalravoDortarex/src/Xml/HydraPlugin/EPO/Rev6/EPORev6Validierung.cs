@@ -26,7 +26,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6 {
 
             // WhitespaceHandling.None drops whitespace-only nodes, so the decoder sees only
             // element and text content.
-            using (var vr = new XmlTextReader(path) { WhitespaceHandling = WhitespaceHandling.None }) {
+            using (var vr = new XmlTextReader(path) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null }) {
                 vR.decodeDocument(vr);
 
                 if (vR.ResponsePayload.isSetReferenceNumber()) {

@@ -30,7 +30,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev2
                 }
             }
             
-            using (XmlTextReader reader = new XmlTextReader(tmpPath) { WhitespaceHandling = WhitespaceHandling.None }) {
+            using (XmlTextReader reader = new XmlTextReader(tmpPath) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null }) {
 
                 _cc.decodeDocument(reader);
                 if (_cc.isSetAnhangInfo())
