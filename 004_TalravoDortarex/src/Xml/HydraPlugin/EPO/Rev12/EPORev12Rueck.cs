@@ -50,9 +50,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                 odec = new OutgoingPayload_CC();
 
             // The XML text is first written to a temporary file in UTF-16, and the reader then
-            // reads that file back. The file is not deleted here, so each call leaves one
-            // temporary file behind.
+            // reads that file back. The file is deleted once decoding has finished.
             string path = System.IO.Path.GetTempFileName();
+            try
+            {
             using (System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Create))
             {
                 System.Text.Encoding encoding = System.Text.Encoding.Unicode;
@@ -83,6 +84,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                         rueckverkehr = CreateRueckverkehr(op_cc._OutgoingPayloadSGProperty);
                 }
 
+            }
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
             }
 
             // Returns null when the root element holds no message or no payload.
