@@ -158,9 +158,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                 oplType = op_sg.OutgoingFormGPayload;
                 rueckverkehr = CreateFormsheetG(op_sg.OutgoingFormGPayload);
             }
-            // oplType and rueckverkehr are null when no known payload kind is set, or when the
-            // chosen builder found its inner element missing. Either way this line then throws
-            // NullReferenceException.
+            // rueckverkehr is null when no known payload kind is set, or when the chosen builder
+            // found its inner element missing. Either way there is no result.
+            if (rueckverkehr == null)
+                return null;
             rueckverkehr.ReferenceNumber = oplType.ReferenceNumber;
             if(oplType.isSetCourt())
                 SetCourt(rueckverkehr, oplType.Court);

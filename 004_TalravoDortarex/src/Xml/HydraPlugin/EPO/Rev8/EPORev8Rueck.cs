@@ -138,8 +138,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 op = op_sg.OutgoingFormGPayload;
                 result = CreateFormsheetG(op_sg.OutgoingFormGPayload);
             }
-            // If no payload kind is set, or the builder returned null, op or result is null here
-            // and this line throws NullReferenceException.
+            // If no payload kind is set, or the builder returned null, there is no result.
+            if (result == null)
+                return null;
             result.ReferenceNumber = op.ReferenceNumber;
             if (op.isSetCourt())
                 SetCourt(result, op.Court);

@@ -154,8 +154,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
                 obp = op_sg.OutgoingFormGPayload;
                 erg = this.CreateFormsheetG(op_sg.OutgoingFormGPayload);
             }
-            // erg and obp stay null when none of the five payload kinds is set, and this line then
-            // throws a NullReferenceException.
+            // erg stays null when none of the five payload kinds is set or the builder found its
+            // inner element missing; there is then no result.
+            if (erg == null)
+            {
+                return null;
+            }
             erg.ReferenceNumber = obp.ReferenceNumber;
             if (obp.isSetCourt())
             {
