@@ -284,9 +284,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev1
         }
         if (pt_xml.isSetVertretenDurch())
         {
-          // Uses the party's own ID, not the ID of the representative, so VertretenDurch equals
-          // DORTAREXKey whenever representation is flagged.
-          mdx_pt.VertretenDurch = RefToInt(pt_xml.ID);
+          // Uses the ID of the representative, so VertretenDurch equals that party's
+          // DORTAREXKey.
+          mdx_pt.VertretenDurch = RefToInt(pt_xml.VertretenDurch);
         }
       }
 
