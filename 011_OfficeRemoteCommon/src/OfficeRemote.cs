@@ -363,7 +363,7 @@ namespace OfficeRemoteCommon
 					// save a second copy in the default calendar.
 					appointmentItem.Save();
 					saved = true;
-					appointmentItem.Move(folder);
+					appointmentItem = appointmentItem.Move(folder) as Outlook.AppointmentItem;
 				}
 			}
 				
