@@ -613,15 +613,18 @@ namespace NorleVel.Words
                 {
                     fileHandler.ExportPDF(filename);
                 }
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "Error when saving document", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
                 TxControlLoadAndSave(false, false);
 
                 this.HandleRedrewMessage = true;
                 fileHandler.TextControl = txControl;
                 Application.DoEvents();
-            }
-            catch (Exception x)
-            {
-                MessageBox.Show(x.Message, "Error when saving document", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             setTxControlReadOnly(txControlReadOnly);
         }
@@ -649,20 +652,22 @@ namespace NorleVel.Words
                     export = fileHandler.ExportPDF(filename);
                 }
 
-                TxControlLoadAndSave(false, false);
-
-                this.HandleRedrewMessage = true;
-                fileHandler.TextControl = txControl;
-
                 if (export)
                 {
                     CallParentMethod(ParentMethodID.CreateMail, filename, "", "");
                 }
-                Application.DoEvents();
             }
             catch (Exception x)
             {
                 MessageBox.Show(x.Message, "Error when saving document", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                TxControlLoadAndSave(false, false);
+
+                this.HandleRedrewMessage = true;
+                fileHandler.TextControl = txControl;
+                Application.DoEvents();
             }
             setTxControlReadOnly(txControlReadOnly);
         }
