@@ -330,8 +330,8 @@ namespace NorleVel.Words
                 pd.QueryPageSettings += new QueryPageSettingsEventHandler(pd_QueryPageSettings);
                 pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
                 // pd_PrintPage counts from zero and passes a 1-based page number, so the counter
-                // must start at 0 for every print job.
-                pageIndex = 0;
+                // must start at the first page of the range for every print job.
+                pageIndex = pd.PrinterSettings.PrintRange == PrintRange.SomePages ? pd.PrinterSettings.FromPage - 1 : 0;
                 // The page orientation follows the document. pd_QueryPageSettings repeats this for
                 // every page.
                 pd.PrinterSettings.DefaultPageSettings.Landscape = txControl.Landscape;
@@ -355,8 +355,11 @@ namespace NorleVel.Words
         }
         private void pd_PrintPage(object sender, PrintPageEventArgs e) {
             txControl.Print(pageIndex + 1, e);
-            // HasMorePages stays true until the last page returned by GetPages has been printed.
-            if (pageIndex + 1 < txControl.GetPages().Count) {
+            // HasMorePages stays true until the last page of the range, or returned by GetPages, has
+            // been printed.
+            PrinterSettings ps = ((PrintDocument)sender).PrinterSettings;
+            int lastPage = ps.PrintRange == PrintRange.SomePages ? Math.Min(ps.ToPage, txControl.GetPages().Count) : txControl.GetPages().Count;
+            if (pageIndex + 1 < lastPage) {
                 e.HasMorePages = true;
                 pageIndex++;
             }
