@@ -88,7 +88,7 @@ namespace NorleVel.Tests
                 Calls.Add((ParentMethodID)MethodID + " " + IntParam3 + " " + StrParam1);
                 IntReturn = 0;
                 StrReturn = (ParentMethodID)MethodID == ParentMethodID.GetTemporaryFilePath ? Path.GetTempFileName() + StrParam1
-                    : StrParam1 == "Zeitstempel.LetztesSpeichern" ? "14.12.2026" : StrParam1;
+                    : StrParam1 == "Zeitstempel.LetztesSpeichern" ? "<b>14.12.2026</b>" : StrParam1;
             }
             public void ParentFocusTxControlEvent(IHYTxWordsControl Sender) { }
             public void ParentSaveEvent(IHYTxWordsControl Sender) { Calls.Add("Save"); }
@@ -464,11 +464,16 @@ namespace NorleVel.Tests
                 words.RTFBuffer(@"{\rtf1\ansi Sehr geehrte Frau Huber\par}");
                 Pump(1000);
                 touched = words.isTouched();
+                Document(editor).Select(Document(editor).TextLength, 0);
+                Document(editor).SelectedText = "Mit freundlichen Grüßen";   // typed, then undone twice
+                Pump(300);
+                Click(editor, "ribBearbeitenDateiZurueck");
                 Click(editor, "ribBearbeitenDateiZurueck");
                 text = words.SaveTXT();
             });
             Assert.False(touched);
             Assert.Contains("Sehr geehrte Frau Huber", text);
+            Assert.DoesNotContain("Grüßen", text);
         }
 
         [Fact]

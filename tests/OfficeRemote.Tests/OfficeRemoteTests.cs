@@ -85,6 +85,7 @@ namespace OfficeRemote.Tests
         [InlineData("auto version", "Office Version konnte nicht ermittelt werden!")]
         [InlineData("12 ConvertToPdf fehlt.odt", "Die Datei fehlt.odt konnte nicht gefunden werden.")]
         [InlineData("12 ConvertToPdf brief.odt ~/brief.odt", "Quell- und Zieldatei dürfen nicht identisch sein")]
+        [InlineData("12 ConvertToPdf ~/brief.odt brief.odt", "Quell- und Zieldatei dürfen nicht identisch sein")]
         [InlineData("10 ConvertToPdf brief.odt", "Diese Office-Version unterstützt keinen PDF-Export")]
         [InlineData("12 OutlookNewMail a@example.com S B fehlt.txt", "Die Datei fehlt.txt konnte nicht gefunden werden.")]
         public void ErrorsGoToStandardError(string args, string error)

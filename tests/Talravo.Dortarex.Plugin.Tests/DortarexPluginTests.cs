@@ -223,12 +223,15 @@ namespace Talravo.Dortarex.Plugin.Tests
         [Fact]
         public void GhReplyItsAttachmentInfoAndValidationResult()
         {
+            int tempFiles = Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp").Length;
             var reply = Read<MdxGHZustellstueckdaten>("<ZustellstueckdatenVwgh xmlns=\"ns://brz.gv.at/dortarex/Ausgang_GH/V1_2\" xmlns:t=\"ns://brz.gv.at/dortarex/Typen_GH/V1_2\"><DokId>D1</DokId><Abfertigungsart>RSA</Abfertigungsart>"
                 + "<Aktenzeichen><t:Aktenzahlgericht>Ra 2020/01/0001</t:Aktenzahlgericht></Aktenzeichen><Absender><Bezeichnung>VwGH</Bezeichnung><Ort>Wien</Ort><Strasse>Judenplatz 11</Strasse><Postleitzahl>1010</Postleitzahl><Telefon>01</Telefon></Absender>"
-                + "<Empfaenger><t:NichtNatuerlichePerson ID=\"\"><t:Verfahrensbeteiligung>Antragsgegner</t:Verfahrensbeteiligung>"
-                + "<t:ErsterNamensteil>Firma GmbH</t:ErsterNamensteil></t:NichtNatuerlichePerson></Empfaenger></ZustellstueckdatenVwgh>");
+                + "<Empfaenger><t:NichtNatuerlichePerson ID=\"P1\"><t:Verfahrensbeteiligung>Antragsgegner</t:Verfahrensbeteiligung><t:VertretenDurch>P2</t:VertretenDurch>"
+                + "<t:ErsterNamensteil>Firma GmbH</t:ErsterNamensteil></t:NichtNatuerlichePerson><t:NichtNatuerlichePerson ID=\"P2\"><t:Verfahrensbeteiligung>Vertreter</t:Verfahrensbeteiligung><t:ErsterNamensteil>Kanzlei KG</t:ErsterNamensteil></t:NichtNatuerlichePerson></Empfaenger></ZustellstueckdatenVwgh>");
             reply = Read<MdxGHZustellstueckdaten>("<AnhangInfo xmlns=\"ns://brz.gv.at/dortarex/AnhangInfo/V1_2\"><Datum>2020-01-05</Datum><Bezeichnung>Erkenntnis</Bezeichnung><Groesse>1234</Groesse></AnhangInfo>", reply.Key);
             Assert.Equal(new object[] { "D1", "Ra 2020/01/0001", "Firma GmbH", "Erkenntnis", 1234 }, new object[] { reply.DokId, reply.Aktenzahl, reply.EmpfängerVec[0].Name, reply.Anhang[0].Bezeichnung, reply.Anhang[0].Größe });
+            Assert.Equal(reply.EmpfängerVec[1].DORTAREXKey, reply.EmpfängerVec[0].VertretenDurch);   // the party represented by the second
+            Assert.Equal(tempFiles, Directory.GetFiles(Path.GetTempPath(), "tmp*.tmp").Length);   // the readers' temp files are gone
 
             var result = Read<MdxGHHinverkehr>("<Ergebnis xmlns=\"ns://brz.gv.at/dortarex/Ausgang_GH/V1_1\"><Meldung><Id>W1</Id><Text>Hinweis</Text><Kategorie>W</Kategorie></Meldung></Ergebnis>");
             Assert.Equal(new object[] { "VOK", "W", "W1", "Hinweis" }, new object[] { result.Protokoll[0].Status, result.Protokoll[0].Fehler[0].Kategorie, result.Protokoll[0].Fehler[0].Code, result.Protokoll[0].Fehler[0].Message });
