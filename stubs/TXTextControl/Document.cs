@@ -138,8 +138,7 @@ namespace TXTextControl
 
         public int Start { get { return Box.SelectionStart; } set { Box.Select(Math.Max(0, Math.Min(Box.TextLength, value)), 0); } }
         public int Length { get { return Box.SelectionLength; } set { Box.SelectionLength = Math.Max(0, value); } }
-        /// <summary>The selected text; with nothing selected, the character before the caret (the one just typed).</summary>
-        public string Text { get { return Length == 0 && Start > 0 ? Box.Text.Substring(Start - 1, 1) : Box.SelectedText; } set { Box.SelectedText = value ?? ""; } }
+        public string Text { get { return Box.SelectedText; } set { Box.SelectedText = value ?? ""; } }
         public ParagraphFormat ParagraphFormat { get; private set; }
         public ListFormat ListFormat { get; private set; }
         public Color ForeColor { get { return Box.SelectionColor; } set { Change(f => { Box.SelectionColor = value; return f; }); } }
