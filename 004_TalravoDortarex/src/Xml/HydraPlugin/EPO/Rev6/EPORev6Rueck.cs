@@ -29,7 +29,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6 {
             using (StreamWriter w = new StreamWriter(fs, Encoding.Unicode))
                 w.Write(this.DortarexXml);
 
-            using (var vr = new XmlTextReader(path) { WhitespaceHandling = WhitespaceHandling.None }) {
+            using (var vr = new XmlTextReader(path) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null }) {
                 outBP_CC.decodeDocument(vr);
 
                 if (outBP_CC.isSetOutgoingBusinessPayload()) {
@@ -195,6 +195,7 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev6 {
         private MdxEPOParty CreateParty(PartyType pt) {
             if (pt != null) {
                 MdxEPOParty party = new MdxEPOParty();
+                party.Id = RefToInt(pt.Id);
 
                 if (pt.isSetAddress()) {
                     foreach (var addr in pt.Address) {

@@ -37,6 +37,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
 
             // Create a temp file to punch in order to preserve encoding settings etc.
             string tempFileName = System.IO.Path.GetTempFileName();
+            try
+            {
             // The XML is written as UTF-16 and read back from the file, so the reader takes the
             // encoding from the file rather than from the string.
             using (System.IO.FileStream stream = new System.IO.FileStream(tempFileName, System.IO.FileMode.Create))
@@ -56,6 +58,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 // With no resolver, external DTDs and entities are not fetched while decoding.
                 xRed.XmlResolver = null;
                 doc.decodeDocument(xRed);
+            }
+            }
+            finally
+            {
+                System.IO.File.Delete(tempFileName);
             }
 
 
@@ -131,8 +138,9 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev8
                 op = op_sg.OutgoingFormGPayload;
                 result = CreateFormsheetG(op_sg.OutgoingFormGPayload);
             }
-            // If no payload kind is set, or the builder returned null, op or result is null here
-            // and this line throws NullReferenceException.
+            // If no payload kind is set, or the builder returned null, there is no result.
+            if (result == null)
+                return null;
             result.ReferenceNumber = op.ReferenceNumber;
             if (op.isSetCourt())
                 SetCourt(result, op.Court);

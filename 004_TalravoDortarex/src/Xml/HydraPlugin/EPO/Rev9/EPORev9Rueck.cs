@@ -38,8 +38,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
             }
 
             // The XML is written to a temporary file as UTF-16 and decoded from there. The file is
-            // never deleted here.
+            // deleted once decoding has finished or failed.
             String tempfile = Path.GetTempFileName();
+            try
+            {
             using (FileStream stream = new FileStream(tempfile, FileMode.Create))
             {
                 Encoding encoding = Encoding.Unicode;
@@ -55,6 +57,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
             using (var decStream = new XmlTextReader(tempfile) { WhitespaceHandling = WhitespaceHandling.None, XmlResolver = null })
             {
                 cc.decodeDocument(decStream);
+            }
+            }
+            finally
+            {
+                File.Delete(tempfile);
             }
 
             // Resets the reference numbering before building objects, so numbers start at 1 for
@@ -147,8 +154,12 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
                 obp = op_sg.OutgoingFormGPayload;
                 erg = this.CreateFormsheetG(op_sg.OutgoingFormGPayload);
             }
-            // erg and obp stay null when none of the five payload kinds is set, and this line then
-            // throws a NullReferenceException.
+            // erg stays null when none of the five payload kinds is set or the builder found its
+            // inner element missing; there is then no result.
+            if (erg == null)
+            {
+                return null;
+            }
             erg.ReferenceNumber = obp.ReferenceNumber;
             if (obp.isSetCourt())
             {

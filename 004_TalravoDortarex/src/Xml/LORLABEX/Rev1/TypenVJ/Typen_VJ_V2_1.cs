@@ -126,7 +126,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             XTypedServices.SetName(this, this.ContentField);
             // Must follow the assignment above, as the base class stores this same content object
             // for its own view of the element.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
     }
 }
@@ -260,7 +260,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             XTypedServices.SetName(this, this.ContentField);
             // Keeps the Person base pointing at the same content object, so base and derived
             // accessors read one element.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
     }
 }
@@ -611,8 +611,8 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             this.ContentField = (TypisiertePostAdresseTyp)XTypedServices.GetCloneIfRooted(ContentField);
             XTypedServices.SetName(this, this.ContentField);
             // Runs after the field is set so Address.Content and this Content return the same
-            // object; reversing the order would hand the base the uncloned content.
-            base.SetSubstitutionMember(ContentField);
+            // object; reversing the order would hand the base a field not yet set.
+            base.SetSubstitutionMember(this.ContentField);
         }
     }
 }
@@ -714,7 +714,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
             XTypedServices.SetName(this, this.ContentField);
             // Shares the content with the Address base so that Address.Content, used by Save and
             // Clone there, sees this element's data.
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
     }
 }
