@@ -27,17 +27,12 @@ namespace Xml.Schema.Linq
 
     /// <summary>
     /// Where a generated class comes from. Element marks a global element class (its XML name is
-    /// fixed); every other name marks a type or fragment, whose element takes the name of the
-    /// place it is put in. The names after Fragment are the ones the generated code of this
-    /// project uses.
+    /// fixed); Fragment marks a type, whose element takes the name of the place it is put in.
     /// </summary>
     public enum SchemaOrigin
     {
         Fragment,
-        Element,
-        XSD, Xsd, ComplexType, ManualCode, Xts, ClrAttributes, Compiler, GenerationContext, Inline,
-        LocalElement, CSharp, TypedService, Global, LocalDefinition, FileSchemaSet,
-        FileAnhangInfo_xsd, CLRType, Local, Imported, Type, GlobalElement
+        Element
     }
 
     public class LinqToXsdException : Exception

@@ -717,7 +717,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3 {
 	        [DebuggerBrowsable( DebuggerBrowsableState.Never)]
 	        SchemaOrigin IXMetaData.TypeOrigin {
 	            get {
-	                return SchemaOrigin.FileAnhangInfo_xsd;
+	                return SchemaOrigin.Fragment;
 	            }
 	        }
 

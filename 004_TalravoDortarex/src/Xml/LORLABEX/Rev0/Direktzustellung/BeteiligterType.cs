@@ -120,7 +120,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.Direktzustellung
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
 				// Marks this as a local element type, not a global schema element.
-				return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+				return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 

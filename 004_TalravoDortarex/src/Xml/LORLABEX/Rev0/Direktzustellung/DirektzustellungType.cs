@@ -233,7 +233,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.Direktzustellung
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 

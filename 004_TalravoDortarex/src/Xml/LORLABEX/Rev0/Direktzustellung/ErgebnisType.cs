@@ -96,7 +96,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.Direktzustellung
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 

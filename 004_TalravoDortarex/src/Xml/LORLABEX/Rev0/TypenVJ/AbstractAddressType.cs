@@ -39,7 +39,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { 
 			get {
-				return global::Xml.Schema.Linq.SchemaOrigin.LocalDefinition;
+				return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 			} 
 		} 
 

@@ -43,7 +43,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 

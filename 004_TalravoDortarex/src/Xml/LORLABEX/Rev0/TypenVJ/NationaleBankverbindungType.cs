@@ -65,7 +65,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.CSharp;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

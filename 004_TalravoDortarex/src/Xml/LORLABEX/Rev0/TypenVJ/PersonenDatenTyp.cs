@@ -131,7 +131,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ
             get {
                 // Local origin: the type is declared in this schema rather than taken over from an
                 // imported one.
-                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -187,7 +187,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev0.TypenVJ {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Global;
+                return SchemaOrigin.Element;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

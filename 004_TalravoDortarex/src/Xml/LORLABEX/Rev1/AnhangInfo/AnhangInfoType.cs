@@ -150,7 +150,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.AnhangInfo
     {
       get
       {
-        return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -116,7 +116,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.Direktzustellung {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

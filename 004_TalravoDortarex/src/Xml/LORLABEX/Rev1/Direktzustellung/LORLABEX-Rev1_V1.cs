@@ -232,7 +232,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.Direktzustellung
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -368,7 +368,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.Direktzustellung
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -497,7 +497,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.Direktzustellung
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -614,7 +614,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.Direktzustellung
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -67,7 +67,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev1.TypenVJ {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

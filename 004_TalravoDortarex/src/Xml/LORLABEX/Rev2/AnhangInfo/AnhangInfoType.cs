@@ -152,7 +152,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.AnhangInfo
     {
       get
       {
-        return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -116,7 +116,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung {
             get {
                 // Imported origin: Beteiligter belongs to a schema brought in by another one, not
                 // to the main document schema.
-                return global::Xml.Schema.Linq.SchemaOrigin.Imported;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -96,7 +96,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 

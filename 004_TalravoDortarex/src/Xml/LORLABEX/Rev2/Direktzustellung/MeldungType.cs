@@ -109,7 +109,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.Direktzustellung
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
 

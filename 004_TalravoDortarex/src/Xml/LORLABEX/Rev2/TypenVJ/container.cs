@@ -171,7 +171,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.FileSchemaSet;
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
         

@@ -89,7 +89,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
     SchemaOrigin IXMetaData.TypeOrigin {
       get {
-        return SchemaOrigin.ClrAttributes;
+        return SchemaOrigin.Element;
       }
     }
 
@@ -256,7 +256,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
     SchemaOrigin IXMetaData.TypeOrigin {
       get {
-        return SchemaOrigin.ClrAttributes;
+        return SchemaOrigin.Element;
       }
     }
 
@@ -397,7 +397,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
     SchemaOrigin IXMetaData.TypeOrigin {
       get {
-        return SchemaOrigin.ClrAttributes;
+        return SchemaOrigin.Element;
       }
     }
 
@@ -506,7 +506,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
     SchemaOrigin IXMetaData.TypeOrigin {
       get {
-        return SchemaOrigin.ClrAttributes;
+        return SchemaOrigin.Element;
       }
     }
 
@@ -634,7 +634,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
     SchemaOrigin IXMetaData.TypeOrigin {
       get {
-        return SchemaOrigin.ClrAttributes;
+        return SchemaOrigin.Element;
       }
     }
 
@@ -788,7 +788,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev2.TypenVJ
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
     SchemaOrigin IXMetaData.TypeOrigin {
       get {
-        return SchemaOrigin.ClrAttributes;
+        return SchemaOrigin.Element;
       }
     }
 

@@ -123,7 +123,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.Direktzustellung {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

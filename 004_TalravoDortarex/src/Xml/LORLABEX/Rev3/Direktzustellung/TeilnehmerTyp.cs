@@ -96,7 +96,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.Direktzustellung
 		{
 			get
 			{
-				return global::Xml.Schema.Linq.SchemaOrigin.Inline;
+				return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		

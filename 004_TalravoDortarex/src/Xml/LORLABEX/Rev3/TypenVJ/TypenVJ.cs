@@ -524,7 +524,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.CLRType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -105,7 +105,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Xts;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -244,7 +244,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Xts;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -103,7 +103,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev3.TypenVJ {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Xts;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -26,7 +26,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev4.TypenVJ {
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
-      get { return global::Xml.Schema.Linq.SchemaOrigin.GenerationContext; }
+      get { return global::Xml.Schema.Linq.SchemaOrigin.Fragment; }
     }
     
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -161,7 +161,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev4.TypenVJ
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Xsd;
+				return SchemaOrigin.Fragment;
 			}
 		}
 

@@ -79,7 +79,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev4.TypenVJ
         {
             get
             {
-                return SchemaOrigin.ManualCode;
+                return SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

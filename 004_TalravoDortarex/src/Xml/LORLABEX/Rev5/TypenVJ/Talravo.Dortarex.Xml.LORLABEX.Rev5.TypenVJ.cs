@@ -130,7 +130,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev5.TypenVJ {
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			// Marks this type as coming from a global element declaration, not from a named
 			// complex type.
-			get { return global::Xml.Schema.Linq.SchemaOrigin.GlobalElement; }
+			get { return global::Xml.Schema.Linq.SchemaOrigin.Fragment; }
 		}
 		
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

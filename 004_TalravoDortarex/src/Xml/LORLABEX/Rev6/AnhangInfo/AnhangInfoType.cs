@@ -197,7 +197,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.AnhangInfo
         {
             get
             {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never), EditorBrowsable(EditorBrowsableState.Never)]

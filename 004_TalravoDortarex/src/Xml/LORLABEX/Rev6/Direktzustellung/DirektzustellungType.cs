@@ -172,7 +172,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.Direktzustellung {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -102,7 +102,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
 		{
 			get
 			{
-				return 	SchemaOrigin.TypedService;
+				return 	SchemaOrigin.Fragment;
 			}
 		}
 		

@@ -76,7 +76,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Compiler;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -200,7 +200,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Compiler;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -311,7 +311,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Compiler;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -434,7 +434,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Compiler;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -560,7 +560,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Compiler;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -677,7 +677,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Compiler;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -134,7 +134,7 @@ namespace Talravo.Dortarex.Xml.LORLABEX.Rev6.TypenVJ {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // LocalDefinition marks the type as defined in this schema rather than imported.
-                return SchemaOrigin.LocalDefinition;
+                return SchemaOrigin.Fragment;
             }
         }
         
