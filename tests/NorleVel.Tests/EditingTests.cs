@@ -5,7 +5,7 @@ using Xunit;
 
 namespace NorleVel.Tests
 {
-    /// <summary>Editing the letter: table rows, undo after a load, fields in deleted text, formats, RTF (issue 21).</summary>
+    /// <summary>Editing the letter: table rows, undo after a load, fields in deleted text, formats, RTF.</summary>
     public partial class NorleVelTests
     {
         [Fact]

@@ -1,4 +1,4 @@
-// Written for issue 6: the ArchivierungsInformation V1_0 classes that the first commit lacks, in the style of the generated ones, from what ARI_Rev1 reads.
+// The ArchivierungsInformation V1_0 classes that the first commit lacks, in the style of the generated ones, from what ARI_Rev1 reads.
 using System;
 using System.Collections.Generic;
 using System.Xml;

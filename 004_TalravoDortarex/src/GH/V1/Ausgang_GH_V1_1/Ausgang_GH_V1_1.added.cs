@@ -1,4 +1,4 @@
-// Copied for issue 6 from the same-named classes of GH.V2.Ausgang_GH_V1_2, which the first commit has there but not here, with the V1_1 namespace; the Asylgh types of V1_1 are the Bvwg types of V1_2 under their V1_1 name.
+// Copied from the same-named classes of GH.V2.Ausgang_GH_V1_2, which the first commit has there but not here, with the V1_1 namespace; the Asylgh types of V1_1 are the Bvwg types of V1_2 under their V1_1 name.
 using System;
 using System.Collections.Generic;
 using System.Xml;

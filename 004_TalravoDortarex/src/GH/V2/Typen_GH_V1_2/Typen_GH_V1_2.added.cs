@@ -1,4 +1,4 @@
-// Copied for issue 6 from the same-named classes of GH.V3.Typen_GH_V1_2, which the first commit has there but not here (the same Typen_GH V1_2 schema).
+// Copied from the same-named classes of GH.V3.Typen_GH_V1_2, which the first commit has there but not here (the same Typen_GH V1_2 schema).
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,4 +1,4 @@
-// Copied for issue 6 from the same-named classes of GH.V2.Ausgang_GH_V1_2, which the first commit has there but not here, with the V1_22 namespace.
+// Copied from the same-named classes of GH.V2.Ausgang_GH_V1_2, which the first commit has there but not here, with the V1_22 namespace.
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,4 +1,4 @@
-// Written for issue 6: GW types the first commit lacks, in the style of the generated ones; element names from the classes beside them and from the GW creators.
+// GW types the first commit lacks, in the style of the generated ones; element names from the classes beside them and from the GW creators.
 using System;
 using System.Collections.Generic;
 using System.Xml;

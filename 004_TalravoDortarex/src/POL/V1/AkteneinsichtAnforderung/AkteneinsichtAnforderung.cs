@@ -1,4 +1,4 @@
-// Written for issue 6: the AkteneinsichtAnforderung type that its codec uses and the first commit lacks (CS0118: the name resolved to the namespace); modelled on the reply type AkteneinsichtAnforderungRueckmeldung beside it.
+// The AkteneinsichtAnforderung type that its codec uses and the first commit lacks (CS0118: the name resolved to the namespace); modelled on the reply type AkteneinsichtAnforderungRueckmeldung beside it.
 using System;
 using System.Collections.Generic;
 using System.Xml;

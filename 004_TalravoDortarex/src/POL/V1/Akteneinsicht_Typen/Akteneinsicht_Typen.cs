@@ -1,4 +1,4 @@
-// Written for issue 6: the simple types of the Akteneinsicht_Typen V1_0 schema (prefix "typ" in the POL namespace tables), which the first commit lacks; their names give the facets.
+// The simple types of the Akteneinsicht_Typen V1_0 schema (prefix "typ" in the POL namespace tables), which the first commit lacks; their names give the facets.
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,4 +1,4 @@
-// Written for issue 6: the namespace constants of StaEingabe V1_1, which the first commit lacks.
+// The namespace constants of StaEingabe V1_1, which the first commit lacks.
 using System;
 using System.Collections.Generic;
 using System.Xml;

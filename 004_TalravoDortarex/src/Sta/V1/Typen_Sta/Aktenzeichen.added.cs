@@ -1,4 +1,4 @@
-// Copied for issue 6 from the same-named classes of Sta.V3.Typen_Sta (Typen_Sta V1_2), with the V1_1 namespace, which the first commit has there but not here.
+// Copied from the same-named classes of Sta.V3.Typen_Sta (Typen_Sta V1_2), with the V1_1 namespace, which the first commit has there but not here.
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,4 +1,4 @@
-// Written for issue 6: Sta classes the first commit lacks, in the style of the generated ones; element names and order from the classes beside them and from the Sta creators.
+// Sta classes the first commit lacks, in the style of the generated ones; element names and order from the classes beside them and from the Sta creators.
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,4 +1,4 @@
-// Copied for issue 6 from the same-named classes of Sta.V3.StaEingabe (the same StaEingabe V1_2 schema) and Anschriftcode of Sta.V4.StaEingabe, which the first commit has there but not here.
+// Copied from the same-named classes of Sta.V3.StaEingabe (the same StaEingabe V1_2 schema) and Anschriftcode of Sta.V4.StaEingabe, which the first commit has there but not here.
 using System;
 using System.Collections.Generic;
 using System.Xml;

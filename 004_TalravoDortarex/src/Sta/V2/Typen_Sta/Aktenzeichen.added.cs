@@ -1,4 +1,4 @@
-// Copied for issue 6 from the same-named classes of Sta.V3.Typen_Sta (the same Typen_Sta V1_2 schema), which the first commit has there but not here.
+// Copied from the same-named classes of Sta.V3.Typen_Sta (the same Typen_Sta V1_2 schema), which the first commit has there but not here.
 using System;
 using System.Collections.Generic;
 using System.Xml;

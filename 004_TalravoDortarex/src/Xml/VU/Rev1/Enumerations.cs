@@ -1,4 +1,4 @@
-// Written for issue 6: the enumerations and message parts of the VU Rev1 XmlSerializer classes that the first commit lacks, in the style of the xsd.exe classes beside them; values from the VU Rev2 schema classes and VURev1Hin.
+// The enumerations and message parts of the VU Rev1 XmlSerializer classes that the first commit lacks, in the style of the xsd.exe classes beside them; values from the VU Rev2 schema classes and VURev1Hin.
 #pragma warning disable 1591
 
 namespace Talravo.Dortarex.Xml.VU.Rev1

@@ -1,4 +1,4 @@
-// Written for issue 6: VU Rev2 (DORTAREX V1.4) classes the first commit lacks, in the style of the generated ones; element names and order from the VU Rev1 classes, the classes beside them and VURev2Hin.
+// VU Rev2 (DORTAREX V1.4) classes the first commit lacks, in the style of the generated ones; element names and order from the VU Rev1 classes, the classes beside them and VURev2Hin.
 using System;
 using System.Collections.Generic;
 using System.Xml;

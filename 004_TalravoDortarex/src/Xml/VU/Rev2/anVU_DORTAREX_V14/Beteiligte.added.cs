@@ -1,4 +1,4 @@
-// Copied for issue 6 from the same-named classes of the anAnwalt schema, which has them while anVU, whose messages carry the same parts, lacks them.
+// Copied from the same-named classes of the anAnwalt schema, which has them while anVU, whose messages carry the same parts, lacks them.
 using System;
 using System.Collections.Generic;
 using System.Xml;
