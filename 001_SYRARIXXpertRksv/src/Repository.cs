@@ -398,7 +398,7 @@ namespace SYRARIX.Xpert.Rksv
 				string p = GetRegisterDataPath(regId);
 				// Uses the cached register only while its IsUpToDate holds; otherwise it is read
 				// again from the file and cached.
-				r = Result.Make<RegisterData>(() => RegisterCache[regId], (Func<RegisterData, bool>)null, 4, (string)null)
+				r = Result.Make<RegisterData>(() => RegisterCache[regId], null, 4, null)
 					.SelectMany(rd => rd.IsUpToDate, (rd, upToDate) => rd);
 
 				if (!r)

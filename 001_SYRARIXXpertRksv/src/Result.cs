@@ -159,13 +159,13 @@ namespace SYRARIX.Xpert.Rksv
             // A sequence with no items yields a successful empty array. The first failure decides
             // the outcome, and the sequence is enumerated a second time to collect values.
             var failed = results.FirstOrDefault(r => !r.Success);
-            return failed == null ? Succeed(results.Select(r => r.Value).ToArray()) : ((Result)failed).Convert<T[]>();
+            return failed == null ? Succeed(results.Select(r => r.Value).ToArray()) : failed.Convert<T[]>();
         }
 
         public static Result<T[]> Combine<T>(IEnumerable<Result<T[]>> results)
         {
             var failed = results.FirstOrDefault(r => !r.Success);
-            return failed == null ? Succeed(results.SelectMany(r => r.Value).ToArray()) : ((Result)failed).Convert<T[]>();
+            return failed == null ? Succeed(results.SelectMany(r => r.Value).ToArray()) : failed.Convert<T[]>();
         }
 
         public Result<bool> ToBoolResult() { return Pass(r => r.Success); }
