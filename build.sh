@@ -18,13 +18,23 @@ RUNNER="$PKGS/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 TESTS=$(ls tests/*/bin/Debug/*.Tests.dll)
 LOG=$(mktemp)
 set +e
-timeout 1800 xvfb-run -a mono "$RUNNER" $TESTS -parallel none 2>&1 | tee "$LOG"
-RC=${PIPESTATUS[0]}
+RC=0
+for T in $TESTS; do
+    # Mono now and then hangs while it unloads a test assembly after its last test: such a run
+    # is cut off and repeated once
+    for TRY in 1 2; do
+        timeout -k 10 600 xvfb-run -a mono "$RUNNER" "$T" -parallel none 2>&1 | tee "$LOG.one"
+        R=${PIPESTATUS[0]}
+        [ $R -ne 124 ] && break
+    done
+    cat "$LOG.one" >> "$LOG"
+    [ $R -ne 0 ] && RC=$R
+done
 set -e
 awk '/Total: +[0-9]+, Errors: +[0-9]+, Failed: +[0-9]+, Skipped: +[0-9]+/ {
        gsub(/,/, "");
        for (i = 1; i <= NF; i++) { if ($i == "Total:") t += $(i+1); if ($i == "Errors:") e += $(i+1);
                                    if ($i == "Failed:") f += $(i+1); if ($i == "Skipped:") s += $(i+1) } }
      END { printf "%d passed, %d failed\n", t - f - e - s, f + e }' "$LOG"
-rm -f "$LOG"
+rm -f "$LOG" "$LOG.one"
 exit $RC
