@@ -21,11 +21,11 @@ set +e
 RC=0
 for T in $TESTS; do
     # Mono now and then hangs while it unloads a test assembly after its last test: such a run
-    # is cut off and repeated once
+    # is cut off (124, or 137 when it has to be killed) and repeated once
     for TRY in 1 2; do
         timeout -k 10 600 xvfb-run -a mono "$RUNNER" "$T" -parallel none 2>&1 | tee "$LOG.one"
         R=${PIPESTATUS[0]}
-        [ $R -ne 124 ] && break
+        [ $R -ne 124 ] && [ $R -ne 137 ] && break
     done
     cat "$LOG.one" >> "$LOG"
     [ $R -ne 0 ] && RC=$R
