@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -94,11 +94,10 @@ namespace SYRARIX.Xpert.Rksv
 				return Result.Fail<SigningContext[]>(6, "Keine Kasse angegeben.");
 
 			string uid = register.uid;
-			// This branch runs only when register.uid is empty, so the lookup uses that empty
-			// value.
+			// A register without uid takes the uid whose data lists the register.
 			if (string.IsNullOrEmpty(uid))
 			{
-				var r = this.GetUidData(register.uid);
+				var r = Result.SucceedIfNotNull(this.Uids.Values.FirstOrDefault(ud => (ud.registerIds ?? new string[0]).Contains(register.registerId)), 7, "Kasse {0} ist keiner UID zugeordnet.", register.registerId);
 				if (r)
 					uid = r.Value.uid;
 				else

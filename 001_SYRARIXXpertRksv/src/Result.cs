@@ -130,7 +130,7 @@ namespace SYRARIX.Xpert.Rksv
             return e == null ? Succeed(value) : Fail<T>(e);
         }
 
-        public static Result Make(Action action, Func<bool> condition = null, int code = 4, string msgFmt = null, params object[] msgParams)
+        public static Result Make(Action action, Func<bool> condition = null, int code = 4, string msgFmt = "Unbekannter Fehler.", params object[] msgParams)
         {
             try
             {
@@ -142,7 +142,7 @@ namespace SYRARIX.Xpert.Rksv
             catch (Exception e) { return e; }
         }
 
-        public static Result<T> Make<T>(Func<T> func, Func<T, bool> condition = null, int code = 4, string msgFmt = null, params object[] msgParams)
+        public static Result<T> Make<T>(Func<T> func, Func<T, bool> condition = null, int code = 4, string msgFmt = "Unbekannter Fehler.", params object[] msgParams)
         {
             try
             {

@@ -233,6 +233,18 @@ namespace SYRARIX.Xpert.Rksv.Tests
         }
 
         [Fact]
+        public void RegisterWithoutUidSignsWithTheDevicesOfItsUid()
+        {
+            string dir = NewDir();
+            string rid = NewRegister(dir);
+            string path = Path.Combine(dir, rid + ".json");
+            JObject rd = JObject.Parse(File.ReadAllText(path));
+            rd.Remove("uid");
+            File.WriteAllText(path, rd.ToString());
+            Assert.Equal("2", Sign(dir, rid)["belegnummer"]);
+        }
+
+        [Fact]
         public void CreateAccountStoresTheServiceDevice()
         {
             string dir = NewDir(false);
@@ -430,6 +442,7 @@ namespace SYRARIX.Xpert.Rksv.Tests
             var ex = new InvalidOperationException("x");
             Assert.Same(ex, Result.Fail<int>(ex).Exception);
             Assert.Equal("Pfad {a}", Result.Make(false, 9, "Pfad {0}", "{a}").Message);
+            Assert.Equal(4, Result.Make(() => { }, () => false).Code);
             int runs = 0;
             Result.Succeed().SelectMany(ok => { runs++; return Result.Succeed(); }, (a, b) => b);
             Assert.Equal(1, runs);
