@@ -56,6 +56,10 @@ namespace Talravo.ObjectTransfer.Tests
             Assert.Same(land, back.Part);
             var landBack = (MdxLand)MdxObjProSerializer.Deserialize(MdxObjProSerializer.Serialize(land));
             Assert.Equal("AT", landBack.Iso2);
+            var sta = new MdxSTAHinverkehr();
+            sta.Beteiligter.Add(new MdxSTABeteiligter());
+            sta.Beteiligter[0].Staatsangehoerigkeit.Add(new MdxDORTAREXStaatsangehoerigkeit { Code = "AUT" });
+            Assert.Contains("Name=\"Staatsangehörigkeit\"", MdxObjProSerializer.Serialize(sta));
         }
 
         [Fact]
@@ -66,6 +70,9 @@ namespace Talravo.ObjectTransfer.Tests
             var converted = (MdxVfGHAntrag)MdxObjProSerializer.ConvertTo(source, typeof(MdxVfGHAntrag));
 
             Assert.Equal(new object[] { "Bescheid", true, "E 1/10" }, new object[] { converted.AngefochtenerRechtsakt, converted.AufschiebendeWirkung, converted.Aktenzahl });
+            converted.Sachgebiet = "Asyl";
+            var sibling = (MdxVwGHAntrag)MdxObjProSerializer.ConvertTo(converted, typeof(MdxVwGHAntrag));
+            Assert.Equal("E 1/10", sibling.Aktenzahl);
         }
 
         [Fact]

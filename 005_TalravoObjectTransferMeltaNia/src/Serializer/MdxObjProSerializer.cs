@@ -409,7 +409,8 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
         /// <summary>
         /// Fills obj from Field and Vector children of parent. Each element carries its own
         /// ClassType, so members declared at different levels of the type hierarchy are looked up
-        /// in the class that declared them.
+        /// in the class that declared them; elements of a class that obj does not derive from are
+        /// skipped.
         /// </summary>
         public static void deserialize_object_base(MdxObjectBase obj, XElement parent)
         {
@@ -440,7 +441,7 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                         {
                             memberQuery = null;
                             typ = obj_classes[classType];
-                            if (typ != null)
+                            if (typ != null && typ.IsInstanceOfType(obj))
                             {
                                 memInfo = typ.GetMembers(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetField | BindingFlags.GetProperty);
                                 memberQuery = from m in memInfo where m.GetCustomAttributes(typeof(FieldAttribute), false).Length > 0 select m;
@@ -593,7 +594,7 @@ namespace Talravo.ObjectTransfer.MeltaNia.Serializer
                         {
                             queryMemInfo_v = null;
                             typ = obj_classes[classType];
-                            if (typ != null)
+                            if (typ != null && typ.IsInstanceOfType(obj))
                             {
                                 memInfo = typ.GetMembers(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetField | BindingFlags.GetProperty);
                                 queryMemInfo_v = from m in memInfo where m.GetCustomAttributes(typeof(VectorAttribute), false).Length > 0 select m;

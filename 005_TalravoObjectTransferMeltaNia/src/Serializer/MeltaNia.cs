@@ -842,7 +842,7 @@ namespace Talravo.ObjectTransfer.MeltaNia
 
         private ObservableCollection<MdxDORTAREXStaatsangehoerigkeit> _Staatsangehoerigkeit;
 
-        [Vector("Staatsangehörigkeit ")]
+        [Vector("Staatsangehörigkeit")]
         public IList<MdxDORTAREXStaatsangehoerigkeit> Staatsangehoerigkeit 
         { 
             get 
