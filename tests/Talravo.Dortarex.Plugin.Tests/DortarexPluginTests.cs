@@ -67,6 +67,7 @@ namespace Talravo.Dortarex.Plugin.Tests
             a.ApplicationConfirmation.Add(new MdxEPOConfirmation { FirstName = "Eva", LastName = "Anwalt", CityOfSignature = "Wien", DateOfSignature = new DateTime(2012, 5, 2) });
             a.Claim.Add(new MdxEPOClaim { Amount = 1500m, BaseOfClaim = "01", Circumstance = "30", DateFrom = new DateTime(2012, 3, 1) });
             a.Anhang.Add(new MdxEPOAnhang { OriginalFilename = "Rechnung.pdf", Bemerkung = "Rechnung 17" });
+            a.MeansOfDeposit.Add(new MdxEPOBankConnection { Id = 2, AccountHolder = "Max Muster", AccountNumberIBAN = "AT611904300234573201", BankIdentificationBIC = "BKAUATWW" });
             return a;
         }
 
@@ -86,6 +87,8 @@ namespace Talravo.Dortarex.Plugin.Tests
             // V1_0 (Rev5) writes the countries as catalog numbers and the confirmation without names
             InOrder(doc, "AT", "Wien", "1010", "Justizplatz", "BG Wien", "AT0001", "Linz", "Max", "Muster", "01",
                 "Zusatz", "1500.0", "EUR", "Wien", "2012-05-02", "1500.0", "01", "30", "2012-03-01");
+            // a domestic account (International not set)
+            InOrder(doc, "Max Muster", "AT611904300234573201");
         }
 
         [Theory]
@@ -125,7 +128,7 @@ namespace Talravo.Dortarex.Plugin.Tests
         public void GhFilingAndAttachmentInfo(int revision, string version)
         {
             var antrag = new MdxVfGHAntrag { Sachgebiet = "ABFWR", Eingabengebühr = "J", Verfahrensart = "A", AngefochtenerRechtsakt = "Bescheid", DatumAngefochtenerRechtsakt = new DateTime(2014, 1, 2), AufschiebendeWirkung = true, Anmerkung = "dringend", EinbringerZeichen = "GZ-7" };
-            var partei = new MdxGHPartei { GHArt = "N", Name = "Muster", Name2 = "Max", Verfahrensbeteiligung = "AS" };
+            var partei = new MdxGHPartei { GHArt = "N", Name = "Muster", Name2 = "Max", Verfahrensbeteiligung = "AS", Sozialversicherungsnummer = "3123456789" };
             partei.Adresse.Add(new MdxDORTAREXAdresse { Staat = "AUT", Plz = "1010", Ort = "Wien", StrasseNummer = "Ring", Nummer = "1" });
             antrag.Verfahrenspartei.Add(partei);
             antrag.Bezugszahl.Add(new MdxGHNorm { Wert = "B 12/14" });
@@ -135,6 +138,8 @@ namespace Talravo.Dortarex.Plugin.Tests
             XElement doc = Create(key, "GH", revision);
             Assert.Equal("ns://brz.gv.at/dortarex/Eingang_GH/" + version, doc.Name.NamespaceName);
             InOrder(doc, "AUT", "1010", "Wien", "Ring", "1", "Antragsteller", "Max", "Muster", "2014-01-02", "true", "ABFWR", "J", "dringend", "Bescheid", "A", "GZ-7", "B 12/14");
+            if (revision > 1) // V1_1 has no insurance number
+                InOrder(doc, "Muster", "3123456789");
             InOrder(Create(key, "GH", revision, 1), "Z-1", "Beschwerde", "Hauptschriftsatz");
         }
 

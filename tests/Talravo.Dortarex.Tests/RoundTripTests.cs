@@ -3,6 +3,7 @@ using Ai = Talravo.Dortarex.Ari.V1.ArchivierungsInformation_V1_0;
 using Eeg = Talravo.Dortarex.Xml.EEG.Rev1.eeg;
 using Gh3 = Talravo.Dortarex.GH.V3.Ausgang_GH_V1_2;
 using Gh4 = Talravo.Dortarex.GH.V4.Eingang_GH_V1_22;
+using Gt2 = Talravo.Dortarex.GH.V2.Typen_GH_V1_2;
 using Gt3 = Talravo.Dortarex.GH.V3.Typen_GH_V1_2;
 using Gt4 = Talravo.Dortarex.GH.V4.Typen_GH_V1_22;
 using Gw = Talravo.Dortarex.GW.V1.AllgemeineDORTAREXUebermittlung;
@@ -85,6 +86,19 @@ namespace Talravo.Dortarex.Tests
             Assert.Equal("Ra 2020/01/0001", read.Aktenzeichen.Aktenzahlgericht);
             Assert.Equal("Firma GmbH", read.Empfaenger.Verfahrenspartei[0].NichtNatuerlichePerson.ErsterNamensteil);
             Assert.Equal(xml, Codec.Encode(rueck.encodeDocument));
+
+            // V2 keeps the insurance number's ten digits: a leading zero, a value above the int range
+            foreach (string svnr in new[] { "0123456789", "3123456789" })
+            {
+                string sv = "<Sozialversicherungsnummer xmlns=\"ns://brz.gv.at/dortarex/Typen_GH/V1_2\">" + svnr + "</Sozialversicherungsnummer>";
+                var person = new Gt2.Verfahrenspartei_CC();
+                person.decodeDocument(Codec.Reader("<NatuerlichePerson xmlns=\"ns://brz.gv.at/dortarex/Typen_GH/V1_2\" ID=\"P1\"><Verfahrensbeteiligung>Antragsteller</Verfahrensbeteiligung>"
+                    + "<PersonenName><Vorname>Max</Vorname><Familienname>Muster</Familienname></PersonenName>" + sv + "</NatuerlichePerson>"));
+                Assert.Contains(sv.Substring(sv.IndexOf('>')), Codec.Encode(person.encodeDocument));
+                var nummer = new Gt2.Sozialversicherungsnummer_CC();
+                nummer.decodeDocument(Codec.Reader(sv));
+                Assert.Contains(sv.Substring(sv.IndexOf('>')), Codec.Encode(nummer.encodeDocument));
+            }
         }
 
         [Fact]

@@ -78,10 +78,9 @@ namespace Talravo.Dortarex.GH.V2.Typen_GH_V1_2 {
         protected bool _set_herkunftsland = false;
 
         /// <summary>
-        /// Stored as int, so leading zeros of the ten-digit text are lost on decode. On encode the
-        /// shorter ToString output then fails the pattern check.
+        /// Kept as the ten-digit text, so leading zeros and numbers above the int range survive.
         /// </summary>
-        protected int sozialversicherungsnummer;
+        protected String sozialversicherungsnummer = null;
         protected bool _set_sozialversicherungsnummer = false;
 
 
@@ -397,7 +396,7 @@ namespace Talravo.Dortarex.GH.V2.Typen_GH_V1_2 {
 			}
 		}
 
-		public int getSozialversicherungsnummer() {
+		public String getSozialversicherungsnummer() {
 			if (!_set_sozialversicherungsnummer)
 				throw new XBException("field sozialversicherungsnummer not set");
 
@@ -408,20 +407,20 @@ namespace Talravo.Dortarex.GH.V2.Typen_GH_V1_2 {
 			return _set_sozialversicherungsnummer;
 		}
 
-		public void setSozialversicherungsnummer(int value) {
+		public void setSozialversicherungsnummer(String value) {
 			sozialversicherungsnummer = value;
 			_set_sozialversicherungsnummer = true;
 		}
 
 		/// <summary>
-		/// Clears the flag only. The int field keeps its last value, but getters throw and encode
+		/// Clears the flag only. The field keeps its last value, but getters throw and encode
 		/// skips it from then on.
 		/// </summary>
 		public void setSozialversicherungsnummer() {
 			this._set_sozialversicherungsnummer = false;
 		}
 
-		public int Sozialversicherungsnummer {
+		public String Sozialversicherungsnummer {
 			get {
 				if (!_set_sozialversicherungsnummer)
 					throw new XBException("field sozialversicherungsnummer not set");
@@ -702,12 +701,9 @@ namespace Talravo.Dortarex.GH.V2.Typen_GH_V1_2 {
                         xbContext.decodeSchemaLocationAttrs(reader);
                         String tmpStr348 = reader.ReadString();
                         tmpStr348 = XBSimpleType.whitespaceCollapse(tmpStr348);
+                        // The value is matched against exactly ten digits and kept as that text.
                         sozialversicherungsnummer_patval.validate(tmpStr348);
-                        // The value is matched against exactly ten digits before being parsed as
-                        // an Int32, so the pattern decides the format and parseInt32 only
-                        // converts. Ten digits can exceed Int32.MaxValue (2147483647), so a value
-                        // such as 3000000000 passes the pattern and then fails in the parse.
-                        sozialversicherungsnummer = XBSimpleType.parseInt32(tmpStr348);
+                        sozialversicherungsnummer = tmpStr348;
                         _set_sozialversicherungsnummer = true;
                         // move one element or data token ahead
                         something_found = XMLStreamHelper.moveToContentElement(reader);
@@ -824,11 +820,9 @@ namespace Talravo.Dortarex.GH.V2.Typen_GH_V1_2 {
 			}
 
 			if (_set_sozialversicherungsnummer) {
-				// This is the reverse of the decode path. The int is formatted with ToString and
-				// then checked against the ten-digit pattern, so a number with fewer digits fails
-				// here. For example, 123456789 formats to nine digits, and negative values also
-				// fail.
-				String tmpStr348 = sozialversicherungsnummer.ToString();
+				// This is the reverse of the decode path: the text is checked against the
+				// ten-digit pattern, so a value with fewer digits or other characters fails here.
+				String tmpStr348 = sozialversicherungsnummer;
 				sozialversicherungsnummer_patval.validate(tmpStr348);
 				encoder.encodeStartElement("Sozialversicherungsnummer", _Typen_GH_V1_2.NS_URI, _Typen_GH_V1_2.NS_PREFIX);
 				// The text is written without escaping. This relies on the ten-digit pattern check

@@ -4,13 +4,13 @@ using com.objsys.xbinder.runtime;
 namespace Talravo.Dortarex.GH.V2.Typen_GH_V1_2
 {
 /// <summary>
-/// Codec for a single Sozialversicherungsnummer element. The value is held as an int, but the text
-/// on the wire must match exactly ten decimal digits in both directions.
+/// Codec for a single Sozialversicherungsnummer element. The value is held as its text, which must
+/// match exactly ten decimal digits in both directions.
 /// </summary>
 public class Sozialversicherungsnummer_CC : XBDocumentCodec {
   protected static object[] particleInfo = { new XBQualifiedName ("ns://brz.gv.at/dortarex/Typen_GH/V1_2", "Sozialversicherungsnummer") };
   protected bool elementEmpty;
-  protected int sozialversicherungsnummer;
+  protected string sozialversicherungsnummer;
   private static XBPatternValidator sozialversicherungsnummer_patval = new XBPatternValidator();
   static Sozialversicherungsnummer_CC () {
     // The pattern is registered once in the static constructor and shared by every instance. Any
@@ -18,10 +18,10 @@ public class Sozialversicherungsnummer_CC : XBDocumentCodec {
     sozialversicherungsnummer_patval.addPattern ("[0-9]{10}");
   }
 
-  public int getSozialversicherungsnummer () { return sozialversicherungsnummer; }
-  public void setSozialversicherungsnummer (int value) { sozialversicherungsnummer = value; }
+  public string getSozialversicherungsnummer () { return sozialversicherungsnummer; }
+  public void setSozialversicherungsnummer (string value) { sozialversicherungsnummer = value; }
 
-  public int Sozialversicherungsnummer {
+  public string Sozialversicherungsnummer {
     get { return sozialversicherungsnummer; }
     set { sozialversicherungsnummer = value; }
   }
@@ -50,10 +50,10 @@ public class Sozialversicherungsnummer_CC : XBDocumentCodec {
       xbContext.decodeSchemaLocationAttrs(reader);
       string sozialversicherungsnummerStr = reader.ReadString();
       sozialversicherungsnummerStr = XBSimpleType.whitespaceCollapse(sozialversicherungsnummerStr);
-      // The digit check runs on the collapsed text before parseInt32, so signs, spaces inside the
-      // number or other characters are rejected by pattern rather than by parsing.
+      // The digit check runs on the collapsed text, so signs, spaces inside the number or other
+      // characters are rejected before the text is kept.
       sozialversicherungsnummer_patval.validate(sozialversicherungsnummerStr);
-      sozialversicherungsnummer = XBSimpleType.parseInt32 (sozialversicherungsnummerStr);
+      sozialversicherungsnummer = sozialversicherungsnummerStr;
       mustMove = XMLStreamHelper.moveToContentElement (reader); } else {
     if (mustMove) throw new XBUnexpectedElementException (elemNsStr, elemNameStr);
     throw new XBOccurrencesException (0, "sozialversicherungsnummer"); }
@@ -67,9 +67,9 @@ public class Sozialversicherungsnummer_CC : XBDocumentCodec {
 
   public virtual void encode(XBXmlEncoder encoder, XBContext xbContext) {
 
-    // Validation runs on the decimal form of the int, so only values that print as exactly ten
-    // digits pass. For example, 1234567890 passes and 123456789 (nine digits) is rejected.
-    string sozialversicherungsnummerStr = sozialversicherungsnummer.ToString ();
+    // Validation runs on the text, so only exactly ten digits pass. For example, 0123456789
+    // passes and 123456789 (nine digits) is rejected.
+    string sozialversicherungsnummerStr = sozialversicherungsnummer;
     sozialversicherungsnummer_patval.validate(sozialversicherungsnummerStr);
     encoder.encodeStartElement("Sozialversicherungsnummer", _Typen_GH_V1_2.NS_URI, _Typen_GH_V1_2.NS_PREFIX);
     xbContext.encodeSchemaLocationAttrs(encoder);

@@ -820,8 +820,8 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
         }
 
         /// <summary>
-        /// Only the first connection is used. A non-international account carries only the id and
-        /// account holder, with no IBAN or BIC.
+        /// Only the first connection is used. Every account, domestic or not, is written as IBAN and
+        /// BIC (the BIC only when given).
         /// </summary>
         private static BankConnectionType CreateBankConnection(IList<MdxEPOBankConnection> brimelor_bcs)
         {
@@ -844,14 +844,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev11
                 else
                 {
                     var bc = new BankAccountType();
-                    if (brimelor_bc.International)
+                    // The schema has only the IBAN/BIC group, so a domestic account is written there
+                    // too.
+                    bc.setBankAccountInternationalGroup(new BankAccountInternationalGroup_Group());
+                    bc.BankAccountInternationalGroup.setIBAN(brimelor_bc.AccountNumberIBAN);
+                    if (!string.IsNullOrEmpty(brimelor_bc.BankIdentificationBIC))
                     {
-                        bc.setBankAccountInternationalGroup(new BankAccountInternationalGroup_Group());
-                        bc.BankAccountInternationalGroup.setIBAN(brimelor_bc.AccountNumberIBAN);
-                        if (!string.IsNullOrEmpty(brimelor_bc.BankIdentificationBIC))
-                        {
-                            bc.BankAccountInternationalGroup.setBIC(brimelor_bc.BankIdentificationBIC);
-                        }
+                        bc.BankAccountInternationalGroup.setBIC(brimelor_bc.BankIdentificationBIC);
                     }
                     bnc = bc;
                 }

@@ -907,14 +907,13 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev12
                 if (!brimelor_bc.CreditCardPayment)
                 {
                     BankAccountType bat = new BankAccountType();
-                    if (brimelor_bc.International)
+                    // The schema has only the IBAN/BIC group, so a domestic account is written there
+                    // too.
+                    bat.setBankAccountInternationalGroup(new BankAccountInternationalGroup_Group());
+                    bat.BankAccountInternationalGroup.setIBAN(brimelor_bc.AccountNumberIBAN);
+                    if (!string.IsNullOrEmpty(brimelor_bc.BankIdentificationBIC))
                     {
-                        bat.setBankAccountInternationalGroup(new BankAccountInternationalGroup_Group());
-                        bat.BankAccountInternationalGroup.setIBAN(brimelor_bc.AccountNumberIBAN);
-                        if (!string.IsNullOrEmpty(brimelor_bc.BankIdentificationBIC))
-                        {
-                            bat.BankAccountInternationalGroup.setBIC(brimelor_bc.BankIdentificationBIC);
-                        }
+                        bat.BankAccountInternationalGroup.setBIC(brimelor_bc.BankIdentificationBIC);
                     }
                     bct = bat;
                 }

@@ -1052,14 +1052,11 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.EPO.Rev9
 					// BankPayment
 					BankAccountType ba = new BankAccountType();
 
-					// IBAN and BIC are written only for international connections; a domestic
-					// account carries no account details beyond id and holder.
-					if (mdx_bc.International)
-					{
-						ba.setBankAccountInternationalGroup(new BankAccountInternationalGroup_Group());
-						ba.BankAccountInternationalGroup.setIBAN(mdx_bc.AccountNumberIBAN);
-						ba.BankAccountInternationalGroup.setBIC(mdx_bc.BankIdentificationBIC);
-					}
+					// The schema has only the IBAN/BIC group, so a domestic account is written there
+					// too.
+					ba.setBankAccountInternationalGroup(new BankAccountInternationalGroup_Group());
+					ba.BankAccountInternationalGroup.setIBAN(mdx_bc.AccountNumberIBAN);
+					ba.BankAccountInternationalGroup.setBIC(mdx_bc.BankIdentificationBIC);
 					
 					bc = ba;
 				}

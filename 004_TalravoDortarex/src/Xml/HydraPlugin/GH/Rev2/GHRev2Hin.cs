@@ -483,10 +483,10 @@ namespace Talravo.Dortarex.Xml.HydraPlugin.GH.Rev2
                 if (pt.Herkunftsland != null)
                     partei.setHerkunftsland(pt.Herkunftsland);
 
-                // int.Parse throws on an empty, non-numeric or out-of-range value, and that aborts
-                // the whole document. A leading zero is lost in the int that is passed on.
+                // The text is passed on as it is, leading zeros included; the encoder checks it
+                // against the ten-digit pattern.
                 if (pt.Sozialversicherungsnummer != null)
-                    partei.setSozialversicherungsnummer(int.Parse(pt.Sozialversicherungsnummer));
+                    partei.setSozialversicherungsnummer(pt.Sozialversicherungsnummer);
 
                 // The name is attached last, after all the optional person fields have been set.
                 partei.setPersonenName(pnt);
